@@ -1,0 +1,155 @@
+namespace JalleTec.Views.KeyPGMViews {
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
+    using System.Text;
+    using System.Windows.Forms;
+    using Tools;
+    using Language;
+
+    /// <summary>
+    /// Panel for the location key's extra option, kept as one flag in the coded cell at column
+    /// ItemPGM of the row chosen by AddOnValue and RowIndex.
+    /// </summary>
+    public class LocationKey : UserControl {
+        const int KeyPrice = 4;
+        const int PGMLink = 17;
+        const int ItemPGM = 5;
+
+        /// <summary>
+        /// Static, so every instance shares the same grid and row; both must be set before the
+        /// group box lays out.
+        /// </summary>
+        public static DataGridView AddOnValue { get; set; }
+        public static int RowIndex { get; set; }
+        public static int KeyNum { get; set; }
+
+        bool IsTemporaryUse;
+
+        private IContainer components;
+        public GroupBox addPGMGroupBox;
+        private CheckBox TemporaryUse;
+        private Label addPGMLabel;
+        private GroupBox groupBox4;
+
+        public LocationKey() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Runs on every layout pass and reloads the checkbox from the cell each time. The cell
+        /// must hold a string; a null value makes GetBytes throw.
+        /// </summary>
+        private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e) {
+            SetTextLanguage();
+
+            EBCD tmpEBCD = new EBCD();
+
+            tmpEBCD.fromFormatedString(Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
+            SetPGMValue(tmpEBCD);
+        }
+
+        /// <summary>
+        /// The value is written back only on hiding, never on showing.
+        /// </summary>
+        private void addPGMGroupBox_VisibleChanged(object sender, EventArgs e) {
+            if(addPGMGroupBox.Visible == false) {
+                GetPGMValue();
+            }
+        } // addPGMGroupBox_VisibleChanged
+
+        private void SetPGMValue(EBCD KeyPGM) {
+            IsTemporaryUse = KeyPGM.GetBitData(1, 1);
+            TemporaryUse.Checked = IsTemporaryUse;
+        }
+
+        /// <summary>
+        /// Starts from a new EBCD, so only the flag set here is carried into the written value.
+        /// </summary>
+        private void GetPGMValue() {
+            EBCD tmpEBCD = new EBCD();
+            tmpEBCD.ChangeBitData(IsTemporaryUse, 1, 1);
+            AddOnValue[ItemPGM, RowIndex].Value = tmpEBCD.toString(20);
+        }
+
+        private void SetTextLanguage() {
+            // Set text for actual Language
+            addPGMGroupBox.Text = LangHandler.GetFieldString(693);
+            addPGMLabel.Text = LangHandler.GetFieldString(694);
+            TemporaryUse.Text = LangHandler.GetFieldString(791);
+        }
+
+        private void TemporaryUse_CheckedChanged(object sender, EventArgs e) {
+            IsTemporaryUse = TemporaryUse.Checked;
+        }
+
+        protected override void Dispose(bool disposing) {
+            if(disposing && components != null) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent() {
+            addPGMGroupBox = new GroupBox();
+            TemporaryUse = new CheckBox();
+            addPGMLabel = new Label();
+            groupBox4 = new GroupBox();
+            addPGMGroupBox.SuspendLayout();
+            SuspendLayout();
+
+            addPGMGroupBox.Controls.Add(TemporaryUse);
+            addPGMGroupBox.Controls.Add(addPGMLabel);
+            addPGMGroupBox.Controls.Add(groupBox4);
+            addPGMGroupBox.Location = new Point(20, 20);
+            addPGMGroupBox.Margin = new Padding(2);
+            addPGMGroupBox.Name = "addPGMGroupBox";
+            addPGMGroupBox.Padding = new Padding(2);
+            addPGMGroupBox.Size = new Size(685, 66);
+            addPGMGroupBox.TabIndex = 3;
+            addPGMGroupBox.TabStop = false;
+            addPGMGroupBox.Text = "Key Programming";
+            addPGMGroupBox.VisibleChanged += new EventHandler(addPGMGroupBox_VisibleChanged);
+            addPGMGroupBox.Layout += new LayoutEventHandler(addPGMGroupBox_Layout);
+
+            TemporaryUse.AutoSize = true;
+            TemporaryUse.Location = new Point(122, 30);
+            TemporaryUse.Margin = new Padding(2);
+            TemporaryUse.Name = "TemporaryUse";
+            TemporaryUse.Size = new Size(152, 17);
+            TemporaryUse.TabIndex = 36;
+            TemporaryUse.Text = "Up to next Sign On            ";
+            TemporaryUse.UseVisualStyleBackColor = true;
+            TemporaryUse.CheckedChanged += new EventHandler(TemporaryUse_CheckedChanged);
+
+            addPGMLabel.AutoSize = true;
+            addPGMLabel.BackColor = SystemColors.Control;
+            addPGMLabel.Location = new Point(4, 30);
+            addPGMLabel.Margin = new Padding(2, 0, 2, 0);
+            addPGMLabel.Name = "addPGMLabel";
+            addPGMLabel.Size = new Size(80, 13);
+            addPGMLabel.TabIndex = 35;
+            addPGMLabel.Text = "Additional PGM";
+
+            groupBox4.Location = new Point(530, 504);
+            groupBox4.Margin = new Padding(2);
+            groupBox4.Name = "groupBox4";
+            groupBox4.Padding = new Padding(2);
+            groupBox4.Size = new Size(150, 81);
+            groupBox4.TabIndex = 28;
+            groupBox4.TabStop = false;
+            groupBox4.Text = "groupBox4";
+
+            AutoScaleDimensions = new SizeF(6f, 13f);
+            AutoScaleMode = AutoScaleMode.Font;
+            Controls.Add(addPGMGroupBox);
+            Margin = new Padding(2);
+            Name = "LocationKey";
+            Size = new Size(738, 110);
+            addPGMGroupBox.ResumeLayout(false);
+            addPGMGroupBox.PerformLayout();
+            ResumeLayout(false);
+        }
+    } // class
+} // namespace
