@@ -10,7 +10,6 @@ using System.Text;
 using JalleTec.Language;
 using JalleTec.Tools;
 using JalleTec.Views;
-using JalleTec.Views.MenuPanels;
 using JalleTec.Views.ReportViews;
 
 namespace JalleTec.Datas

@@ -5,7 +5,6 @@ using System.Data;
 using System.IO;
 using System.IO.Ports;
 using JalleTec.Language;
-using JalleTec.Printing;
 using JalleTec.Views;
 using JalleTec.Tools;
 using System.Drawing;

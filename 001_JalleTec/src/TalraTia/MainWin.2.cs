@@ -2,7 +2,7 @@ namespace TalraTia
 {
     using JalleTec;
     using JalleTec.Cloud;
-    using JalleTec.Cloud.Shops;
+    using static JalleTec.Cloud.Shops;
     using JalleTec.Datas;
     using JalleTec.Tools;
     using JalleTec.Views;

@@ -4,7 +4,6 @@ using System.Resources;
 using JalleTec;
 using JalleTec.Language;
 using JalleTec.Tools;
-using JalleTec.PosInterface;
 using JalleTec.Datas;
 using JalleTec.Views;
 

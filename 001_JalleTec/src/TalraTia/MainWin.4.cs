@@ -7,7 +7,7 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using JalleTec.Cloud;
-using JalleTec.Cloud.Shops;
+using static JalleTec.Cloud.Shops;
 using JalleTec.Datas;
 using JalleTec.Tools;
 using JalleTec.Views;

@@ -538,8 +538,6 @@ namespace TalraTia
         private ToolStripMenuItem currencyToolStripMenuItem;
         private ToolStripMenuItem schedulerToolStripMenuItem;
         private ToolStripMenuItem mailAdressToolStripMenuItem;
-        private DataGridView PGMGridView;
-        private Label FileNo;
         private ToolStripMenuItem timeToolStripMenuItem;
         private ToolStripMenuItem mixMatchToolStripMenuItem;
         private ToolStripMenuItem reportsToolStripMenuItem1;

@@ -5,12 +5,9 @@ using System.IO;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using JalleTec.Windows;
 using JalleTec.Tools;
 using JalleTec.Language;
-using JalleTec.Container;
 using JalleTec.Views;
-using JalleTec.Receive;
 using System.Text.Json;
 using JalleTec.Cloud;
 

@@ -20,30 +20,6 @@ namespace TalraTia
         private System.Windows.Forms.Button CopyButton;
 
         /// <summary>
-        /// Static, so the value is shared across all MainWin instances. It is joined to
-        /// TempPathName for loading and passed to GetFileValue to get the file number.
-        /// </summary>
-        public static string FileName;
-
-        public static string TempPathName;
-
-        /// <summary>
-        /// Text shown in the FileNo label when a file is loaded.
-        /// </summary>
-        public static string DesriptName;
-
-        /// <summary>
-        /// Selects the per-type handler in every switch of this class, and is set from FileName on
-        /// each load.
-        /// </summary>
-        public static int PGMFileNo;
-
-        /// <summary>
-        /// Holds the files that SaveListView wrote and whose type accepted them, each listed once.
-        /// </summary>
-        private static System.Collections.Generic.List<string> File2Send;
-
-        /// <summary>
         /// Inside StartSearch this field is hidden by the parameter of the same name.
         /// </summary>
         private static string SearchString;

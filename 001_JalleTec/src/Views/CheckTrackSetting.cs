@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using JalleTec.Tools;
 using JalleTec.Language;
-using JalleTec.Models;
 
 namespace JalleTec.Views
 {

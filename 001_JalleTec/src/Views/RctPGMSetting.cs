@@ -1,5 +1,4 @@
 using JalleTec.Language;
-using JalleTec.Printout;
 using JalleTec.Tools;
 using System;
 using System.Collections.Generic;

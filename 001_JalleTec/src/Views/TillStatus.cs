@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using JalleTec.Cloud.Shops;
+using static JalleTec.Cloud.Shops;
 using JalleTec.Language;
 
 namespace JalleTec.Views

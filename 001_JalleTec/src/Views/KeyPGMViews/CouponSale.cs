@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using static JalleTec.LoginForm;
 using JalleTec.Language;
 using JalleTec.Tools;
 using System.Text;

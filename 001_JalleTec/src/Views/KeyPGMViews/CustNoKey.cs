@@ -2,7 +2,6 @@ using JalleTec.Language;
 using JalleTec.Tools;
 using System;
 using System.Windows.Forms;
-using static JalleTec.Tools.Definition;
 
 namespace JalleTec.Views.KeyPGMViews
 {

@@ -3,7 +3,6 @@ using JalleTec.Tools;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static JalleTec.Tools.Definition;
 
 namespace JalleTec.Views.KeyPGMViews
 {

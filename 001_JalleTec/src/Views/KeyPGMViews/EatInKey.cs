@@ -1,4 +1,3 @@
-using JalleTec.DataBaseHandler;
 using JalleTec.Language;
 using JalleTec.Tools;
 using System;

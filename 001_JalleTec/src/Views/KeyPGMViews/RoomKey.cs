@@ -3,10 +3,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using JalleTec.Tools;
-using EltaRoDBLib;
-using JalleTec.PGMService;
-using JalleTec.Ui;
-using JalleTec.Data;
 using JalleTec.Language;
 
 namespace JalleTec.Views.KeyPGMViews

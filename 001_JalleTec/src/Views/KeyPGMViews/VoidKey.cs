@@ -3,11 +3,8 @@ using JalleTec.Tools;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using JalleTec.Templates;
 using Microsoft.Win32;
 using JalleTec.Properties;
-using JalleTec.Views.TrainingModeViews;
-using JalleTec.Control;
 
 namespace JalleTec.Views.KeyPGMViews
 {
