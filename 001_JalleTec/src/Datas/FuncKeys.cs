@@ -557,7 +557,7 @@ namespace JalleTec.Datas
                 CreateEmptyRecord(FuncView, Index + 1, 0);
                 FuncSelection F1 = new FuncSelection();
                 FuncSelection.ContentString = new Funccodes().GetFunktionKeys();
-                string[] f = Funccodes.AllFuncKeys;
+                int[] f = Funccodes.AllFuncKeys;
                 FuncSelection.ContentValues = f;
                 if (F1.ShowDialog() == DialogResult.OK)
                 {

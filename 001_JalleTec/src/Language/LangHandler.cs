@@ -15,6 +15,21 @@ namespace JalleTec.Language
     /// </summary>
     class LangHandler
     {
+        /// <summary>
+        /// Text positions of the no-sale key view, the same texts the other key views read.
+        /// </summary>
+        public enum CashKeyWorkName
+        {
+            LangKeyboardPGM = 693,
+            LangAdditionalKeyPGM = 694,
+            LangAutoTicketPrint = 698,
+            LangManuelTicket = 703,
+            LangDrawerAndStampPGM = 708,
+            LangClerkOpenDrawer = 709,
+            LangOpenDrawer1 = 819,
+            LangOpenDrawer2 = 820,
+        }
+
         public static readonly int LangEnglich = 0;
         public static readonly int LangGerman = 0;
 
@@ -483,6 +498,11 @@ namespace JalleTec.Language
                     return StringLang[Pos-1];
                 }
             }
+        }
+
+        public static string GetFieldString(uint Pos)
+        {
+            return GetFieldString((int)Pos);
         }
 
         /// <summary>

@@ -244,7 +244,7 @@ namespace TalraTia
                     }
                     else
                     {
-                        SelectedShop = SelectedShop.Copy(ClientShops.Array[0]);
+                        SelectedShop = SelectedShop.Copy(ClientShops[0]);
                         SelectedShop.ECRNo = 0;
                         SelectedShop.ShopNo = 0;
                     }
@@ -289,7 +289,7 @@ namespace TalraTia
                     sendData.EcrNo = SelectedShop.ECRNo.ToString();
                     sendData.ShopNo = SelectedShop.ShopNo.ToString();
 
-                    ClientHttp.RequestResponce ServerResult = new ClientHttp().SendCloudFile(sendData);
+                    ClientHttp.ProgramResponce ServerResult = new ClientHttp().SendCloudFile(sendData);
 
                     if (ServerResult.Success)
                     {

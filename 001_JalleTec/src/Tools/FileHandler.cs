@@ -20,6 +20,33 @@ namespace JalleTec.Tools
     class FileHandler
     {
         /// <summary>
+        /// Table numbers whose names the key views list: departments, subdepartments, groups and
+        /// items, as the menus of MainWin open them.
+        /// </summary>
+        public enum FileIndex
+        {
+            CommonGoods = 6,
+            ItemPrice = 4,
+            ItemGroup = 5,
+            Department = 3,
+        }
+
+        public static class SettingsSectors
+        {
+            public const int KEY_RECALL_TEXT = 33;
+        }
+
+        public static class ReportFilePaths
+        {
+            public const int ZCURR = 61;
+        }
+
+        public static class RootFilePaths
+        {
+            public const int GCITEM = 22;
+        }
+
+        /// <summary>
         /// Config[0] is the lookup key and must exist. The first line that starts with it is split
         /// on ';' and replaces the whole array. With no file or no match the passed array comes
         /// back unchanged. The match is by prefix, so a key that is the start of another key also

@@ -76,7 +76,7 @@ namespace JalleTec.Views
             SelectivePLU_8.Checked = writeFile.GetBitData(19, BIT1);
             SelectivePLU_9.Checked = writeFile.GetBitData(19, BIT2);
 
-            string[] listDataFile = FileHandler.GetDescriptor(5, 2);
+            System.Collections.Generic.List<string> listDataFile = FileHandler.GetDescriptor(5, 2);
             foreach (string data in listDataFile)
             {
                 SelDeptComboBox.Items.Add(data);
