@@ -80,6 +80,6 @@ namespace JalleTec.Views.KeyPGMViews
     {
         public const int Key_Programming = 693;
         public static readonly int Text_Recall = Language.LangHandler.TextRecallPGMPos;
-        public const int free_form = 0;
+        public const int free_form = 878;
     }
 }
