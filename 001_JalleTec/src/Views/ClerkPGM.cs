@@ -1,0 +1,114 @@
+using JalleTec.Language;
+using JalleTec.Tools;
+using System;
+using System.Text;
+using System.Windows.Forms;
+
+namespace JalleTec.Views
+{
+    /// <summary>
+    /// Edits a clerk's programming value (grid column 7) and personal number (column 6). The caller
+    /// sets both before showing the dialog and reads them back after OK.
+    /// </summary>
+    public partial class ClerkPGM : Form
+    {
+        /// <summary>
+        /// 20-digit EBCD string. It must be set before Load, because GetBytes throws on null.
+        /// </summary>
+        public string PGMValue { get; set; }
+        /// <summary>
+        /// Up to 8 digits, handed back right-aligned to 8 characters as the grid formats column 6.
+        /// </summary>
+        public string PersonalNo { get; set; }
+
+        /// <summary>
+        /// Texts from ClerkPGMPos: the title, option texts up to DrawerPos, the drawer label and
+        /// its three choices, then option texts again up to ClerkFuncPos.
+        /// </summary>
+        private const int DrawerPos = 191;     // "Open the Drawer", "None", "Drawer 1", "Drawer 2"
+        /// <summary>
+        /// The options hold the low three bits of digits 1 to 9, so every digit stays a decimal
+        /// digit; the drawer number (0 none, 1 or 2) is digit 10.
+        /// </summary>
+        private const int DrawerDigit = 10;
+        private int DrawerNo;
+
+        public ClerkPGM()
+        {
+            InitializeComponent();
+            SetTextLanguage();
+        }
+
+        private void ClerkPGM_Load(object sender, EventArgs e)
+        {
+            SetPGMValue();
+        }
+
+        private void OKButton_Click(object sender, EventArgs e)
+        {
+            GetPGMValue();
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        /// <summary>
+        /// List item k is digit k/3 + 1, bit 1 &lt;&lt; (k % 3), as in ClerkFuncAllowed.
+        /// </summary>
+        private void SetPGMValue()
+        {
+            EBCD data = new EBCD();
+            data.fromFormatedString(Encoding.ASCII.GetBytes(PGMValue));
+            for (int k = 0; k < OptionListBox.Items.Count; k++)
+            {
+                OptionListBox.SetItemChecked(k, data.GetBitData(k / 3 + 1, 1 << (k % 3)));
+            }
+            // A drawer number other than 0 to 2 checks no button and is written back unchanged.
+            DrawerNo = data.GetDigitData(DrawerDigit, 1);
+            NoneButton.Checked = DrawerNo == 0;
+            DrawerButton1.Checked = DrawerNo == 1;
+            DrawerButton2.Checked = DrawerNo == 2;
+            PersonalNoBox.Text = PersonalNo;
+        }
+
+        /// <summary>
+        /// Starts from the value passed in, so digits the dialog does not show keep their values.
+        /// </summary>
+        private void GetPGMValue()
+        {
+            EBCD data = new EBCD();
+            data.fromFormatedString(Encoding.ASCII.GetBytes(PGMValue));
+            for (int k = 0; k < OptionListBox.Items.Count; k++)
+            {
+                data.ChangeBitData(OptionListBox.GetItemChecked(k), k / 3 + 1, 1 << (k % 3));
+            }
+            if (NoneButton.Checked) DrawerNo = 0;
+            if (DrawerButton1.Checked) DrawerNo = 1;
+            if (DrawerButton2.Checked) DrawerNo = 2;
+            data.SetDigitData(DrawerDigit, 1, DrawerNo);
+            PGMValue = data.toString(20);
+
+            EBCD number = new EBCD();
+            number.fromFormatedString(Encoding.ASCII.GetBytes(PersonalNoBox.Text));
+            PersonalNo = String.Format("{0,8}", number.ToString(8));
+        }
+
+        private void SetTextLanguage()
+        {
+            int pos = LangHandler.ClerkPGMPos;
+            Text = LangHandler.GetFieldString(pos++);
+            while (pos < DrawerPos)
+            {
+                OptionListBox.Items.Add(LangHandler.GetFieldString(pos++));
+            }
+            DrawerBox.Text = LangHandler.GetFieldString(pos++);
+            NoneButton.Text = LangHandler.GetFieldString(pos++);
+            DrawerButton1.Text = LangHandler.GetFieldString(pos++);
+            DrawerButton2.Text = LangHandler.GetFieldString(pos++);
+            while (pos < LangHandler.ClerkFuncPos)
+            {
+                OptionListBox.Items.Add(LangHandler.GetFieldString(pos++));
+            }
+            PersonalNoLabel.Text = LangHandler.GetFieldString(LangHandler.PGM_PERSONALNUMBER);
+        }
+    }
+}
