@@ -20,6 +20,7 @@ namespace LicenseClient
 
         public class UserAccount
         {
+            public string Mail { get; set; }
             public string ApiKey { get; set; }
             public string Company { get; set; }
         }
@@ -29,8 +30,11 @@ namespace LicenseClient
             InitializeComponent();
             SetTextLanguage();
 
-            // Ticked while an account is stored for the automatic sign-on.
+            // Ticked while an account is stored for the automatic sign-on. Once signed on, the
+            // mail is filled in for a password change.
             autoSignCheckBox.Checked = FileHandler.ReadCloudSignFile() != null;
+            if (userAccount != null)
+                mailTextBox.Text = userAccount.Mail;
         }
 
         private void signOnButton_Click(object sender, EventArgs e)
