@@ -36,9 +36,9 @@ namespace JalleTec.Views
             this.MainGroupLabel.AutoSize = true;
             this.MainGroupLabel.Location = new System.Drawing.Point(12, 15);
             this.MainGroupLabel.Name = "MainGroupLabel";
-            this.MainGroupLabel.Size = new System.Drawing.Size(61, 13);
+            this.MainGroupLabel.Size = new System.Drawing.Size(86, 13);
             this.MainGroupLabel.TabIndex = 1;
-            this.MainGroupLabel.Text = "Main group";
+            this.MainGroupLabel.Text = "Main group keys";
             // 
             // MainGroupSpinner
             // 

@@ -50,8 +50,11 @@ namespace JalleTec.Views
 
         private void SetTextLanguage()
         {
-            Text = LangHandler.GetFieldString(1221);                        // menu text "Key PGM"
-            MainGroupLabel.Text = LangHandler.GetFieldString(1023);         // "Main group", as in DisplaySetting
+            // 993 follows the texts of AdditionalSetting (973 to 992). DisplaySetting takes 1003 and
+            // 1004 of this run for its own fields of record 9.
+            int Offset = 993;
+            Text = LangHandler.GetFieldString(Offset++);                    // "Key PGM"
+            MainGroupLabel.Text = LangHandler.GetFieldString(Offset++);     // "Main group keys"
 
             // The item order is the one of the MAINGROUP_ constants.
             MainGroupSpinner.Items.Clear();

@@ -54,7 +54,7 @@ namespace JalleTec.Views
             this.FileTypeLabel.Name = "FileTypeLabel";
             this.FileTypeLabel.Size = new System.Drawing.Size(59, 13);
             this.FileTypeLabel.TabIndex = 3;
-            this.FileTypeLabel.Text = "Import into";
+            this.FileTypeLabel.Text = "Import";
             // 
             // FileTypeSpinner
             // 

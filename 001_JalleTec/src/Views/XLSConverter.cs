@@ -55,11 +55,14 @@ namespace JalleTec.Views
         {
             int pos = LangHandler.XLSConverterStart;
             Text = LangHandler.GetFieldString(pos++);                   // "Converter"
+            // The next one, 655, is the "Descriptor" column of the money declaration and none-PLU
+            // tables.
+            pos++;
             ConverterLabel.Text = LangHandler.GetFieldString(pos++);    // "Converter file"
-            FileTypeLabel.Text = LangHandler.GetFieldString(pos++);     // "Import into"
             CsvPosColumn.HeaderText = LangHandler.GetFieldString(pos++);    // "CSV column"
             FilePosColumn.HeaderText = LangHandler.GetFieldString(pos++);   // "File field"
             DefaultLabel.Text = LangHandler.GetFieldString(pos++);      // "New record"
+            FileTypeLabel.Text = LangHandler.GetFieldString(LangHandler.MainWinPos + 15);  // menu text "Import"
 
             // The texts of the menu items of these tables, in the order of ImportNumbers.
             FileTypeSpinner.Items.Clear();
