@@ -14,7 +14,7 @@ namespace JalleTec
         /// </summary>
         public static int GetFileValue(string FileName)
         {
-            string name = FileName.Substring(FileName.LastIndexOf('\\') + 1);
+            string name = Tools.FileHandler.GetFileName(FileName);
             int value;
             if (name.Length < 7 || !int.TryParse(name.Substring(1, 6), out value))
                 return 0;

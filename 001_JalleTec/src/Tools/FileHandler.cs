@@ -532,22 +532,23 @@ namespace JalleTec.Tools
         }
 
         /// <summary>
-        /// Keeps the trailing backslash: "C:\a\b.KBF" gives "C:\a\". A name without '\' gives "". A
-        /// '/' is not treated as a separator.
+        /// Keeps the trailing separator: "C:\a\b.KBF" gives "C:\a\". A name without a separator gives
+        /// "". A '/' separates only where the system uses it.
         /// </summary>
         public static string GetDirectory(string fileName)
         {
             int pos;
             for (pos = fileName.Length - 1; pos >= 0; pos--)
             {
-                if (fileName[pos] == '\\')
+                if (fileName[pos] == '\\' || fileName[pos] == Path.DirectorySeparatorChar)
                     break;
             }
             return fileName.Substring(0, pos + 1);
         }
 
         /// <summary>
-        /// "C:\a\b.KBF" gives "b.KBF". A name without '\' is returned whole.
+        /// "C:\a\b.KBF" gives "b.KBF", and so does "/a/b.KBF" where '/' separates folders. A name
+        /// without a separator is returned whole.
         /// </summary>
         public static string GetFileName(string pathname)
         {
@@ -555,7 +556,7 @@ namespace JalleTec.Tools
 
             for (pos = pathname.Length - 1; pos >= 0; pos--)
             {
-                if (pathname[pos] == '\\')
+                if (pathname[pos] == '\\' || pathname[pos] == Path.DirectorySeparatorChar)
                     break;
             }
 
