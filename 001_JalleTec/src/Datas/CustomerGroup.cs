@@ -336,7 +336,7 @@ namespace JalleTec.Datas
 					ASCIIValues = Encoding.ASCII.GetBytes(x);
 					for (int i = 0; i < ASCIIValues.Length; i++)
 					{
-						if (ASCIIValues[i] < 48 && ASCIIValues[i] > 57)
+						if (ASCIIValues[i] < 48 || ASCIIValues[i] > 57)
 						{
 							FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
 							e.Cancel = true;

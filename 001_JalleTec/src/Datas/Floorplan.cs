@@ -1,5 +1,6 @@
 using JalleTec.Tools;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Data;
 using System.Windows.Forms;
@@ -32,12 +33,18 @@ namespace JalleTec.Datas
         /// </summary>
         static int MyMsgNo;
 
+        /// <summary>
+        /// The records the location view does not show, written back after its rows.
+        /// </summary>
+        static List<string> LeaveList = new List<string>();
+
         public void CreateListView(DataGridView LocationView, string FileName, int MsgNo)
         {
             LocationView.DataSource = null;
             LocationView.Rows.Clear();
 
             MyMsgNo = MsgNo;
+            LeaveList.Clear();
 
             if (MyMsgNo == TableLocation)
             {
@@ -141,18 +148,22 @@ namespace JalleTec.Datas
                     string[] values = line.Split(';');
 
                     // The location view keeps only records whose KeyCode is 61. Records that are
-                    // too short or not numeric there are skipped. int.Parse ignores surrounding
-                    // blanks, so " 61" also passes.
+                    // too short or not numeric there are set aside for SaveListView. int.Parse
+                    // ignores surrounding blanks, so " 61" also passes.
                     if (MyMsgNo == TableLocation)
                     {
                         try
                         {
                             int myKeyNo = int.Parse(values[KeyNoPos]);
                             if (myKeyNo != 61)
+                            {
+                                LeaveList.Add(line);
                                 continue;
+                            }
                         }
                         catch (Exception)
                         {
+                            LeaveList.Add(line);
                             continue;
                         }
                     }
@@ -190,6 +201,9 @@ namespace JalleTec.Datas
             }
 
             FileHandler.WriteConfigFile(ConfigString);
+            // The grid rows are written by now; the floor plan keys the location view left out
+            // follow them.
+            File.AppendAllLines(FileName, LeaveList);
             return IsChanged;
         }
 

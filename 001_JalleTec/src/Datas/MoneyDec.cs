@@ -253,7 +253,7 @@ namespace JalleTec.Datas
                 case 4:
                     tb = Encoding.ASCII.GetBytes(FormatValue);
                     for (var iind = 0; iind < tb.Length; ++iind)
-                        if ((tb[iind] < 48) && (tb[iind] > 57))
+                        if ((tb[iind] < 48) || (tb[iind] > 57))
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;

@@ -171,7 +171,10 @@ namespace JalleTec.Datas
                 case 2:
                     byte[] ByteLine = Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
                     myEBC.fromFormatedString(ByteLine);
-                    FuncView[e.ColumnIndex, e.RowIndex].Value = String.Format("{0,6}", myEBC.toFormatedDpString(2,false));
+                    // Mono raises CellValueChanged for an equal value too, so only a new text is set.
+                    string rate = String.Format("{0,6}", myEBC.toFormatedDpString(2,false));
+                    if (rate != FuncView[e.ColumnIndex, e.RowIndex].Value.ToString())
+                        FuncView[e.ColumnIndex, e.RowIndex].Value = rate;
                     break;
             }
         }

@@ -117,13 +117,16 @@ namespace JalleTec.Datas
             CurrentList.Clear();
             LeaveList.Clear();
 
+            // The type name as CellValidating stamps it into the 16-character field.
+            var typeName = MyLib.MaxLength(Language[LangHandler.CurLanguagdeID][MsgNo], 16).Trim();
+
             // Every line needs at least one ';', otherwise split[1] throws.
             foreach (var line in File.ReadLines(FileName)){
                 var split = line.Split(';');
 
                 // The type name is language-specific, so lines stored under another language's
                 // name fall into LeaveList.
-                if ( split[1].Trim().CompareTo(Language[LangHandler.CurLanguagdeID][MsgNo]) == 0 ) {
+                if ( split[1].Trim().CompareTo(typeName) == 0 ) {
                     CurrentList.Add(line);
                 }
                 else{
@@ -147,7 +150,7 @@ namespace JalleTec.Datas
 
                 // The last row is skipped because it is the grid's new-row placeholder.
                 if (row.Index != GroupView.Rows.Count - 1 && 
-                    row.Cells[1].Value.ToString().Trim().CompareTo(Language[LangHandler.CurLanguagdeID][MsgNo]) !=0 ) {
+                    row.Cells[1].Value.ToString().Trim().CompareTo(typeName) !=0 ) {
                     // The row at the currency manager's position cannot be hidden while binding is
                     // active, so binding is suspended around it.
                     if (row.Index == 0) {

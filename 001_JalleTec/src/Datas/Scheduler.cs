@@ -281,7 +281,7 @@ namespace JalleTec.Datas
 
                     for (int i = 0; i < valueBytes.Length; i++)
                     {
-                        if (valueBytes[i] < 0x30 && valueBytes[i] > 0x39)
+                        if (valueBytes[i] < 0x30 || valueBytes[i] > 0x39)
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;

@@ -203,7 +203,7 @@ namespace JalleTec.Datas
                     byte[] dataIn = System.Text.Encoding.ASCII.GetBytes(str);
                     for (int i = 0; i < dataIn.Length; i++)
                     {
-                        if (dataIn[i] < 0x30 && dataIn[i] > 0x39)
+                        if (dataIn[i] < 0x30 || dataIn[i] > 0x39)
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;

@@ -11,6 +11,7 @@ namespace TalraTia
     using System.Diagnostics;
     using System.Drawing;
     using System.IO;
+    using System.Linq;
     using System.Windows.Forms;
 
     /// <summary>
@@ -1069,6 +1070,14 @@ namespace TalraTia
                 int strRow = 1;
                 if (PGMFileNo == 32)
                     strRow = 2;
+
+                // Mono's grid removes only its own row of a bound table and loses its cursor when the
+                // cursor's row goes, so the selected records leave the table with the cursor off
+                // them; the selection goes with the cursor, and the passes below find nothing.
+                var records = PGMGridView.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow && r.Cells[strRow].Selected && r.DataBoundItem is DataRowView).Select(r => ((DataRowView)r.DataBoundItem).Row).ToList();
+                if (records.Count > 0)
+                    PGMGridView.CurrentCell = null;
+                records.ForEach(r => r.Table.Rows.Remove(r));
 
                 // Each pass removes at most one row and then rescans from the top, because
                 // RemoveAt shifts the indices of every later row. There is one pass per selected

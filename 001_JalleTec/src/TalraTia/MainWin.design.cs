@@ -1,6 +1,7 @@
 namespace TalraTia
 {
     using System;
+    using System.Linq;
     using System.Text;
     using System.Windows.Forms;
 
@@ -48,6 +49,7 @@ namespace TalraTia
             SaveButton.Visible = true;
 
             FileNo.Text = DesriptName;
+            ScrollToFirstColumn();
             switch (MainWin.PGMFileNo)
             {
                 case 2:     // ファンクションキー8桁・12桁対応
@@ -164,6 +166,7 @@ namespace TalraTia
                     new JalleTec.Views.MailAddress().CreateListView(PGMGridView, TempPathName + FileName);
                     break;
             }
+            RenewNewRowLine();
 
             // Striping follows row index: odd rows are light grey and even rows white. It runs
             // once after loading, so rows added or inserted later are not restriped here.
@@ -198,6 +201,7 @@ namespace TalraTia
             SaveButton.Visible = true;
 
             FileNo.Text = DesriptName;
+            ScrollToFirstColumn();
             switch (MainWin.PGMFileNo)
             {
                 case 32:    // レシート印字指定
@@ -207,6 +211,34 @@ namespace TalraTia
                     new JalleTec.Datas.Floorplan().CreateListView(PGMGridView, TempPathName + FileName, MsgNo);
                     break;
             }
+            RenewNewRowLine();
+        }
+
+        /// <summary>
+        /// Mono's grid keeps the sideways scroll position of the table shown before and fails when
+        /// the next one has fewer columns, so the cursor goes to the first column of the first row.
+        /// </summary>
+        private void ScrollToFirstColumn()
+        {
+            var first = PGMGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            if (PGMGridView.RowCount == 0 || PGMGridView.Rows[0].IsNewRow || first == null)
+                return;
+            PGMGridView.CurrentCell = null;
+            PGMGridView.CurrentCell = PGMGridView[first.Index, 0];
+        }
+
+        /// <summary>
+        /// Mono's grid, bound to a table before its rows were added while the new-row line is on,
+        /// hides the last record and keeps a blank record pending that each cursor move commits.
+        /// The pending record is dropped and the new-row line made again over the loaded rows.
+        /// </summary>
+        private void RenewNewRowLine()
+        {
+            if (!PGMGridView.AllowUserToAddRows || PGMGridView.DataSource == null)
+                return;
+            PGMGridView.AllowUserToAddRows = false;
+            ((CurrencyManager)PGMGridView.BindingContext[PGMGridView.DataSource]).CancelCurrentEdit();
+            PGMGridView.AllowUserToAddRows = true;
         }
 
         /// <summary>
