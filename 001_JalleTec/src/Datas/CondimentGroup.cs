@@ -186,9 +186,8 @@ namespace JalleTec.Datas {
                             FuncView.Refresh();
                         }
 
-                        // The range check reads the cell's stored value. A value above 9 sets
-                        // NoValue.
-                        int newVal = int.Parse(FuncView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Replace(".", "").Replace(" ", ""));
+                        // A value above 9 sets NoValue.
+                        int newVal = int.Parse(newValue);
 
                         switch (e.ColumnIndex) {
                             case 3:
@@ -304,7 +303,8 @@ namespace JalleTec.Datas {
                 string addTxt = FileHandler.ReadFileByValue(4, 1, FuncView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Trim());
                 if (addTxt != null) {
                     string[] WorkArray = addTxt.Split(';');
-                    FuncView.Rows[e.RowIndex].Cells[2].Value = WorkArray[1];
+                    // Written only when it differs, as the write raises this event again.
+                    if (!WorkArray[1].Equals(FuncView.Rows[e.RowIndex].Cells[2].Value)) FuncView.Rows[e.RowIndex].Cells[2].Value = WorkArray[1];
                     FuncView.Rows[e.RowIndex].Cells[4].Value = WorkArray[2];
                 } else {
                     // An unmatched code opens the dialog only when the previous CellValueChanged

@@ -305,7 +305,7 @@ namespace JalleTec.Datas
                     Byte[] TestValue = System.Text.Encoding.ASCII.GetBytes(newValue);
                     for (int i = 0; i < TestValue.Length; i++)
                     {
-                        if (TestValue[i] < 48 && TestValue[i] > 57)
+                        if (TestValue[i] < 48 || TestValue[i] > 57)
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             System.Windows.Forms.MessageBox.Show("Only Numeric is allowed", "Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);

@@ -140,7 +140,7 @@ namespace JalleTec.Datas
                 byte[] b = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
                 for (int i = 0; i < b.Length; i++)
                 {
-                    if (b[i] < 0x30 && b[i] > 0x39)
+                    if (b[i] < 0x30 || b[i] > 0x39)
                     {
                         FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                         MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -523,7 +523,7 @@ namespace JalleTec.Datas
                     checkArray = Encoding.ASCII.GetBytes(newValue);
                     for (int i = 0; i < checkArray.Length; i++)
                     {
-                        if ((checkArray[i] < 48) && checkArray[i] > 57)
+                        if ((checkArray[i] < 48) || checkArray[i] > 57)
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;

@@ -228,9 +228,9 @@ namespace JalleTec.Datas
             {
                 case 1:
                 case 2:
-                    byte[] tb = Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                    byte[] tb = Encoding.ASCII.GetBytes(FormatValue);
                     for (var iind = 0; iind < tb.Length; ++iind)
-                        if ((tb[iind] < 48) && (tb[iind] > 57))
+                        if ((tb[iind] < 48) || (tb[iind] > 57))
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             MessageBox.Show("Only Numeric is allowed","Entry Error", MessageBoxButtons.OK,MessageBoxIcon.Error);
@@ -240,7 +240,7 @@ namespace JalleTec.Datas
                 case 3:
                     var tb3 = Encoding.ASCII.GetBytes(FormatValue);
                     for (var iind = 0; iind < tb3.Length; ++iind)
-                        if ((tb3[iind] < 48) && (tb3[iind] > 57))
+                        if ((tb3[iind] < 48) || (tb3[iind] > 57))
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;

@@ -214,7 +214,7 @@ namespace JalleTec.Datas
                 case 2:
                     var tb = Encoding.ASCII.GetBytes(FormatValue);
                     for (var iind = 0; iind < tb.Length; ++iind)
-                        if ((tb[iind] < 48) && (tb[iind] > 57))
+                        if ((tb[iind] < 48) || (tb[iind] > 57))
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;

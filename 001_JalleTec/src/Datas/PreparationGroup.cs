@@ -241,9 +241,7 @@ namespace JalleTec.Datas
                             FuncView.Refresh();
                         }
 
-                        // nr is parsed from the cell's stored Value, not from the text being
-                        // validated.
-                        nr = int.Parse(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString().Replace(".", "").Replace(" ", ""));
+                        nr = int.Parse(tmp1);
                         switch (e.ColumnIndex)
                         {
                             case 4:
@@ -409,7 +407,8 @@ namespace JalleTec.Datas
                 if (searchResult != null)
                 {
                     string[] searchSplit = searchResult.Split(new char[] { ';' });
-                    FuncView[2, e.RowIndex].Value = searchSplit[1];
+                    // Written only when it differs, as the write raises this event again.
+                    if (!searchSplit[1].Equals(FuncView[2, e.RowIndex].Value)) FuncView[2, e.RowIndex].Value = searchSplit[1];
                     FuncView[3, e.RowIndex].Value = searchSplit[2];
                 }
                 else

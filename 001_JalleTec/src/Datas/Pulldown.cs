@@ -234,7 +234,7 @@ namespace JalleTec.Datas
                             FuncView.Update();
                             FuncView.Refresh();
                         }
-                        int TmpValue = int.Parse(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString().Replace(".", "").Replace(" ", ""));
+                        int TmpValue = int.Parse(Value);
                         switch (e.ColumnIndex)
                         {
                             case 4:
@@ -512,7 +512,8 @@ namespace JalleTec.Datas
                 {
                     // Fields 1 and 2 of the found record replace the code and the name.
                     String[] Elements = ItemRecord.Split(';');
-                    FuncView[5, e.RowIndex].Value = Elements[1];
+                    // Written only when it differs, as the write raises this event again.
+                    if (!Elements[1].Equals(FuncView[5, e.RowIndex].Value)) FuncView[5, e.RowIndex].Value = Elements[1];
                     FuncView[6, e.RowIndex].Value = Elements[2];
                 }
                 else

@@ -248,7 +248,7 @@ namespace JalleTec.Datas
                         }
                         // Limits: columns 2, 5 and 10 up to 999, column 7 up to 99 and column 9 up
                         // to 9. Column 8 only has to be numeric.
-                        int lenght = Int32.Parse(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                        int lenght = Int32.Parse(value);
                         switch (e.ColumnIndex)
                         {
                             case 2:

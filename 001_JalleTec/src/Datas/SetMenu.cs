@@ -200,10 +200,9 @@ namespace JalleTec.Datas
                         break;
                     }
 
-                    // l is parsed from the cell's stored value, not from the text being validated.
                     // The type column (2) is limited to 9, matching its one-character width in
                     // PGMGridView_CellEndEdit.
-                    Int32 l = Int32.Parse(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString().Replace(".", "").Replace(" ", ""));
+                    Int32 l = Int32.Parse(formattedValue);
 
                     if (e.ColumnIndex == 2 && l > 9) Warning = true;
                 }
