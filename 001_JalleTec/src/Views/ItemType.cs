@@ -55,7 +55,7 @@ namespace JalleTec.Views
                 case (int)TillModel.itemType.NORMAL_SizedPLUFSS:
                     ScalePLUBox.Checked = true;
                     break;
-                case 7:
+                case 6:
                     PetrolItemBox.Checked = true;
                     break;
             }
