@@ -1083,7 +1083,10 @@ namespace TalraTia
                         {
                             if (PGMGridView[strRow, j].Selected)
                             {
-                                PGMGridView.Rows.RemoveAt(j);
+                                // A bound row is deleted in its table, as Mono's RemoveAt leaves
+                                // the table as it was and drops the last row from view.
+                                if (PGMGridView.Rows[j].DataBoundItem is DataRowView boundRow) boundRow.Delete();
+                                else PGMGridView.Rows.RemoveAt(j);
                                 break;
                             }
                         }

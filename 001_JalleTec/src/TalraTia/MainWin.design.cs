@@ -48,6 +48,7 @@ namespace TalraTia
             SaveButton.Visible = true;
 
             FileNo.Text = DesriptName;
+            if (PGMGridView.DataSource != null) PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit();
             switch (MainWin.PGMFileNo)
             {
                 case 2:     // ファンクションキー8桁・12桁対応
@@ -178,6 +179,10 @@ namespace TalraTia
                     PGMGridView.Rows[row.Index].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
                 }
             }
+            // Mono keeps a new record it starts (on the new-row line, or when the empty table is bound),
+            // and the next click turns it into a blank row that AllFieldsInsert refuses; it is
+            // cancelled before the table is replaced and after it is filled.
+            if (PGMGridView.DataSource != null && PGMGridView.AllowUserToAddRows) { PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit(); PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
         }
 
         /// <summary>
