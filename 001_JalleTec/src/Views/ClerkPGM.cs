@@ -92,13 +92,23 @@ namespace JalleTec.Views
             PersonalNo = String.Format("{0,8}", number.ToString(8));
         }
 
+        /// <summary>
+        /// Mono's CheckedListBox keeps one check mark per equal item, so equal texts (such as
+        /// empty lines of the language file) would share a mark; each text gets its own object.
+        /// </summary>
+        private class OptionText
+        {
+            public string Text;
+            public override string ToString() => Text;
+        }
+
         private void SetTextLanguage()
         {
             int pos = LangHandler.ClerkPGMPos;
             Text = LangHandler.GetFieldString(pos++);
             while (pos < DrawerPos)
             {
-                OptionListBox.Items.Add(LangHandler.GetFieldString(pos++));
+                OptionListBox.Items.Add(new OptionText { Text = LangHandler.GetFieldString(pos++) });
             }
             DrawerBox.Text = LangHandler.GetFieldString(pos++);
             NoneButton.Text = LangHandler.GetFieldString(pos++);
@@ -106,7 +116,7 @@ namespace JalleTec.Views
             DrawerButton2.Text = LangHandler.GetFieldString(pos++);
             while (pos < LangHandler.ClerkFuncPos)
             {
-                OptionListBox.Items.Add(LangHandler.GetFieldString(pos++));
+                OptionListBox.Items.Add(new OptionText { Text = LangHandler.GetFieldString(pos++) });
             }
             PersonalNoLabel.Text = LangHandler.GetFieldString(LangHandler.PGM_PERSONALNUMBER);
         }

@@ -51,7 +51,6 @@ namespace JalleTec.Views
             this.KeyTypeBox.Name = "KeyTypeBox";
             this.KeyTypeBox.Size = new System.Drawing.Size(120, 23);
             this.KeyTypeBox.TabIndex = 2;
-            this.KeyTypeBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // NumberLabel
             // 
@@ -68,7 +67,6 @@ namespace JalleTec.Views
             this.NumberBox.Name = "NumberBox";
             this.NumberBox.Size = new System.Drawing.Size(120, 23);
             this.NumberBox.TabIndex = 4;
-            this.NumberBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // OKButton
             // 

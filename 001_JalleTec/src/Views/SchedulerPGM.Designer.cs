@@ -56,7 +56,6 @@ namespace JalleTec.Views
             this.StartHourBox.Name = "StartHourBox";
             this.StartHourBox.Size = new System.Drawing.Size(50, 23);
             this.StartHourBox.TabIndex = 1;
-            this.StartHourBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // StartMinuteBox
             // 
@@ -65,7 +64,6 @@ namespace JalleTec.Views
             this.StartMinuteBox.Name = "StartMinuteBox";
             this.StartMinuteBox.Size = new System.Drawing.Size(50, 23);
             this.StartMinuteBox.TabIndex = 2;
-            this.StartMinuteBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // IntervalLabel
             // 
@@ -82,7 +80,6 @@ namespace JalleTec.Views
             this.IntervalHourBox.Name = "IntervalHourBox";
             this.IntervalHourBox.Size = new System.Drawing.Size(50, 23);
             this.IntervalHourBox.TabIndex = 4;
-            this.IntervalHourBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // IntervalMinuteBox
             // 
@@ -91,7 +88,6 @@ namespace JalleTec.Views
             this.IntervalMinuteBox.Name = "IntervalMinuteBox";
             this.IntervalMinuteBox.Size = new System.Drawing.Size(50, 23);
             this.IntervalMinuteBox.TabIndex = 5;
-            this.IntervalMinuteBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // OptionListBox
             // 

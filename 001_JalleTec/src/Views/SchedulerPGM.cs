@@ -115,6 +115,16 @@ namespace JalleTec.Views
             minute.Value = Math.Min(minute.Maximum, data.GetDigitData(1, 2));
         }
 
+        /// <summary>
+        /// Mono's CheckedListBox keeps one check mark per equal item, so equal texts (such as
+        /// empty lines of the language file) would share a mark; each text gets its own object.
+        /// </summary>
+        private class OptionText
+        {
+            public string Text;
+            public override string ToString() => Text;
+        }
+
         private void SetTextLanguage()
         {
             int pos = LangHandler.SchedulerPGMStart;
@@ -123,7 +133,7 @@ namespace JalleTec.Views
             IntervalLabel.Text = LangHandler.GetFieldString(pos++);
             while (pos < ReportPos)
             {
-                OptionListBox.Items.Add(LangHandler.GetFieldString(pos++));
+                OptionListBox.Items.Add(new OptionText { Text = LangHandler.GetFieldString(pos++) });
             }
             ReportLabel.Text = LangHandler.GetFieldString(pos++);
             MailLabel1.Text = LangHandler.GetFieldString(pos++);

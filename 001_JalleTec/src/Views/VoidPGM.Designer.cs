@@ -29,12 +29,12 @@ namespace JalleTec.Views
             this.OptionListBox.FormattingEnabled = true;
             this.OptionListBox.Location = new System.Drawing.Point(12, 12);
             this.OptionListBox.Name = "OptionListBox";
-            this.OptionListBox.Size = new System.Drawing.Size(300, 94);
+            this.OptionListBox.Size = new System.Drawing.Size(300, 64);
             this.OptionListBox.TabIndex = 0;
             // 
             // OKButton
             // 
-            this.OKButton.Location = new System.Drawing.Point(12, 118);
+            this.OKButton.Location = new System.Drawing.Point(12, 88);
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(145, 39);
             this.OKButton.TabIndex = 1;
@@ -45,7 +45,7 @@ namespace JalleTec.Views
             // CancelDialogButton
             // 
             this.CancelDialogButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.CancelDialogButton.Location = new System.Drawing.Point(167, 118);
+            this.CancelDialogButton.Location = new System.Drawing.Point(167, 88);
             this.CancelDialogButton.Name = "CancelDialogButton";
             this.CancelDialogButton.Size = new System.Drawing.Size(145, 39);
             this.CancelDialogButton.TabIndex = 2;
@@ -57,7 +57,7 @@ namespace JalleTec.Views
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.CancelDialogButton;
-            this.ClientSize = new System.Drawing.Size(324, 169);
+            this.ClientSize = new System.Drawing.Size(324, 139);
             this.Controls.Add(this.CancelDialogButton);
             this.Controls.Add(this.OKButton);
             this.Controls.Add(this.OptionListBox);

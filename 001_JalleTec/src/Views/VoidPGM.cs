@@ -63,6 +63,16 @@ namespace JalleTec.Views
         }
 
         /// <summary>
+        /// Mono's CheckedListBox keeps one check mark per equal item, so equal texts (such as
+        /// empty lines of the language file) would share a mark; each text gets its own object.
+        /// </summary>
+        private class OptionText
+        {
+            public string Text;
+            public override string ToString() => Text;
+        }
+
+        /// <summary>
         /// The title, then one option per text up to TaxPGMStart. The caller replaces the title
         /// with the reason text.
         /// </summary>
@@ -72,7 +82,7 @@ namespace JalleTec.Views
             Text = LangHandler.GetFieldString(pos++);
             while (pos < LangHandler.TaxPGMStart)
             {
-                OptionListBox.Items.Add(LangHandler.GetFieldString(pos++));
+                OptionListBox.Items.Add(new OptionText { Text = LangHandler.GetFieldString(pos++) });
             }
         }
     }
