@@ -17,6 +17,14 @@ public partial class MainWindow : Form
     
         InitializeComponent();
         this.Text += VersionsNo;
+        // Exact, case-sensitive match against the raw arguments, independent of the parsing done
+        // in StartConnection. Set before the window exists, as Mono hangs when
+        // ShowInTaskbar recreates a minimised window.
+        if (Environment.GetCommandLineArgs().Contains("-HIDDEN"))
+        {
+            WindowState = FormWindowState.Minimized;
+            ShowInTaskbar = false;
+        }
 
     }
 
@@ -25,13 +33,6 @@ public partial class MainWindow : Form
         // Parsing and connecting run off the UI thread so the window can paint and Cancel stays
         // responsive; status text must go through OutputText.
         Task.Run(() => StartConnection(Environment.GetCommandLineArgs()));
-        // Exact, case-sensitive match against the raw arguments, independent of the parsing done
-        // in StartConnection.
-        if (Environment.GetCommandLineArgs().Contains("-HIDDEN"))
-        {
-            WindowState = FormWindowState.Minimized;
-            ShowInTaskbar = false;
-        }
     }
 
     private void button1_Click(object sender, EventArgs e)

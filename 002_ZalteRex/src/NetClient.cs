@@ -57,13 +57,15 @@ namespace ZalteRex
                 const Int32 port = 61055;
 
                 TcpClient client = new TcpClient();
-                if (!client.BeginConnect(commandPacket.IPAdress, port, null, null).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(5)))
+                var connecting = client.BeginConnect(commandPacket.IPAdress, port, null, null);
+                if (!connecting.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(5)))
                 {
                     Console.WriteLine("Result = {0}", Res);
                     Environment.ExitCode = Res;
                     System.Windows.Forms.Application.Exit();
                     return;
                 }
+                client.EndConnect(connecting);
                 client.SendTimeout = 5000;
                 client.ReceiveTimeout = 15000;
 
