@@ -25,9 +25,12 @@ namespace JalleTec.Views
             this.NoneButton = new System.Windows.Forms.RadioButton();
             this.DrawerButton1 = new System.Windows.Forms.RadioButton();
             this.DrawerButton2 = new System.Windows.Forms.RadioButton();
+            this.ShiftLevelLabel = new System.Windows.Forms.Label();
+            this.ShiftLevelBox = new System.Windows.Forms.NumericUpDown();
             this.OKButton = new System.Windows.Forms.Button();
             this.CancelDialogButton = new System.Windows.Forms.Button();
             this.DrawerBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ShiftLevelBox)).BeginInit();
             this.SuspendLayout();
             // 
             // PersonalNoLabel
@@ -95,12 +98,28 @@ namespace JalleTec.Views
             this.DrawerButton2.Text = "Drawer 2";
             this.DrawerButton2.UseVisualStyleBackColor = true;
             // 
+            // ShiftLevelLabel
+            // 
+            this.ShiftLevelLabel.Location = new System.Drawing.Point(12, 433);
+            this.ShiftLevelLabel.Name = "ShiftLevelLabel";
+            this.ShiftLevelLabel.Size = new System.Drawing.Size(160, 20);
+            this.ShiftLevelLabel.TabIndex = 4;
+            this.ShiftLevelLabel.Text = "Shift Level";
+            // 
+            // ShiftLevelBox
+            // 
+            this.ShiftLevelBox.Location = new System.Drawing.Point(178, 431);
+            this.ShiftLevelBox.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
+            this.ShiftLevelBox.Name = "ShiftLevelBox";
+            this.ShiftLevelBox.Size = new System.Drawing.Size(134, 23);
+            this.ShiftLevelBox.TabIndex = 5;
+            // 
             // OKButton
             // 
-            this.OKButton.Location = new System.Drawing.Point(12, 432);
+            this.OKButton.Location = new System.Drawing.Point(12, 467);
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(145, 39);
-            this.OKButton.TabIndex = 4;
+            this.OKButton.TabIndex = 6;
             this.OKButton.Text = "OK";
             this.OKButton.UseVisualStyleBackColor = true;
             this.OKButton.Click += new System.EventHandler(this.OKButton_Click);
@@ -108,10 +127,10 @@ namespace JalleTec.Views
             // CancelDialogButton
             // 
             this.CancelDialogButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.CancelDialogButton.Location = new System.Drawing.Point(167, 432);
+            this.CancelDialogButton.Location = new System.Drawing.Point(167, 467);
             this.CancelDialogButton.Name = "CancelDialogButton";
             this.CancelDialogButton.Size = new System.Drawing.Size(145, 39);
-            this.CancelDialogButton.TabIndex = 5;
+            this.CancelDialogButton.TabIndex = 7;
             this.CancelDialogButton.Text = "Cancel";
             this.CancelDialogButton.UseVisualStyleBackColor = true;
             // 
@@ -120,9 +139,11 @@ namespace JalleTec.Views
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.CancelDialogButton;
-            this.ClientSize = new System.Drawing.Size(324, 483);
+            this.ClientSize = new System.Drawing.Size(324, 518);
             this.Controls.Add(this.CancelDialogButton);
             this.Controls.Add(this.OKButton);
+            this.Controls.Add(this.ShiftLevelBox);
+            this.Controls.Add(this.ShiftLevelLabel);
             this.Controls.Add(this.DrawerBox);
             this.Controls.Add(this.OptionListBox);
             this.Controls.Add(this.PersonalNoBox);
@@ -136,6 +157,7 @@ namespace JalleTec.Views
             this.Text = "Clerk";
             this.Load += new System.EventHandler(this.ClerkPGM_Load);
             this.DrawerBox.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.ShiftLevelBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -149,6 +171,8 @@ namespace JalleTec.Views
         private System.Windows.Forms.RadioButton NoneButton;
         private System.Windows.Forms.RadioButton DrawerButton1;
         private System.Windows.Forms.RadioButton DrawerButton2;
+        private System.Windows.Forms.Label ShiftLevelLabel;
+        private System.Windows.Forms.NumericUpDown ShiftLevelBox;
         private System.Windows.Forms.Button OKButton;
         private System.Windows.Forms.Button CancelDialogButton;
     }

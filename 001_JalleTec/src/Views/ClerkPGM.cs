@@ -22,15 +22,17 @@ namespace JalleTec.Views
         public string PersonalNo { get; set; }
 
         /// <summary>
-        /// Texts from ClerkPGMPos: the title, option texts up to DrawerPos, the drawer label and
-        /// its three choices, then option texts again up to ClerkFuncPos.
+        /// Texts from ClerkPGMPos: the title, one option per text up to DrawerPos, the drawer label
+        /// and its three choices, and the shift level label.
         /// </summary>
         private const int DrawerPos = 191;     // "Open the Drawer", "None", "Drawer 1", "Drawer 2"
+        private const int ShiftLevelPos = 196; // "Shift Level", also read by the price shift key
         /// <summary>
-        /// The options hold the low three bits of digits 1 to 9, so every digit stays a decimal
-        /// digit; the drawer number (0 none, 1 or 2) is digit 10.
+        /// The options hold the low three bits of digits 1 to 8, so every digit stays a decimal
+        /// digit; the drawer number (0 none, 1 or 2) is digit 9 and the shift level digit 10.
         /// </summary>
-        private const int DrawerDigit = 10;
+        private const int DrawerDigit = 9;
+        private const int ShiftLevelDigit = 10;
         private int DrawerNo;
 
         public ClerkPGM()
@@ -67,6 +69,7 @@ namespace JalleTec.Views
             NoneButton.Checked = DrawerNo == 0;
             DrawerButton1.Checked = DrawerNo == 1;
             DrawerButton2.Checked = DrawerNo == 2;
+            ShiftLevelBox.Value = data.GetDigitData(ShiftLevelDigit, 1);
             PersonalNoBox.Text = PersonalNo;
         }
 
@@ -85,6 +88,7 @@ namespace JalleTec.Views
             if (DrawerButton1.Checked) DrawerNo = 1;
             if (DrawerButton2.Checked) DrawerNo = 2;
             data.SetDigitData(DrawerDigit, 1, DrawerNo);
+            data.SetDigitData(ShiftLevelDigit, 1, (int)ShiftLevelBox.Value);
             PGMValue = data.toString(20);
 
             EBCD number = new EBCD();
@@ -114,10 +118,7 @@ namespace JalleTec.Views
             NoneButton.Text = LangHandler.GetFieldString(pos++);
             DrawerButton1.Text = LangHandler.GetFieldString(pos++);
             DrawerButton2.Text = LangHandler.GetFieldString(pos++);
-            while (pos < LangHandler.ClerkFuncPos)
-            {
-                OptionListBox.Items.Add(new OptionText { Text = LangHandler.GetFieldString(pos++) });
-            }
+            ShiftLevelLabel.Text = LangHandler.GetFieldString(ShiftLevelPos);
             PersonalNoLabel.Text = LangHandler.GetFieldString(LangHandler.PGM_PERSONALNUMBER);
         }
     }
