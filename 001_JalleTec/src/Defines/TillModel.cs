@@ -1,7 +1,8 @@
 namespace JalleTec
 {
     /// <summary>
-    /// Item types of the till's item table (column ItemType, 0 to 6), in the order ItemType offers them.
+    /// Item types of the till's item table (column ItemType, 0 to 6); condiment and preparation
+    /// items are the types the condiment and preparation groups list (GetItemsFromFile 2 and 3).
     /// </summary>
     static class TillModel
     {
@@ -9,8 +10,8 @@ namespace JalleTec
         {
             NORMAL_SizedPLU,
             NORMAL_SinglePLU,
-            PREPARATION,
             CONDIMENT,
+            PREPARATION,
             BOTTLE,
             NORMAL_SizedPLUFSS,
         }
