@@ -23,6 +23,48 @@ namespace JalleTec.Tests
             return win;
         }
 
+        /// <summary>
+        /// Answers the next form of type T that the code under test shows, from a timer that the
+        /// dialog's own message loop runs.
+        /// </summary>
+        public static void Answer<T>(Action<T> answer) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form is T dialog && form.Visible)
+                    {
+                        timer.Dispose();
+                        answer(dialog);
+                        return;
+                    }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Closes the next message box and gives its text.
+        /// </summary>
+        public static Func<string> AnswerMessage()
+        {
+            string text = null;
+            Answer<Form>(box =>
+            {
+                text = string.Join(" ", Controls(box));
+                box.Close();
+            });
+            return () => text;
+        }
+
+        static System.Collections.Generic.IEnumerable<string> Controls(Control owner)
+        {
+            yield return owner.Text;
+            foreach (Control control in owner.Controls)
+                foreach (string text in Controls(control))
+                    yield return text;
+        }
+
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
