@@ -11,6 +11,9 @@ namespace TalraTia
         public static int PGMFileNo = 0;
         private void PGMGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // The double-click may have opened the cell's editor, which would write the old text
+            // back over the value a dialog sets.
+            PGMGridView.EndEdit();
             switch (PGMFileNo)
             {
 
