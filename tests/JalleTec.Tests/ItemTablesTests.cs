@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using TalraTia;
+using Xunit;
+
+namespace JalleTec.Tests
+{
+    /// <summary>
+    /// Keyboard and item table editors, run as a user does: File ▸ New, the menu entry, an edit
+    /// through the grid's own handlers with their dialogs answered, Save.
+    /// </summary>
+    public class ItemTablesTests
+    {
+        /// <summary>
+        /// Answers the modal dialogs in the order they open, closes any further one, and keeps
+        /// the titles of all it saw.
+        /// </summary>
+        sealed class Dialogs : IDisposable
+        {
+            readonly Queue<Action<Form>> steps;
+            readonly HashSet<Form> seen = new HashSet<Form>();
+            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
+            public readonly List<string> Titles = new List<string>();
+
+            public Dialogs(IEnumerable<Action<Form>> answers)
+            {
+                steps = new Queue<Action<Form>>(answers);
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
+                    {
+                        Titles.Add(f.Text);
+                        try { if (steps.Count > 0) steps.Dequeue()(f); else f.Close(); }
+                        catch (Exception ex) { Titles.Add(ex.Message); f.Close(); }
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose() => timer.Dispose();
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        static void Ok(Form f) => All(f).OfType<Button>().First(b => b.Name == "OKButton" || b.Text == "OK" || b.Text == "Yes").PerformClick();
+
+        /// <summary>
+        /// "pick:Text" chooses the list entry holding Text, "click:Name" presses or ticks the
+        /// control of that field, "set:Name=Text" fills it; each then presses OK (or Yes), as
+        /// "ok" alone does.
+        /// </summary>
+        static Action<Form> Answer(string step) => f =>
+        {
+            string[] a = step.Split(new[] { ':', '=' }, 3);
+            if (a[0] == "pick")
+            {
+                var list = All(f).OfType<ListBox>().First();
+                list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains(a[1]));
+            }
+            else if (a[0] != "ok")
+            {
+                var c = Editor.Field<Control>(f, a[1]);
+                if (a[0] == "set") c.Text = a[2];
+                else if (c is CheckBox box) box.Checked = true;
+                else ((Button)c).PerformClick();
+            }
+            Ok(f);
+        };
+
+        static void Pump()
+        {
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        static DataGridView Open(MainWin win, string menu)
+        {
+            Editor.Call(win, "newToolStripMenuItem_Click", win, EventArgs.Empty);
+            Editor.Call(win, menu, win, EventArgs.Empty);
+            return Editor.Field<DataGridView>(win, "PGMGridView");
+        }
+
+        /// <summary>
+        /// Types text into a cell as a user does, so CellValidating and CellEndEdit run.
+        /// </summary>
+        static bool Type(DataGridView grid, int col, int row, string text)
+        {
+            grid.CurrentCell = grid[col, row];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            bool ended = grid.EndEdit();
+            if (!ended) grid.CancelEdit();
+            return ended;
+        }
+
+        /// <summary>
+        /// The click makes the cell current, as Save needs a current row.
+        /// </summary>
+        static void DoubleClick(MainWin win, DataGridView grid, int col, int row)
+        {
+            grid.CurrentCell = grid[col, row];
+            Editor.Call(win, "PGMGridView_CellDoubleClick", grid, new DataGridViewCellEventArgs(col, row));
+        }
+
+        static string[] Saved(MainWin win, int row = 0)
+        {
+            Editor.Call(win, "SaveButton_Click", win, EventArgs.Empty);
+            Pump();
+            return File.ReadAllLines(MainWin.TempPathName + MainWin.FileName)[row].Split(';');
+        }
+
+        [Theory]
+        [InlineData("funcKeysToolStripMenuItem_Click", 3, "pick:Subtotal", 3, "Subtotal")]
+        [InlineData("keypadToolStripMenuItem_Click", 4, "click:RedButton", 4, "FFFF0000")]
+        [InlineData("selectionKeyToolStripMenuItem_Click", 5, "pick:PLU|pick:Water", 6, "Water")]
+        [InlineData("groupsToolStripMenuItem_Click", 2, "type:Snacks", 2, "Snacks")]
+        [InlineData("departmentsToolStripMenuItem_Click", 5, "pick:Other", 5, "Other")]
+        [InlineData("subdepartmentToolStripMenuItem_Click", 5, "pick:Desserts", 5, "Desserts")]
+        [InlineData("itemsToolStripMenuItem1_Click", 5, "click:BottleReturnBox", 5, "4")]
+        [InlineData("setMenuToolStripMenuItem_Click", 2, "pick:PLU|pick:Water", 4, "Water")]
+        [InlineData("pulldownGroupToolStripMenuItem_Click", 4, "pick:PLU|pick:Juice", 6, "Juice")]
+        [InlineData("condimentSelectionToolStripMenuItem_Click", 2, "pick:Sugar", 4, "Sugar")]
+        [InlineData("preparationSelectionToolStripMenuItem_Click", 2, "pick:Medium", 3, "Medium")]
+        [InlineData("nonePLUToolStripMenuItem_Click", 2, "set:nameTextBox=Scale label", 1, "Scale label")]
+        [InlineData("multiEANToolStripMenuItem_Click", 1, "type:2000000000039", 1, "2000000000039")]
+        [InlineData("additionalItemsToolStripMenuItem_Click", 11, "pick:Tea", 11, "Tea")]
+        [InlineData("additionalItemtextToolStripMenuItem_Click", 1, "pick:Tea", 1, "2")]
+        public void EditorShowsItsRecordsAndSavesAnEdit(string menu, int col, string answers, int field, string expected)
+        {
+            using (var win = Editor.Start())
+            {
+                var grid = Open(win, menu);
+                int records = File.ReadAllLines(MainWin.TempPathName + MainWin.FileName).Length;
+                Assert.Equal(records, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+
+                using (var dialogs = new Dialogs(answers.Split('|').Where(s => !s.StartsWith("type")).Select(Answer)))
+                {
+                    if (answers.StartsWith("type:"))
+                        Assert.True(Type(grid, col, 0, answers.Substring(5)));
+                    else
+                        DoubleClick(win, grid, col, 0);
+                    Assert.Equal(expected, Saved(win)[field].Trim());
+                    Assert.DoesNotContain("Entry Error", dialogs.Titles);
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData("funcKeysToolStripMenuItem_Click", 4, "abc")]
+        [InlineData("keypadToolStripMenuItem_Click", 7, "150")]
+        [InlineData("groupsToolStripMenuItem_Click", 1, "1a")]
+        [InlineData("departmentsToolStripMenuItem_Click", 3, "x1")]
+        [InlineData("itemsToolStripMenuItem1_Click", 3, "x1")]
+        [InlineData("nonePLUToolStripMenuItem_Click", 2, "x9")]
+        [InlineData("multiEANToolStripMenuItem_Click", 2, "12ab")]
+        [InlineData("setMenuToolStripMenuItem_Click", 2, "12")]
+        [InlineData("pulldownGroupToolStripMenuItem_Click", 4, "12")]
+        [InlineData("selectionKeyToolStripMenuItem_Click", 7, "150")]
+        public void WrongEntryIsRefusedByTheTablesCheck(string menu, int col, string entry)
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs(new Action<Form>[0]))
+            {
+                var grid = Open(win, menu);
+                Type(grid, col, 0, entry);
+                Assert.Contains("Entry Error", dialogs.Titles);
+                Assert.NotEqual(entry, Saved(win)[col].Trim());
+            }
+        }
+
+        [Fact]
+        public void RecordsAreInsertedDeletedCopiedFoundAndFileSaveCarriesThemIntoTheKbf()
+        {
+            string kbf = Path.GetTempFileName() + ".KBF";
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs(new[] { Answer("ok"), Answer("set:EntryField=water") }))
+            {
+                var grid = Open(win, "itemsToolStripMenuItem1_Click");
+                int records = grid.RowCount - 1;
+                grid.CurrentCell = grid[1, 0];
+                Editor.Call(win, "InsertButton_Click", win, EventArgs.Empty);
+                Assert.Equal("Coffee", grid[2, 1].Value.ToString().Trim());
+
+                grid.ClearSelection();
+                grid[1, 2].Selected = true;     // Tea, after the inserted copy
+                Editor.Call(win, "DeleteButton_Click", win, EventArgs.Empty);
+                Assert.Equal(records, grid.RowCount - 1);
+                Assert.Equal("Cola", grid[2, 2].Value.ToString().Trim());
+
+                grid.ClearSelection();
+                grid[3, 0].Selected = grid[3, 2].Selected = true;
+                Editor.Call(win, "CopyButton_Click", win, EventArgs.Empty);
+                Assert.Equal(grid[3, 0].Value, grid[3, 2].Value);
+
+                grid.CurrentCell = grid[1, 0];
+                Editor.Call(win, "PGMGridView_KeyDown", grid, new KeyEventArgs(Keys.Control | Keys.F));
+                Assert.Equal(3, grid.CurrentCell.RowIndex);
+                Editor.Call(win, "PGMGridView_KeyDown", grid, new KeyEventArgs(Keys.Alt | Keys.F));
+                Assert.Contains("water", grid.CurrentCell.Value.ToString().ToLower());
+
+                MainWin.IsNewFile = false;
+                MainWin.SaveName = kbf;
+                Editor.Call(win, "saveToolStripMenuItem_Click", win, EventArgs.Empty);
+                Pump();
+                string[] lines = File.ReadAllLines(kbf);
+                var items = lines.SkipWhile(l => l != "-<#8000004>").Skip(4).TakeWhile(l => l.StartsWith("-u;")).ToList();
+                Assert.Equal(records, items.Count);
+                Assert.Equal(2, items.Count(l => l.Contains(";Coffee ")));
+                Assert.DoesNotContain(items, l => l.Contains(";Tea "));
+
+                // A click left no blank record behind, so another table opens.
+                Editor.Call(win, "departmentsToolStripMenuItem_Click", win, EventArgs.Empty);
+                Assert.Equal(5, MainWin.PGMFileNo);
+                Assert.DoesNotContain("Save Error", dialogs.Titles);
+            }
+            File.Delete(kbf);
+        }
+
+        [Fact]
+        public void CopyItemsDialogCopiesACellIntoTheChosenItemRange()
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs(new[] { Answer("set:EntryField=3-4") }))
+            {
+                var grid = Open(win, "itemsToolStripMenuItem1_Click");
+                grid.CurrentCell = grid[3, 0];
+                Editor.Call(win, "PGMGridView_KeyDown", grid, new KeyEventArgs(Keys.Control | Keys.F5));
+                string[] prices = Enumerable.Range(0, 5).Select(r => grid[3, r].Value.ToString().Trim()).ToArray();
+                Assert.Equal(new[] { "2.50", "2.20", "2.50", "2.50", "3.00" }, prices);
+            }
+        }
+
+        [Fact]
+        public void ItemTypeOpensOnAPetrolItemWithItsBoxTicked()
+        {
+            bool ticked = false;
+            using (var dialogs = new Dialogs(new Action<Form>[] { f => { ticked = Editor.Field<CheckBox>(f, "PetrolItemBox").Checked; Ok(f); } }))
+            using (var form = new JalleTec.Views.ItemType(6))
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            Assert.True(ticked);
+        }
+    }
+}
