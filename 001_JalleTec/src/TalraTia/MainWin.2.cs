@@ -54,7 +54,7 @@ namespace TalraTia
 
                     // ZalteRex.exe is started directly without the shell, with the till address and
                     // backup name as arguments.
-                    ProcessStartInfo sendProcessName = new("ZalteRex.exe", "-BS:0900 -IP:" + IPAddress + " -d:" + SaveName);
+                    ProcessStartInfo sendProcessName = new(ZalteRexExe, "-BS:0900 -IP:" + IPAddress + " -d:\"" + SaveName + "\"");
                     sendProcessName.UseShellExecute = false;
                     // Redirection is required to read StandardError, and it only works with
                     // UseShellExecute set to false.

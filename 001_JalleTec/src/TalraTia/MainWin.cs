@@ -33,6 +33,12 @@ namespace TalraTia
 
         public static String VersionNumber = "1.0.2";
 
+        /// <summary>
+        /// The transfer tool beside the program; Mono's Process.Start looks a bare name up only in PATH.
+        /// Its "-d:" path goes in quotes, as Mono splits arguments like a shell and drops bare backslashes.
+        /// </summary>
+        private static readonly string ZalteRexExe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZalteRex.exe");
+
         private static MainWin _instance = null;
 
         /// <summary>
@@ -219,7 +225,7 @@ namespace TalraTia
                     case "042": customerGroupToolStripMenuItem.Enabled = true; break;
                     case "050": setMenuToolStripMenuItem.Enabled = true; break;
                     case "051": pulldownGroupToolStripMenuItem.Enabled = true; break;
-                    case "052": pulldownGroupToolStripMenuItem.Enabled = true; break;
+                    case "052": condimentSelectionToolStripMenuItem.Enabled = true; break;
                     case "053": preparationSelectionToolStripMenuItem.Enabled = true; break;
                     case "054": selectionKeyToolStripMenuItem.Enabled = true; break;
                     case "060": provisionToolStripMenuItem.Enabled = true; break;
@@ -444,7 +450,7 @@ namespace TalraTia
                 }
 
                 Process extProc = new Process();
-                ProcessStartInfo procParam = new ProcessStartInfo("ZalteRex.exe","-R:0900 -IP:" + IPAddress + " -d:" + SavePathName);
+                ProcessStartInfo procParam = new ProcessStartInfo(ZalteRexExe,"-R:0900 -IP:" + IPAddress + " -d:\"" + SavePathName + "\"");
                 procParam.UseShellExecute = false;
                 procParam.RedirectStandardError = true;
 
@@ -533,7 +539,7 @@ namespace TalraTia
                 }
 
                 Process extProc = new Process();
-                ProcessStartInfo procParam = new ProcessStartInfo("ZalteRex.exe", "-S:0900 -IP:" + IPAddress + " -d:" + saveName);
+                ProcessStartInfo procParam = new ProcessStartInfo(ZalteRexExe, "-S:0900 -IP:" + IPAddress + " -d:\"" + saveName + "\"");
                 procParam.UseShellExecute = false;
                 procParam.RedirectStandardError = true;
 
@@ -600,7 +606,7 @@ namespace TalraTia
                     }
                     //read 
                     Process extProc = new Process();
-                    ProcessStartInfo procParam = new ProcessStartInfo("ZalteRex.exe", "-BR:0900 -IP:" + IPAddress + " -d:" + SaveName);
+                    ProcessStartInfo procParam = new ProcessStartInfo(ZalteRexExe, "-BR:0900 -IP:" + IPAddress + " -d:\"" + SaveName + "\"");
                     procParam.UseShellExecute = false;
                     procParam.RedirectStandardError = true;
 

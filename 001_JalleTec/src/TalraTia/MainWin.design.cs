@@ -164,6 +164,9 @@ namespace TalraTia
                     new JalleTec.Views.MailAddress().CreateListView(PGMGridView, TempPathName + FileName);
                     break;
             }
+            // Mono's grid loses the last record added to its bound table while the new-row line is
+            // on; switching the line off and on again shows every record.
+            if (PGMGridView.AllowUserToAddRows) { PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
 
             // Striping follows row index: odd rows are light grey and even rows white. It runs
             // once after loading, so rows added or inserted later are not restriped here.

@@ -617,9 +617,9 @@ namespace JalleTec.Tools
             }
         }
         /// <summary>
-        /// SingleFiles must hold full temp paths exactly as Directory.GetFiles returns them,
-        /// because matching is by string equality. Unlike SaveCustomerFile, no file name is
-        /// excluded here.
+        /// SingleFiles holds temp paths; a table is picked by its file name, because Mono's
+        /// Directory.GetFiles gives "temp\/8000007.KBF" where callers build "temp\8000007.KBF".
+        /// Unlike SaveCustomerFile, no file name is excluded here.
         /// </summary>
         public static async void SaveSingleCustomerFile(string SaveFileName, List<string> SingleFiles)
         {
@@ -642,7 +642,7 @@ namespace JalleTec.Tools
                 if (FileName == null)
                     break;
 
-                if (SingleFiles.Contains(FileName))
+                if (SingleFiles.Exists(f => GetFileName(f) == GetFileName(FileName)))
                 {
                     using (StreamWriter writer = File.AppendText(SaveFileName))
                     {
