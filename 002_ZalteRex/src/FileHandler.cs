@@ -19,13 +19,14 @@ namespace ZalteRex
             return (0);
         }
 
+        // Here and below: a path from a file dialog under Mono separates its folders with '/'.
         public static String GetDirectory(String fileName)
         {
 
             int ii = fileName.Length - 1;
             for (; ii >= 0; ii--)
             {
-                if (fileName[ii] == '\\')
+                if (fileName[ii] == '\\' || fileName[ii] == Path.DirectorySeparatorChar)
                     break;
             }
             return (fileName.Substring(0, ii + 1));
@@ -36,7 +37,7 @@ namespace ZalteRex
             int ii = fileName.Length - 1;
             for (; ii >= 0; ii--)
             {
-                if (fileName[ii] == '\\')
+                if (fileName[ii] == '\\' || fileName[ii] == Path.DirectorySeparatorChar)
                     break;
             }
             return (fileName.Substring(ii + 1));
@@ -50,7 +51,7 @@ namespace ZalteRex
             int ii = fileName.Length - 1;
             for (; ii >= 0; ii--)
             {
-                if (fileName[ii] == '\\')
+                if (fileName[ii] == '\\' || fileName[ii] == Path.DirectorySeparatorChar)
                     break;
             }
             String path = fileName.Substring(0, ii + 1);
