@@ -74,7 +74,7 @@ namespace JalleTec.Views
             this.Name = "SelectionBox";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "SelectionBox";
+            this.Text = "";
             this.Load += new System.EventHandler(this.SelectionBox_Load);
             this.ResumeLayout(false);
 
