@@ -35,7 +35,8 @@ namespace JalleTec.Views
         /// 5: the texts of SelDict, and SelectPos returns the key of the chosen one;
         /// 6: like 0, without the entry named like the dialog title (the list being edited);
         /// 7: like 0;
-        /// FloorPlanKeys: ContentValues, with the entry of key code Value chosen at the start.
+        /// FloorPlanKeys: ContentValues, with the entry of key code Value chosen at the start; OK
+        ///                needs a chosen entry.
         /// </summary>
         public static int SpecOperation { get; set; }
 
@@ -104,12 +105,12 @@ namespace JalleTec.Views
             int start;
             if (SpecOperation == SelectionBoxSpecial.FloorPlanKeys)
             {
-                // The cell holds the key code; an unknown code starts on the first key, so OK
-                // always returns a position of Funccodes.PossibleFloorPlanKeys.
+                // The cell holds the key code. The caller reads SelectPos as a position of
+                // Funccodes.PossibleFloorPlanKeys, so OK waits for a key to be chosen.
                 int code;
                 start = int.TryParse(current, out code) ? Array.IndexOf(Funccodes.PossibleFloorPlanKeys, code) : -1;
-                if (start < 0 && Entries.Count > 0)
-                    start = 0;
+                OKButton.Enabled = start >= 0;
+                SelectList.SelectedIndexChanged += (s, a) => OKButton.Enabled = SelectList.SelectedIndex >= 0;
             }
             else if (SpecOperation == 2 && current.Length == 0)
                 start = 0;
@@ -131,6 +132,8 @@ namespace JalleTec.Views
         private void OKButton_Click(object sender, EventArgs e)
         {
             int index = SelectList.SelectedIndex;
+            if (index < 0 && SpecOperation == SelectionBoxSpecial.FloorPlanKeys)
+                return;
             if (SpecOperation == 5)
                 SelectPos = index < 0 ? 0 : Keys[index];
             else
