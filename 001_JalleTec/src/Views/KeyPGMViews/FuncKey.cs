@@ -96,6 +96,7 @@ namespace JalleTec.Views.KeyPGMViews
         private void GetPGMValue()
         {
             EBCD KeyPGM = new EBCD();
+            GetFunctionKeyCode = FunctionKeyCodeList.SelectedIndex > 0 ? ContentValues[FunctionKeyCodeList.SelectedIndex - 1] : 0;
             KeyPGM.SetDigitData(KeyPrice, 3, GetFunctionKeyCode);
             KeyPGM.SetDigitData(KeyPrice + 3, 3, GetFunctionKeyID);
 

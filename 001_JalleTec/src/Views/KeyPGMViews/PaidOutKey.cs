@@ -123,7 +123,8 @@ namespace JalleTec.Views.KeyPGMViews
             TmpKeyPGM.SetDigitData(3, 1, GetCalcValueAs);
             AddOnValue[ItemPGM, RowIndex].Value = TmpKeyPGM.toString(ItemPGM * 4);
             AddOnValue[KeyPrice, RowIndex].Value = priceTextBox.Text;
-            AddOnValue[PGMLink, RowIndex].Value = CurrencyCombo.SelectedItem.ToString();
+            if (CurrencyCombo.SelectedItem != null)
+                AddOnValue[PGMLink, RowIndex].Value = CurrencyCombo.SelectedItem.ToString();
         }
 
         private void SetTextLanguage()
