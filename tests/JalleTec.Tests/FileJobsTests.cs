@@ -32,6 +32,7 @@ namespace JalleTec.Tests
             till = Directory.CreateDirectory(dir + "/till").FullName;
             Directory.SetCurrentDirectory(AppContext.BaseDirectory);
             File.Delete("BraroMexConfig.CFG");
+            FileHandler.deleteDirectory(@"temp\"); // as the last run's exit left it
             MainWin.SaveName = MainWin.IPAddress = "";
         }
 
@@ -39,6 +40,7 @@ namespace JalleTec.Tests
         {
             if (stand != null) { stand.Kill(); stand.WaitForExit(); }
             File.Delete("BraroMexConfig.CFG");
+            FileHandler.deleteDirectory(@"temp\");
             Directory.Delete(dir, true);
         }
 
