@@ -125,7 +125,9 @@ namespace JalleTec.Tests
             SignOnForm(Password, false);
             Assert.Equal(3, new ClientHttp().GetShops());
 
-            // A backup opened and saved: the editor sends the file it names.
+            // A backup opened and saved: the editor sends the file it names, packed from the
+            // tables in the temp folder.
+            EmptyTemp();
             string backup = Path.Combine(data, "My.KBF");
             File.WriteAllLines(backup, new[] { "-<#8000006>", "-<#T12:00>", "-<#D01-01-2024>", "-<#clearAll>", "-u;               1;Drinks", "-<#end>" });
             FileHandler.DevideKBFFile(backup, new[] { "0" });
@@ -149,8 +151,7 @@ namespace JalleTec.Tests
             Assert.Equal(3, Directory.GetFiles(Path.Combine(data, "programs")).Length);
 
             // Receive shop 1, till 2: its tables are split into the temp folder and shown.
-            foreach (string table in Directory.GetFiles(TalraTia.MainWin.TempPathName))
-                File.Delete(table);
+            EmptyTemp();
             Editor.Answer<ShopsSelect>(select => { Pick(select, 0, 1); });
             Editor.Call(win, "cloudReceiveToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.Contains("Drinks", File.ReadAllText(TalraTia.MainWin.TempPathName + "8000006.KBF"));
@@ -161,6 +162,12 @@ namespace JalleTec.Tests
             var status = new ClientHttp().GetAllTillsStatus();
             Assert.Equal(3, status.Count);
             Assert.All(status, till => Assert.Equal(LangHandler.GetFieldString(1201), till.Status));
+        }
+
+        static void EmptyTemp()
+        {
+            foreach (string table in Directory.GetFiles(TalraTia.MainWin.TempPathName))
+                File.Delete(table);
         }
 
         /// <summary>
