@@ -109,6 +109,7 @@ namespace JalleTec.Tests
                 Assert.NotEmpty(Directory.GetFiles(MainWin.TempPathName));
                 Assert.True(Grid(win).RowCount > 1);
                 Assert.Equal("InitFile.KBF", Shown(win));
+                Assert.Equal(2, MainWin.PGMFileNo);
                 Assert.True(MainWin.IsNewFile);
             }
         }

@@ -165,9 +165,9 @@ namespace TalraTia
 
                         FileHandler.DevideCloudFile(ServerResult.Program);
 
-                        // Directory.GetFiles gives no fixed order, so which table is shown first
-                        // depends on the file system. An empty temp folder makes this index throw.
-                        FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName)[0]);
+                        // Directory.GetFiles gives no fixed order on every file system, so the
+                        // first name is taken. An empty temp folder makes this throw.
+                        FileName = FileHandler.GetFileName(System.Linq.Enumerable.Min(Directory.GetFiles(TempPathName)));
 
                         // IsFileRead must be set before the view is built, because CreateListView
                         // and CreateListPartView do nothing while it is false.

@@ -305,9 +305,9 @@ namespace TalraTia
 
                     FileHandler.DevideKBFFile(SavePathName, PGMConfig);
 
-                    // The first file found in the temp folder becomes the table shown in the grid
+                    // The first file name in the temp folder becomes the table shown in the grid
                     // and written back on save.
-                    FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName)[0]);
+                    FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName).Min());
                     IsFileRead = true;
                    
                     CreateMyListView();
@@ -337,7 +337,7 @@ namespace TalraTia
 
             FileHandler.DevideKBFFile(SavePathName, PGMConfig);
 
-            FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName)[0]);
+            FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName).Min());
             IsFileRead = true;
 
             CreateMyListView();
@@ -468,7 +468,7 @@ namespace TalraTia
                 {
                     FileHandler.DevideKBFFile(SavePathName, PGMConfig);
 
-                    FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName)[0]);
+                    FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName).Min());
                     IsFileRead = true;
 
                     CreateMyListView();
@@ -639,7 +639,7 @@ namespace TalraTia
 
                         FileHandler.DevideKBFFile(destFileName, PGMConfig);
 
-                        FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName)[0]);
+                        FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName).Min());
 
                         CreateMyListView();
 
