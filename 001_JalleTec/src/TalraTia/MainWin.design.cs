@@ -49,6 +49,7 @@ namespace TalraTia
             SaveButton.Visible = true;
 
             FileNo.Text = DesriptName;
+            if (PGMGridView.DataSource != null) PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit();
             ScrollToFirstColumn();
             switch (MainWin.PGMFileNo)
             {
@@ -166,7 +167,9 @@ namespace TalraTia
                     new JalleTec.Views.MailAddress().CreateListView(PGMGridView, TempPathName + FileName);
                     break;
             }
-            RenewNewRowLine();
+            // Mono's grid loses the last record added to its bound table while the new-row line is
+            // on; switching the line off and on again shows every record.
+            if (PGMGridView.AllowUserToAddRows) { PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
 
             // Striping follows row index: odd rows are light grey and even rows white. It runs
             // once after loading, so rows added or inserted later are not restriped here.
@@ -181,6 +184,10 @@ namespace TalraTia
                     PGMGridView.Rows[row.Index].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
                 }
             }
+            // Mono keeps a new record it starts (on the new-row line, or when the empty table is bound),
+            // and the next click turns it into a blank row that AllFieldsInsert refuses; it is
+            // cancelled before the table is replaced and after it is filled.
+            if (PGMGridView.DataSource != null && PGMGridView.AllowUserToAddRows) { PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit(); PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
         }
 
         /// <summary>
@@ -211,7 +218,8 @@ namespace TalraTia
                     new JalleTec.Datas.Floorplan().CreateListView(PGMGridView, TempPathName + FileName, MsgNo);
                     break;
             }
-            RenewNewRowLine();
+            // As in CreateMyListView: the new record Mono starts is cancelled once the part is filled.
+            if (PGMGridView.DataSource != null && PGMGridView.AllowUserToAddRows) { PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit(); PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
         }
 
         /// <summary>
@@ -225,20 +233,6 @@ namespace TalraTia
                 return;
             PGMGridView.CurrentCell = null;
             PGMGridView.CurrentCell = PGMGridView[first.Index, 0];
-        }
-
-        /// <summary>
-        /// Mono's grid, bound to a table before its rows were added while the new-row line is on,
-        /// hides the last record and keeps a blank record pending that each cursor move commits.
-        /// The pending record is dropped and the new-row line made again over the loaded rows.
-        /// </summary>
-        private void RenewNewRowLine()
-        {
-            if (!PGMGridView.AllowUserToAddRows || PGMGridView.DataSource == null)
-                return;
-            PGMGridView.AllowUserToAddRows = false;
-            ((CurrencyManager)PGMGridView.BindingContext[PGMGridView.DataSource]).CancelCurrentEdit();
-            PGMGridView.AllowUserToAddRows = true;
         }
 
         /// <summary>
