@@ -165,11 +165,11 @@ namespace JalleTec.Datas {
                             FuncView.Refresh();
                         }
                     }
-                    // A stored column 5 value above 1 is refused. Text that does not parse is
-                    // ignored here.
+                    // A column 5 entry above 1 is refused. Text that does not parse is ignored
+                    // here.
                     if (e.ColumnIndex == 5) {
                         try {
-                            if (int.Parse(FuncView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()) > 1) {
+                            if (int.Parse(newValue) > 1) {
                                 NoValue = true;
                             }
                         } catch (Exception) {

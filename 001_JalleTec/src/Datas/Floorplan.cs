@@ -348,7 +348,7 @@ namespace JalleTec.Datas
                     //--- Test, if entry is not too high
                     try
                     {
-                        int myValue = int.Parse(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                        int myValue = int.Parse(myNewBCDNumber);
                         // The limits are one digit for columns 1–3, three for 4, two for 7 and
                         // four for 11–14. Column 6 is checked for digits only.
                         switch (e.ColumnIndex)
