@@ -1,0 +1,322 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using TalraTia;
+using Xunit;
+
+namespace JalleTec.Tests
+{
+    /// <summary>
+    /// Clerk, text and system table editors and the receipt message parts, run as a user does:
+    /// File ▸ New, the menu entry, an edit through the grid's own handlers with their dialogs
+    /// answered, Save.
+    /// </summary>
+    public class OtherTablesTests
+    {
+        /// <summary>
+        /// Answers the modal dialogs in the order they open, closes any further one, and keeps
+        /// the titles of all it saw.
+        /// </summary>
+        sealed class Dialogs : IDisposable
+        {
+            readonly Queue<Action<Form>> steps;
+            readonly HashSet<Form> seen = new HashSet<Form>();
+            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
+            public readonly List<string> Titles = new List<string>();
+
+            public Dialogs(params string[] answers)
+            {
+                steps = new Queue<Action<Form>>(answers.Select(Answer));
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
+                    {
+                        Titles.Add(f.Text);
+                        try { if (steps.Count > 0) steps.Dequeue()(f); else f.Close(); }
+                        catch (Exception ex) { Titles.Add(ex.Message); f.Close(); }
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose() => timer.Dispose();
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        /// <summary>
+        /// "pick:Text" chooses the list entry holding Text, "combo:Name=Text" the entry of a combo
+        /// box, "check:Name" ticks a box or the first option of a list, "set:Name=Text" fills a
+        /// field; each then presses OK (or Yes), as "ok" alone does.
+        /// </summary>
+        static Action<Form> Answer(string step) => f =>
+        {
+            string[] a = step.Split(new[] { ':', '=' }, 3);
+            if (a[0] == "pick")
+            {
+                var list = All(f).OfType<ListBox>().First();
+                list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains(a[1]));
+            }
+            else if (a[0] != "ok")
+            {
+                var c = Editor.Field<Control>(f, a[1]);
+                if (c is ComboBox combo) combo.SelectedItem = a[2];
+                else if (c is CheckedListBox options) options.SetItemChecked(0, true);
+                else if (c is CheckBox box) box.Checked = true;
+                else c.Text = a[2];
+            }
+            All(f).OfType<Button>().First(b => b.Name == "OKButton" || b.Text == "OK" || b.Text == "Yes").PerformClick();
+        };
+
+        static void Pump()
+        {
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        static DataGridView Open(MainWin win, string menu, bool isNew = true)
+        {
+            if (isNew)
+                Editor.Call(win, "newToolStripMenuItem_Click", win, EventArgs.Empty);
+            Editor.Call(win, menu, win, EventArgs.Empty);
+            return Editor.Field<DataGridView>(win, "PGMGridView");
+        }
+
+        static int Records(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+
+        static string[] TempFile() => File.ReadAllLines(MainWin.TempPathName + MainWin.FileName);
+
+        /// <summary>
+        /// "type:Text" types into the cell as a user does, so CellValidating and CellEndEdit
+        /// run; anything else double-clicks it, the click making the cell current.
+        /// </summary>
+        static void Edit(MainWin win, DataGridView grid, int col, int row, string edit)
+        {
+            grid.CurrentCell = grid[col, row];
+            if (edit.StartsWith("type:"))
+            {
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = edit.Substring(5);
+                if (!grid.EndEdit()) grid.CancelEdit();
+            }
+            else
+                Editor.Call(win, "PGMGridView_CellDoubleClick", grid, new DataGridViewCellEventArgs(col, row));
+        }
+
+        static string[] Saved(MainWin win, int row = 0)
+        {
+            Editor.Call(win, "SaveButton_Click", win, EventArgs.Empty);
+            Pump();
+            return TempFile()[row].Split(';');
+        }
+
+        [Theory]
+        [InlineData("clerkToolStripMenuItem1_Click", 10, "pick:Terrace", 10, "Terrace")]
+        [InlineData("clerkToolStripMenuItem2_Click", 5, "combo:FromOrderCombo1=Kitchen 1", 5, "Kitchen 1")]
+        [InlineData("floorplanToolStripMenuItem_Click", 4, "pick:Room", 5, "Room")]
+        [InlineData("clerkReportToolStripMenuItem_Click", 4, "pick:Group", 4, "006")]
+        [InlineData("provisionToolStripMenuItem_Click", 2, "type:12.5", 2, "12.5")]
+        [InlineData("financialToolStripMenuItem_Click", 2, "type:Cash desk", 2, "Cash desk")]
+        [InlineData("specialCharacterToolStripMenuItem_Click", 2, "type:Sum", 2, "Sum")]
+        [InlineData("textRecallToolStripMenuItem_Click", 3, "check:FollowBox", 3, "00000000000000000200")]
+        [InlineData("moneyDeclarationToolStripMenuItem_Click", 3, "check:amountBox", 3, "00000000000000000100")]
+        [InlineData("TaxToolStripMenuItem_Click", 4, "check:AddOnBox", 5, "2")]
+        [InlineData("mixMatchToolStripMenuItem_Click", 4, "set:mixMatchTextBox=3 Cola offer", 1, "3 Cola offer")]
+        [InlineData("customerToolStripMenuItem_Click", 11, "pick:Staff", 11, "Staff")]
+        [InlineData("customerGroupToolStripMenuItem_Click", 3, "check:KitchenAdressCheckBox", 3, "00000010000000001000")]
+        [InlineData("currencyToolStripMenuItem_Click", 1, "type:Euro", 1, "Euro")]
+        [InlineData("schedulerToolStripMenuItem_Click", 5, "set:MailBox2=b@example.com", 11, "b@example.com")]
+        [InlineData("mailAdressToolStripMenuItem_Click", 2, "type:shop@example.com", 2, "shop@example.com")]
+        [InlineData("printerToolStripMenuItem_Click", 9, "check:BackupBox", 9, "20000000000000000000")]
+        [InlineData("shopReportToolStripMenuItem_Click", 4, "pick:Department", 4, "005")]
+        [InlineData("voidReasonToolStripMenuItem_Click", 2, "check:OptionListBox", 2, "00000000000000000001")]
+        [InlineData("timeToolStripMenuItem_Click", 2, "check:NoAutoPrint", 2, "00000000000000000001")]
+        [InlineData("orderCharToolStripMenuItem_Click", 2, "type:Seat", 2, "Seat")]
+        [InlineData("reportsToolStripMenuItem1_Click", 2, "type:Sales Report", 2, "Sales Report")]
+        public void EditorShowsItsRecordsAndSavesAnEdit(string menu, int col, string edit, int field, string expected)
+        {
+            using (var win = Editor.Start())
+            {
+                var grid = Open(win, menu);
+                Assert.Equal(TempFile().Length, Records(grid));
+                using (var dialogs = new Dialogs(edit))
+                {
+                    Edit(win, grid, col, 0, edit);
+                    Assert.Equal(expected, Saved(win)[field].Trim());
+                    Assert.DoesNotContain("Entry Error", dialogs.Titles);
+                }
+            }
+        }
+
+        [Fact]
+        public void CompanyMessageDialogWritesTheCompanyTable()
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs("set:CompanyTextBox=New Shop"))
+            {
+                Open(win, "companyMessageToolStripMenuItem_Click");
+                Assert.Equal("New Shop", TempFile()[0].Split(';')[1].Trim());
+                Assert.Equal("Main Street 1", TempFile()[0].Split(';')[2].Trim());
+            }
+        }
+
+        /// <summary>
+        /// Each part shows the lines of its type in 8000032; an edit is saved with the other
+        /// parts' lines and shows again when the part is reopened.
+        /// </summary>
+        [Theory]
+        [InlineData("receiptLogoToolStripMenuItem1_Click")]
+        [InlineData("receiptTextToolStripMenuItem_Click")]
+        [InlineData("receiptEndToolStripMenuItem_Click")]
+        [InlineData("invoiceLogoToolStripMenuItem1_Click")]
+        [InlineData("invoiceTextToolStripMenuItem1_Click")]
+        [InlineData("invoiceEndToolStripMenuItem1_Click")]
+        [InlineData("invoiceNumberToolStripMenuItem1_Click")]
+        [InlineData("invoiceCopyToolStripMenuItem_Click")]
+        [InlineData("serveMessageToolStripMenuItem_Click")]
+        [InlineData("addOnMessageToolStripMenuItem_Click")]
+        [InlineData("reportLogoToolStripMenuItem_Click")]
+        [InlineData("orderLogoToolStripMenuItem_Click")]
+        [InlineData("orderEndToolStripMenuItem_Click")]
+        [InlineData("slipLogoToolStripMenuItem_Click")]
+        [InlineData("slipEndToolStripMenuItem_Click")]
+        [InlineData("customerDisplayToolStripMenuItem_Click", "type:Hello", 3, "Hello")]
+        [InlineData("pointsReceiptTextToolStripMenuItem_Click")]
+        [InlineData("retoureTextToolStripMenuItem1_Click")]
+        [InlineData("deliveryNoteToolStripMenuItem_Click")]
+        [InlineData("dutchRctToolStripMenuItem_Click")]
+        [InlineData("tSEAusfallToolStripMenuItem_Click")]
+        [InlineData("gutscheinToolStripMenuItem_Click")]
+        [InlineData("couponMessageIIToolStripMenuItem_Click")]
+        [InlineData("eKaBSTextToolStripMenuItem_Click")]
+        [InlineData("qRCodeTextToolStripMenuItem_Click")]
+        public void ReceiptMessagePartShowsItsLinesAndKeepsAnEdit(string menu, string edit = "check:InversBox", int col = 10, string expected = "1")
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs(edit))
+            {
+                var grid = Open(win, menu);
+                string type = grid[1, 0].Value.ToString();
+                int lines = TempFile().Length, records = TempFile().Count(l => l.Split(';')[1] == type);
+                Assert.NotEqual(0, records);
+                Assert.Equal(records, Records(grid));
+                Edit(win, grid, edit.StartsWith("type:") ? col : 4, 0, edit);
+                Saved(win);
+                Assert.Equal(lines, TempFile().Length);
+
+                grid = Open(win, "financialToolStripMenuItem_Click", false);
+                grid = Open(win, menu, false);
+                Assert.Equal(records, Records(grid));
+                Assert.Equal(expected, grid[col, 0].Value.ToString().Trim());
+            }
+        }
+
+        [Theory]
+        [InlineData("clerkToolStripMenuItem2_Click", 2, "1x")]
+        [InlineData("floorplanToolStripMenuItem_Click", 1, "x")]
+        [InlineData("floorplanToolStripMenuItem_Click", 1, "12")]
+        [InlineData("provisionToolStripMenuItem_Click", 2, "1x")]
+        [InlineData("currencyToolStripMenuItem_Click", 3, "x")]
+        [InlineData("currencyToolStripMenuItem_Click", 5, "2")]
+        [InlineData("customerToolStripMenuItem_Click", 1, "x")]
+        [InlineData("printerToolStripMenuItem_Click", 9, "x")]
+        [InlineData("moneyDeclarationToolStripMenuItem_Click", 4, "1x")]
+        [InlineData("TaxToolStripMenuItem_Click", 3, "x")]
+        [InlineData("TaxToolStripMenuItem_Click", 4, "3")]
+        [InlineData("schedulerToolStripMenuItem_Click", 5, "x")]
+        [InlineData("customerGroupToolStripMenuItem_Click", 2, "x")]
+        [InlineData("receiptTextToolStripMenuItem_Click", 2, "x")]
+        public void WrongEntryIsRefusedByTheTablesCheck(string menu, int col, string entry)
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs())
+            {
+                var grid = Open(win, menu);
+                Edit(win, grid, col, 0, "type:" + entry);
+                Assert.Contains("Entry Error", dialogs.Titles);
+                Assert.NotEqual(entry, Saved(win)[col].Trim());
+            }
+        }
+
+        [Fact]
+        public void ClerksAreInsertedDeletedCopiedFoundAndFileSaveCarriesThemIntoTheKbf()
+        {
+            string kbf = Path.GetTempFileName() + ".KBF";
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs("ok", "set:EntryField=clerk"))
+            {
+                var grid = Open(win, "clerkToolStripMenuItem1_Click");
+                grid.CurrentCell = grid[1, 0];
+                Editor.Call(win, "InsertButton_Click", win, EventArgs.Empty);
+                Assert.Equal(new[] { "Manager", "Manager", "Clerk 1", "Clerk 2" }, Enumerable.Range(0, 4).Select(r => grid[1, r].Value.ToString().Trim()));
+
+                // The last record goes with the cursor on it, and the grid takes a cursor again.
+                grid.CurrentCell = grid[1, 3];
+                Editor.Call(win, "DeleteButton_Click", win, EventArgs.Empty);
+                Assert.Equal(3, Records(grid));
+                grid.CurrentCell = grid[1, 2];
+
+                grid.ClearSelection();
+                grid[2, 0].Selected = grid[2, 2].Selected = true;
+                Editor.Call(win, "CopyButton_Click", win, EventArgs.Empty);
+                Assert.Equal(grid[2, 0].Value, grid[2, 2].Value);
+
+                grid.CurrentCell = grid[1, 0];
+                Editor.Call(win, "PGMGridView_KeyDown", grid, new KeyEventArgs(Keys.Control | Keys.F));
+                Assert.Equal(2, grid.CurrentCell.RowIndex);
+                grid[1, 1].Value = "Clerk 3";
+                grid.CurrentCell = grid[1, 0];
+                Editor.Call(win, "PGMGridView_KeyDown", grid, new KeyEventArgs(Keys.Alt | Keys.F));
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+
+                MainWin.IsNewFile = false;
+                MainWin.SaveName = kbf;
+                Editor.Call(win, "saveToolStripMenuItem_Click", win, EventArgs.Empty);
+                Pump();
+                var clerks = File.ReadAllLines(kbf).SkipWhile(l => l != "-<#8000007>").Skip(4).TakeWhile(l => l.StartsWith("-u;")).ToList();
+                Assert.Equal(new[] { "Manager", "Clerk 3", "Clerk 1" }, clerks.Select(l => l.Split(';')[1].Trim()));
+                Assert.Equal("Mgr", clerks[2].Split(';')[2].Trim());
+
+                Editor.Call(win, "TaxToolStripMenuItem_Click", win, EventArgs.Empty);
+                Assert.Equal(40, MainWin.PGMFileNo);
+            }
+            File.Delete(kbf);
+        }
+
+        [Fact]
+        public void LocationTableShowsTheTablesAndItsSaveKeepsTheOtherFloorPlanKeys()
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs("pick:Terrace"))
+            {
+                var grid = Open(win, "tableToolStripMenuItem_Click");
+                var keys = TempFile();
+                Assert.Equal(keys.Count(l => l.Split(';')[4].Trim() == "61"), Records(grid));
+                Assert.True(Records(grid) < keys.Length);
+                Edit(win, grid, 15, 0, "pick");
+                Assert.Equal("Terrace", Saved(win)[15].Trim());
+                Assert.Equal(keys.Length, TempFile().Length);
+
+                grid = Open(win, "floorplanToolStripMenuItem_Click", false);
+                Assert.Equal(keys.Length, Records(grid));
+            }
+        }
+
+        [Fact]
+        public void ANarrowerTableOpensAfterAWideOneScrolledToItsLastColumn()
+        {
+            using (var win = Editor.Start())
+            {
+                win.Show();     // a shown grid scrolls to its current cell
+                var grid = Open(win, "clerkToolStripMenuItem2_Click");
+                grid.CurrentCell = grid[grid.ColumnCount - 1, 0];
+                Pump();
+                grid = Open(win, "timeToolStripMenuItem_Click", false);
+                Assert.Equal(944, MainWin.PGMFileNo);
+                Assert.Equal(TempFile().Length, Records(grid));
+            }
+        }
+    }
+}
