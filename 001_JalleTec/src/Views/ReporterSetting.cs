@@ -92,7 +92,7 @@ namespace JalleTec.Views
             // The start time is kept as the four digits from position 1. This is the only part of
             // the record GetPGMValue writes back.
             HospitalityStartTime = GeneralPGM[GENERALREPORTER].GetDigitData(1, 4);
-            GastroDayTime.Text = GeneralPGM[GENERALREPORTER].GetDigitData(1, 1).ToString() +
+            GastroDayTime.Text = GeneralPGM[GENERALREPORTER].GetDigitData(4, 1).ToString() +
                                                       GeneralPGM[GENERALREPORTER].GetDigitData(3, 1).ToString() + ":" +
                                                       GeneralPGM[GENERALREPORTER].GetDigitData(2, 1).ToString() +
                                                       GeneralPGM[GENERALREPORTER].GetDigitData(1, 1).ToString();
@@ -150,7 +150,7 @@ namespace JalleTec.Views
             EBCD dailytime = new EBCD();
             dailytime.fromFormatedString(Datas);
             HospitalityStartTime = dailytime.GetDigitData(1, 4);
-            GastroDayTime.Text = dailytime.GetDigitData(1, 1).ToString() +
+            GastroDayTime.Text = dailytime.GetDigitData(4, 1).ToString() +
                                                       dailytime.GetDigitData(3, 1).ToString() + ":" +
                                                       dailytime.GetDigitData(2, 1).ToString() +
                                                       dailytime.GetDigitData(1, 1).ToString();

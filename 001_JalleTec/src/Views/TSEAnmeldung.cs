@@ -9,6 +9,7 @@ namespace JalleTec.Views
         #region List of class
 
         Tools.TSEInfoCreator.TSEInformation TSEInfo = Tools.TSEInfoCreator.TSEInfo;
+        static readonly System.Globalization.CultureInfo German = System.Globalization.CultureInfo.GetCultureInfo("de-DE");
 
         #endregion
 
@@ -49,9 +50,9 @@ namespace JalleTec.Views
 
             if (!String.IsNullOrEmpty(TSEInfo.ShopEnd))
             {
-                // Dates are saved as "dd.MM.yyyy" text and read back here with DateTime.Parse
-                // under the current culture.
-                DateTime dt = DateTime.Parse(TSEInfo.ShopEnd);
+                // Dates are saved as "dd.MM.yyyy" text and read back here in the German form,
+                // whatever the current culture.
+                DateTime dt = DateTime.Parse(TSEInfo.ShopEnd, German);
                 loacationEndDatePicker.Value = dt;
             }
             else
@@ -71,13 +72,13 @@ namespace JalleTec.Views
             // this date, so it is never saved empty.
             if (!String.IsNullOrEmpty(TSEInfo.TSEStart))
             {
-                DateTime dt = DateTime.Parse(TSEInfo.TSEStart);
+                DateTime dt = DateTime.Parse(TSEInfo.TSEStart, German);
                 tseStartDatePicker.Value = dt;
             }
 
             if (!String.IsNullOrEmpty(TSEInfo.TSEEnd))
             {
-                DateTime dt = DateTime.Parse(TSEInfo.TSEEnd);
+                DateTime dt = DateTime.Parse(TSEInfo.TSEEnd, German);
                 tseEndDatePicker.Value = dt;
             }
             else
@@ -101,19 +102,19 @@ namespace JalleTec.Views
 
             if (!String.IsNullOrEmpty(TSEInfo.ECRBought))
             {
-                DateTime dt = DateTime.Parse(TSEInfo.ECRBought);
+                DateTime dt = DateTime.Parse(TSEInfo.ECRBought, German);
                 tillBuyDatePicker.Value = dt;
             }
 
             if (!String.IsNullOrEmpty(TSEInfo.ECRStart))
             {
-                DateTime dt = DateTime.Parse(TSEInfo.ECRStart);
+                DateTime dt = DateTime.Parse(TSEInfo.ECRStart, German);
                 tillStartDatePicker.Value = dt;
             }
 
             if (!String.IsNullOrEmpty(TSEInfo.ECREnd))
             {
-                DateTime dt = DateTime.Parse(TSEInfo.ECREnd);
+                DateTime dt = DateTime.Parse(TSEInfo.ECREnd, German);
                 tillEndDatePicker.Value = dt;
             }
             else
