@@ -513,7 +513,7 @@ namespace TalraTia
             // The dialog opens with the last entered address. The field is updated before
             // validation, so rejected text is offered again next time.
             IPAddressDialog ipAddressDialog = new IPAddressDialog(IPAddress);
-            SavePathName = Directory.GetCurrentDirectory() + @"\Temp\TSESignInfo";
+            SavePathName = Directory.GetCurrentDirectory() + @"\temp\TSESignInfo";
 
             if(ipAddressDialog.ShowDialog() == DialogResult.OK)
             {
@@ -527,9 +527,9 @@ namespace TalraTia
                 }
                 Process proc = new Process();
                 // The parsed address is passed in its normalised text form, not the raw input.
-                // Data is written under Temp\TSESignInfo in the current directory. ZalteRex.exe is
-                // named with the program's folder (Mono looks a bare name up in PATH only), and the
-                // path goes in quotes, as Mono splits arguments like a shell.
+                // Data is written under temp\TSESignInfo in the current directory, the folder of the
+                // tables. ZalteRex.exe is named with the program's folder (Mono looks a bare name up
+                // in PATH only), and the path goes in quotes, as Mono splits arguments like a shell.
                 ProcessStartInfo processStartInfo = new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZalteRex.exe"), "-R:0031 -IP:" + parsedAddress.ToString() + " -d:\"" + SavePathName + "\"");
                 // UseShellExecute must be false to redirect the error stream.
                 processStartInfo.UseShellExecute = false;

@@ -200,7 +200,7 @@ namespace JalleTec.Tools
         }
 
         /// <summary>
-        /// Reads Temp\TSESignInfo under the working directory into TSEInfo and returns it. The
+        /// Reads temp\TSESignInfo under the working directory into TSEInfo and returns it. The
         /// previous content is always cleared first, so a missing file yields the cleared defaults.
         /// Only lines starting with "-&lt;#I" or "-u" are read, up to a line starting with
         /// "-&lt;#end".
@@ -210,7 +210,7 @@ namespace JalleTec.Tools
             // This must run first. Street and city are built by appending, so without the reset a
             // second call would add onto the previous values.
             TSEInfo.Clear();
-            string path = Directory.GetCurrentDirectory() + "\\Temp\\TSESignInfo";
+            string path = Directory.GetCurrentDirectory() + "\\temp\\TSESignInfo";
             if (File.Exists(path))
             {
                 foreach (string Line in File.ReadAllLines(path))
