@@ -54,7 +54,7 @@ namespace TalraTia
 
                     // ZalteRex.exe is started directly without the shell, with the till address and
                     // backup name as arguments.
-                    ProcessStartInfo sendProcessName = new("ZalteRex.exe", "-BS:0900 -IP:" + IPAddress + " -d:" + SaveName);
+                    ProcessStartInfo sendProcessName = new(ZalteRexExe, "-BS:0900 -IP:" + IPAddress + " -d:\"" + SaveName + "\"");
                     sendProcessName.UseShellExecute = false;
                     // Redirection is required to read StandardError, and it only works with
                     // UseShellExecute set to false.
@@ -165,9 +165,9 @@ namespace TalraTia
 
                         FileHandler.DevideCloudFile(ServerResult.Program);
 
-                        // Directory.GetFiles gives no fixed order, so which table is shown first
-                        // depends on the file system. An empty temp folder makes this index throw.
-                        FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName)[0]);
+                        // Directory.GetFiles gives no fixed order on every file system, so the
+                        // first name is taken. An empty temp folder makes this throw.
+                        FileName = FileHandler.GetFileName(System.Linq.Enumerable.Min(Directory.GetFiles(TempPathName)));
 
                         // IsFileRead must be set before the view is built, because CreateListView
                         // and CreateListPartView do nothing while it is false.
@@ -1083,7 +1083,10 @@ namespace TalraTia
                         {
                             if (PGMGridView[strRow, j].Selected)
                             {
-                                PGMGridView.Rows.RemoveAt(j);
+                                // A bound row is deleted in its table, as Mono's RemoveAt leaves
+                                // the table as it was and drops the last row from view.
+                                if (PGMGridView.Rows[j].DataBoundItem is DataRowView boundRow) boundRow.Delete();
+                                else PGMGridView.Rows.RemoveAt(j);
                                 break;
                             }
                         }

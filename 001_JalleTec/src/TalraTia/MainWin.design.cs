@@ -48,6 +48,7 @@ namespace TalraTia
             SaveButton.Visible = true;
 
             FileNo.Text = DesriptName;
+            if (PGMGridView.DataSource != null) PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit();
             switch (MainWin.PGMFileNo)
             {
                 case 2:     // ファンクションキー8桁・12桁対応
@@ -164,6 +165,9 @@ namespace TalraTia
                     new JalleTec.Views.MailAddress().CreateListView(PGMGridView, TempPathName + FileName);
                     break;
             }
+            // Mono's grid loses the last record added to its bound table while the new-row line is
+            // on; switching the line off and on again shows every record.
+            if (PGMGridView.AllowUserToAddRows) { PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
 
             // Striping follows row index: odd rows are light grey and even rows white. It runs
             // once after loading, so rows added or inserted later are not restriped here.
@@ -178,6 +182,10 @@ namespace TalraTia
                     PGMGridView.Rows[row.Index].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
                 }
             }
+            // Mono keeps a new record it starts (on the new-row line, or when the empty table is bound),
+            // and the next click turns it into a blank row that AllFieldsInsert refuses; it is
+            // cancelled before the table is replaced and after it is filled.
+            if (PGMGridView.DataSource != null && PGMGridView.AllowUserToAddRows) { PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit(); PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
         }
 
         /// <summary>
