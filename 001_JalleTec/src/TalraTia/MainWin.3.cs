@@ -544,6 +544,9 @@ namespace TalraTia
 							break;
 
 					}
+					// Mono's grid loses the last record added to its bound table while the new-row
+					// line is on, here the imported one; switching the line off and on shows it.
+					if (_instance.PGMGridView.AllowUserToAddRows) { _instance.PGMGridView.AllowUserToAddRows = false; _instance.PGMGridView.AllowUserToAddRows = true; }
 				}
 				else 
 				{	// auto action after import

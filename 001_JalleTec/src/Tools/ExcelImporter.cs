@@ -62,7 +62,10 @@ namespace JalleTec.Tools
             MainWin.StartAfterImport(convAppNo);
 
             // --- Waitform now ends ---
-            WaitForm f = (WaitForm)Application.OpenForms["WaitForm"];
+            // A short import can end before the other thread has shown the form, so it is awaited.
+            WaitForm f;
+            while ((f = (WaitForm)Application.OpenForms["WaitForm"]) == null || !f.IsHandleCreated)
+                Thread.Sleep(10);
             // The form belongs to the other thread, so it is closed through Invoke.
             f.Invoke(new ThreadStart(() => { f.Close(); }));
         }
