@@ -528,9 +528,8 @@ namespace TalraTia
                 Process proc = new Process();
                 // The parsed address is passed in its normalised text form, not the raw input.
                 // Data is written under temp\TSESignInfo in the current directory, the folder of the
-                // tables. ZalteRex.exe is named with the program's folder (Mono looks a bare name up
-                // in PATH only), and the path goes in quotes, as Mono splits arguments like a shell.
-                ProcessStartInfo processStartInfo = new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZalteRex.exe"), "-R:0031 -IP:" + parsedAddress.ToString() + " -d:\"" + SavePathName + "\"");
+                // tables.
+                ProcessStartInfo processStartInfo = new ProcessStartInfo(ZalteRexExe, "-R:0031 -IP:" + parsedAddress.ToString() + " -d:\"" + SavePathName + "\"");
                 // UseShellExecute must be false to redirect the error stream.
                 processStartInfo.UseShellExecute = false;
                 processStartInfo.RedirectStandardError = true;
