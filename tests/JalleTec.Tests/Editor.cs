@@ -27,13 +27,13 @@ namespace JalleTec.Tests
         /// Answers the next form of type T that the code under test shows, from a timer that the
         /// dialog's own message loop runs.
         /// </summary>
-        public static void Answer<T>(Action<T> answer) where T : Form
+        public static void Answer<T>(Action<T> answer, Func<T, bool> which = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
-                    if (form is T dialog && form.Visible)
+                    if (form is T dialog && form.Visible && (which == null || which(dialog)))
                     {
                         timer.Dispose();
                         answer(dialog);
@@ -44,7 +44,7 @@ namespace JalleTec.Tests
         }
 
         /// <summary>
-        /// Closes the next message box and gives its text.
+        /// Closes the next message box (a form of Windows Forms itself) and gives its text.
         /// </summary>
         public static Func<string> AnswerMessage()
         {
@@ -53,7 +53,7 @@ namespace JalleTec.Tests
             {
                 text = string.Join(" ", Controls(box));
                 box.Close();
-            });
+            }, form => form.GetType().Assembly == typeof(Form).Assembly);
             return () => text;
         }
 
