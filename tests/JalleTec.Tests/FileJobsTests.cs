@@ -246,6 +246,7 @@ namespace JalleTec.Tests
                 Editor.Call(win, "infoAboutJalleTecToolStripMenuItem_Click", win, EventArgs.Empty);
                 var info = Application.OpenForms.OfType<Information>().Single();
                 Assert.True(info.Visible);
+                Assert.Equal("Version " + MainWin.VersionNumber, Editor.Field<Label>(info, "VersionLabel").Text);
                 info.Close();
             }
         }
