@@ -544,9 +544,8 @@ namespace TalraTia
 							break;
 
 					}
-					// Mono's grid loses the last record added to its bound table while the new-row
-					// line is on, here the imported one; switching the line off and on shows it.
-					if (_instance.PGMGridView.AllowUserToAddRows) { _instance.PGMGridView.AllowUserToAddRows = false; _instance.PGMGridView.AllowUserToAddRows = true; }
+					// Under Mono the grid would hide the last record, here the imported one.
+					_instance.ResetNewRowLine();
 				}
 				else 
 				{	// auto action after import

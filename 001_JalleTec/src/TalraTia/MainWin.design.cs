@@ -167,9 +167,7 @@ namespace TalraTia
                     new JalleTec.Views.MailAddress().CreateListView(PGMGridView, TempPathName + FileName);
                     break;
             }
-            // Mono's grid loses the last record added to its bound table while the new-row line is
-            // on; switching the line off and on again shows every record.
-            if (PGMGridView.AllowUserToAddRows) { PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
+            ResetNewRowLine();
 
             // Striping follows row index: odd rows are light grey and even rows white. It runs
             // once after loading, so rows added or inserted later are not restriped here.
@@ -184,10 +182,6 @@ namespace TalraTia
                     PGMGridView.Rows[row.Index].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
                 }
             }
-            // Mono keeps a new record it starts (on the new-row line, or when the empty table is bound),
-            // and the next click turns it into a blank row that AllFieldsInsert refuses; it is
-            // cancelled before the table is replaced and after it is filled.
-            if (PGMGridView.DataSource != null && PGMGridView.AllowUserToAddRows) { PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit(); PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
         }
 
         /// <summary>
@@ -218,8 +212,23 @@ namespace TalraTia
                     new JalleTec.Datas.Floorplan().CreateListView(PGMGridView, TempPathName + FileName, MsgNo);
                     break;
             }
-            // As in CreateMyListView: the new record Mono starts is cancelled once the part is filled.
-            if (PGMGridView.DataSource != null && PGMGridView.AllowUserToAddRows) { PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit(); PGMGridView.AllowUserToAddRows = false; PGMGridView.AllowUserToAddRows = true; }
+            ResetNewRowLine();
+        }
+
+        /// <summary>
+        /// Mono's grid loses the last record added to its bound table while the new-row line is on,
+        /// and keeps a new record it starts there (or when the empty table is bound), which the next
+        /// click turns into a blank row that AllFieldsInsert refuses. Once a table is filled, that
+        /// record is cancelled and the line switched off and on again, which shows every record.
+        /// </summary>
+        private void ResetNewRowLine()
+        {
+            if (!PGMGridView.AllowUserToAddRows)
+                return;
+            if (PGMGridView.DataSource != null)
+                PGMGridView.BindingContext[PGMGridView.DataSource].CancelCurrentEdit();
+            PGMGridView.AllowUserToAddRows = false;
+            PGMGridView.AllowUserToAddRows = true;
         }
 
         /// <summary>
