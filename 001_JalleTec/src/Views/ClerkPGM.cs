@@ -53,17 +53,11 @@ namespace JalleTec.Views
             Close();
         }
 
-        /// <summary>
-        /// List item k is digit k/3 + 1, bit 1 &lt;&lt; (k % 3), as in ClerkFuncAllowed.
-        /// </summary>
         private void SetPGMValue()
         {
             EBCD data = new EBCD();
             data.fromFormatedString(Encoding.ASCII.GetBytes(PGMValue));
-            for (int k = 0; k < OptionListBox.Items.Count; k++)
-            {
-                OptionListBox.SetItemChecked(k, data.GetBitData(k / 3 + 1, 1 << (k % 3)));
-            }
+            OptionList.Show(OptionListBox, data);
             // A drawer number other than 0 to 2 checks no button and is written back unchanged.
             DrawerNo = data.GetDigitData(DrawerDigit, 1);
             NoneButton.Checked = DrawerNo == 0;
@@ -80,10 +74,7 @@ namespace JalleTec.Views
         {
             EBCD data = new EBCD();
             data.fromFormatedString(Encoding.ASCII.GetBytes(PGMValue));
-            for (int k = 0; k < OptionListBox.Items.Count; k++)
-            {
-                data.ChangeBitData(OptionListBox.GetItemChecked(k), k / 3 + 1, 1 << (k % 3));
-            }
+            OptionList.Take(OptionListBox, data);
             if (NoneButton.Checked) DrawerNo = 0;
             if (DrawerButton1.Checked) DrawerNo = 1;
             if (DrawerButton2.Checked) DrawerNo = 2;
@@ -96,24 +87,11 @@ namespace JalleTec.Views
             PersonalNo = String.Format("{0,8}", number.ToString(8));
         }
 
-        /// <summary>
-        /// Mono's CheckedListBox keeps one check mark per equal item, so equal texts (such as
-        /// empty lines of the language file) would share a mark; each text gets its own object.
-        /// </summary>
-        private class OptionText
-        {
-            public string Text;
-            public override string ToString() => Text;
-        }
-
         private void SetTextLanguage()
         {
             int pos = LangHandler.ClerkPGMPos;
             Text = LangHandler.GetFieldString(pos++);
-            while (pos < DrawerPos)
-            {
-                OptionListBox.Items.Add(new OptionText { Text = LangHandler.GetFieldString(pos++) });
-            }
+            pos = OptionList.AddTexts(OptionListBox, pos, DrawerPos);
             DrawerBox.Text = LangHandler.GetFieldString(pos++);
             NoneButton.Text = LangHandler.GetFieldString(pos++);
             DrawerButton1.Text = LangHandler.GetFieldString(pos++);

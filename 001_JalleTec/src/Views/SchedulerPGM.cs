@@ -59,17 +59,11 @@ namespace JalleTec.Views
             Close();
         }
 
-        /// <summary>
-        /// List item k is digit k/3 + 1, bit 1 &lt;&lt; (k % 3), as in ClerkFuncAllowed.
-        /// </summary>
         private void SetPGMValue()
         {
             EBCD data = new EBCD();
             data.fromFormatedString(Encoding.ASCII.GetBytes(PGMValue));
-            for (int k = 0; k < OptionListBox.Items.Count; k++)
-            {
-                OptionListBox.SetItemChecked(k, data.GetBitData(k / 3 + 1, 1 << (k % 3)));
-            }
+            OptionList.Show(OptionListBox, data);
             SetTime(PGMStart, StartHourBox, StartMinuteBox);
             SetTime(PGMInterval, IntervalHourBox, IntervalMinuteBox);
 
@@ -87,10 +81,7 @@ namespace JalleTec.Views
         {
             EBCD data = new EBCD();
             data.fromFormatedString(Encoding.ASCII.GetBytes(PGMValue));
-            for (int k = 0; k < OptionListBox.Items.Count; k++)
-            {
-                data.ChangeBitData(OptionListBox.GetItemChecked(k), k / 3 + 1, 1 << (k % 3));
-            }
+            OptionList.Take(OptionListBox, data);
             PGMValue = data.toString(20);
             PGMStart = String.Format("{0:D2}{1:D2}", (int)StartHourBox.Value, (int)StartMinuteBox.Value);
             PGMInterval = String.Format("{0:D2}{1:D2}", (int)IntervalHourBox.Value, (int)IntervalMinuteBox.Value);
@@ -115,26 +106,13 @@ namespace JalleTec.Views
             minute.Value = Math.Min(minute.Maximum, data.GetDigitData(1, 2));
         }
 
-        /// <summary>
-        /// Mono's CheckedListBox keeps one check mark per equal item, so equal texts (such as
-        /// empty lines of the language file) would share a mark; each text gets its own object.
-        /// </summary>
-        private class OptionText
-        {
-            public string Text;
-            public override string ToString() => Text;
-        }
-
         private void SetTextLanguage()
         {
             int pos = LangHandler.SchedulerPGMStart;
             Text = LangHandler.GetFieldString(pos++);
             StartLabel.Text = LangHandler.GetFieldString(pos++);
             IntervalLabel.Text = LangHandler.GetFieldString(pos++);
-            while (pos < ReportPos)
-            {
-                OptionListBox.Items.Add(new OptionText { Text = LangHandler.GetFieldString(pos++) });
-            }
+            pos = OptionList.AddTexts(OptionListBox, pos, ReportPos);
             ReportLabel.Text = LangHandler.GetFieldString(pos++);
             MailLabel1.Text = LangHandler.GetFieldString(pos++);
             MailLabel2.Text = LangHandler.GetFieldString(pos++);

@@ -35,17 +35,11 @@ namespace JalleTec.Views
             Close();
         }
 
-        /// <summary>
-        /// List item k is digit k/3 + 1, bit 1 &lt;&lt; (k % 3), as in ClerkFuncAllowed.
-        /// </summary>
         private void SetPGMValue()
         {
             EBCD data = new EBCD();
             data.fromFormatedString(Encoding.ASCII.GetBytes(PGMValue));
-            for (int k = 0; k < OptionListBox.Items.Count; k++)
-            {
-                OptionListBox.SetItemChecked(k, data.GetBitData(k / 3 + 1, 1 << (k % 3)));
-            }
+            OptionList.Show(OptionListBox, data);
         }
 
         /// <summary>
@@ -55,21 +49,8 @@ namespace JalleTec.Views
         {
             EBCD data = new EBCD();
             data.fromFormatedString(Encoding.ASCII.GetBytes(PGMValue));
-            for (int k = 0; k < OptionListBox.Items.Count; k++)
-            {
-                data.ChangeBitData(OptionListBox.GetItemChecked(k), k / 3 + 1, 1 << (k % 3));
-            }
+            OptionList.Take(OptionListBox, data);
             PGMValue = data.toString(20);
-        }
-
-        /// <summary>
-        /// Mono's CheckedListBox keeps one check mark per equal item, so equal texts (such as
-        /// empty lines of the language file) would share a mark; each text gets its own object.
-        /// </summary>
-        private class OptionText
-        {
-            public string Text;
-            public override string ToString() => Text;
         }
 
         /// <summary>
@@ -80,10 +61,7 @@ namespace JalleTec.Views
         {
             int pos = LangHandler.VoidReasonStart;
             Text = LangHandler.GetFieldString(pos++);
-            while (pos < LangHandler.TaxPGMStart)
-            {
-                OptionListBox.Items.Add(new OptionText { Text = LangHandler.GetFieldString(pos++) });
-            }
+            OptionList.AddTexts(OptionListBox, pos, LangHandler.TaxPGMStart);
         }
     }
 }
