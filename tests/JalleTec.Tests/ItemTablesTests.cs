@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using TalraTia;
 using Xunit;
+using static JalleTec.Tests.Tables;
 
 namespace JalleTec.Tests
 {
@@ -15,103 +16,6 @@ namespace JalleTec.Tests
     /// </summary>
     public class ItemTablesTests
     {
-        /// <summary>
-        /// Answers the modal dialogs in the order they open, closes any further one, and keeps
-        /// the titles of all it saw.
-        /// </summary>
-        sealed class Dialogs : IDisposable
-        {
-            readonly Queue<Action<Form>> steps;
-            readonly HashSet<Form> seen = new HashSet<Form>();
-            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
-            public readonly List<string> Titles = new List<string>();
-
-            public Dialogs(IEnumerable<Action<Form>> answers)
-            {
-                steps = new Queue<Action<Form>>(answers);
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                    {
-                        Titles.Add(f.Text);
-                        try { if (steps.Count > 0) steps.Dequeue()(f); else f.Close(); }
-                        catch (Exception ex) { Titles.Add(ex.Message); f.Close(); }
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose() => timer.Dispose();
-        }
-
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
-        static void Ok(Form f) => All(f).OfType<Button>().First(b => b.Name == "OKButton" || b.Text == "OK" || b.Text == "Yes").PerformClick();
-
-        /// <summary>
-        /// "pick:Text" chooses the list entry holding Text, "click:Name" presses or ticks the
-        /// control of that field, "set:Name=Text" fills it; each then presses OK (or Yes), as
-        /// "ok" alone does.
-        /// </summary>
-        static Action<Form> Answer(string step) => f =>
-        {
-            string[] a = step.Split(new[] { ':', '=' }, 3);
-            if (a[0] == "pick")
-            {
-                var list = All(f).OfType<ListBox>().First();
-                list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains(a[1]));
-            }
-            else if (a[0] != "ok")
-            {
-                var c = Editor.Field<Control>(f, a[1]);
-                if (a[0] == "set") c.Text = a[2];
-                else if (c is CheckBox box) box.Checked = true;
-                else ((Button)c).PerformClick();
-            }
-            Ok(f);
-        };
-
-        static void Pump()
-        {
-            for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); }
-        }
-
-        static DataGridView Open(MainWin win, string menu)
-        {
-            Editor.Call(win, "newToolStripMenuItem_Click", win, EventArgs.Empty);
-            Editor.Call(win, menu, win, EventArgs.Empty);
-            return Editor.Field<DataGridView>(win, "PGMGridView");
-        }
-
-        /// <summary>
-        /// Types text into a cell as a user does, so CellValidating and CellEndEdit run.
-        /// </summary>
-        static bool Type(DataGridView grid, int col, int row, string text)
-        {
-            grid.CurrentCell = grid[col, row];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = text;
-            bool ended = grid.EndEdit();
-            if (!ended) grid.CancelEdit();
-            return ended;
-        }
-
-        /// <summary>
-        /// The click makes the cell current, as Save needs a current row.
-        /// </summary>
-        static void DoubleClick(MainWin win, DataGridView grid, int col, int row)
-        {
-            grid.CurrentCell = grid[col, row];
-            Editor.Call(win, "PGMGridView_CellDoubleClick", grid, new DataGridViewCellEventArgs(col, row));
-        }
-
-        static string[] Saved(MainWin win, int row = 0)
-        {
-            Editor.Call(win, "SaveButton_Click", win, EventArgs.Empty);
-            Pump();
-            return File.ReadAllLines(MainWin.TempPathName + MainWin.FileName)[row].Split(';');
-        }
-
         [Theory]
         [InlineData("funcKeysToolStripMenuItem_Click", 3, "pick:Subtotal", 3, "Subtotal")]
         [InlineData("keypadToolStripMenuItem_Click", 4, "click:RedButton", 4, "FFFF0000")]
@@ -133,15 +37,14 @@ namespace JalleTec.Tests
             using (var win = Editor.Start())
             {
                 var grid = Open(win, menu);
-                int records = File.ReadAllLines(MainWin.TempPathName + MainWin.FileName).Length;
-                Assert.Equal(records, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal(TempFile().Length, Records(grid));
 
                 using (var dialogs = new Dialogs(answers.Split('|').Where(s => !s.StartsWith("type")).Select(Answer)))
                 {
                     if (answers.StartsWith("type:"))
                         Assert.True(Type(grid, col, 0, answers.Substring(5)));
                     else
-                        DoubleClick(win, grid, col, 0);
+                        Edit(win, grid, col, 0, answers);
                     Assert.Equal(expected, Saved(win)[field].Trim());
                     Assert.DoesNotContain("Entry Error", dialogs.Titles);
                 }

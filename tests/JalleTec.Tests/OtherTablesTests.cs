@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using TalraTia;
 using Xunit;
+using static JalleTec.Tests.Tables;
 
 namespace JalleTec.Tests
 {
@@ -16,102 +17,6 @@ namespace JalleTec.Tests
     /// </summary>
     public class OtherTablesTests
     {
-        /// <summary>
-        /// Answers the modal dialogs in the order they open, closes any further one, and keeps
-        /// the titles of all it saw.
-        /// </summary>
-        sealed class Dialogs : IDisposable
-        {
-            readonly Queue<Action<Form>> steps;
-            readonly HashSet<Form> seen = new HashSet<Form>();
-            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
-            public readonly List<string> Titles = new List<string>();
-
-            public Dialogs(params string[] answers)
-            {
-                steps = new Queue<Action<Form>>(answers.Select(Answer));
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                    {
-                        Titles.Add(f.Text);
-                        try { if (steps.Count > 0) steps.Dequeue()(f); else f.Close(); }
-                        catch (Exception ex) { Titles.Add(ex.Message); f.Close(); }
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose() => timer.Dispose();
-        }
-
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
-        /// <summary>
-        /// "pick:Text" chooses the list entry holding Text, "combo:Name=Text" the entry of a combo
-        /// box, "check:Name" ticks a box or the first option of a list, "set:Name=Text" fills a
-        /// field; each then presses OK (or Yes), as "ok" alone does.
-        /// </summary>
-        static Action<Form> Answer(string step) => f =>
-        {
-            string[] a = step.Split(new[] { ':', '=' }, 3);
-            if (a[0] == "pick")
-            {
-                var list = All(f).OfType<ListBox>().First();
-                list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains(a[1]));
-            }
-            else if (a[0] != "ok")
-            {
-                var c = Editor.Field<Control>(f, a[1]);
-                if (c is ComboBox combo) combo.SelectedItem = a[2];
-                else if (c is CheckedListBox options) options.SetItemChecked(0, true);
-                else if (c is CheckBox box) box.Checked = true;
-                else c.Text = a[2];
-            }
-            All(f).OfType<Button>().First(b => b.Name == "OKButton" || b.Text == "OK" || b.Text == "Yes").PerformClick();
-        };
-
-        static void Pump()
-        {
-            for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(10); }
-        }
-
-        static DataGridView Open(MainWin win, string menu, bool isNew = true)
-        {
-            if (isNew)
-                Editor.Call(win, "newToolStripMenuItem_Click", win, EventArgs.Empty);
-            Editor.Call(win, menu, win, EventArgs.Empty);
-            return Editor.Field<DataGridView>(win, "PGMGridView");
-        }
-
-        static int Records(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
-
-        static string[] TempFile() => File.ReadAllLines(MainWin.TempPathName + MainWin.FileName);
-
-        /// <summary>
-        /// "type:Text" types into the cell as a user does, so CellValidating and CellEndEdit
-        /// run; anything else double-clicks it, the click making the cell current.
-        /// </summary>
-        static void Edit(MainWin win, DataGridView grid, int col, int row, string edit)
-        {
-            grid.CurrentCell = grid[col, row];
-            if (edit.StartsWith("type:"))
-            {
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = edit.Substring(5);
-                if (!grid.EndEdit()) grid.CancelEdit();
-            }
-            else
-                Editor.Call(win, "PGMGridView_CellDoubleClick", grid, new DataGridViewCellEventArgs(col, row));
-        }
-
-        static string[] Saved(MainWin win, int row = 0)
-        {
-            Editor.Call(win, "SaveButton_Click", win, EventArgs.Empty);
-            Pump();
-            return TempFile()[row].Split(';');
-        }
-
         [Theory]
         [InlineData("clerkToolStripMenuItem1_Click", 10, "pick:Terrace", 10, "Terrace")]
         [InlineData("clerkToolStripMenuItem2_Click", 5, "combo:FromOrderCombo1=Kitchen 1", 5, "Kitchen 1")]
