@@ -30,7 +30,7 @@ namespace JalleTec.Tests
 
         public CloudTests()
         {
-            string stub = Path.Combine(Root(), "stubs", "cloud", "cloud_stub.py");
+            string stub = Path.Combine(Editor.Root(), "stubs", "cloud", "cloud_stub.py");
             Python($"{stub} adduser {Mail} {Password} \"{Company}\" 1:2 2:1 --data {data}").WaitForExit();
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -57,13 +57,6 @@ namespace JalleTec.Tests
             ClientHttp.ApiKey = " ";
             SignOn.userAccount = null;
             Directory.Delete(data, true);
-        }
-
-        static string Root()
-        {
-            var dir = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(dir, "PosSuite.slnx"))) dir = Path.GetDirectoryName(dir);
-            return dir;
         }
 
         static Process Python(string args) =>

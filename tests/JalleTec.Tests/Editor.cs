@@ -65,6 +65,16 @@ namespace JalleTec.Tests
                     yield return text;
         }
 
+        /// <summary>
+        /// The repository's root, where the stand-ins of stubs/ are.
+        /// </summary>
+        public static string Root()
+        {
+            var dir = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "PosSuite.slnx"))) dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 

@@ -46,9 +46,7 @@ namespace JalleTec.Tests
 
         void StartTill()
         {
-            var root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "PosSuite.slnx"))) root = Path.GetDirectoryName(root);
-            stand = Process.Start(new ProcessStartInfo("python3", $"{root}/stubs/till/till.py {till}") { UseShellExecute = false, RedirectStandardOutput = true });
+            stand = Process.Start(new ProcessStartInfo("python3", $"{Editor.Root()}/stubs/till/till.py {till}") { UseShellExecute = false, RedirectStandardOutput = true });
             stand.StandardOutput.ReadToEndAsync();
             for (int i = 0; ; i++)
                 try { new TcpClient(File.ReadAllText(@"Config/IPAddress.CFG").Split(';')[0], 61055).Close(); return; }
