@@ -157,11 +157,7 @@ namespace JalleTec.Tests
             Assert.All(status, till => Assert.Equal(LangHandler.GetFieldString(1201), till.Status));
         }
 
-        static void EmptyTemp()
-        {
-            foreach (string table in Directory.GetFiles(TalraTia.MainWin.TempPathName))
-                File.Delete(table);
-        }
+        static void EmptyTemp() => FileHandler.deleteDirectory(TalraTia.MainWin.TempPathName);
 
         /// <summary>
         /// Picks the shop and till at these list positions (with "all" first where offered) and
