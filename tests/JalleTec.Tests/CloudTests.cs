@@ -120,7 +120,7 @@ namespace JalleTec.Tests
 
             // A backup opened and saved: the editor sends the file it names, packed from the
             // tables in the temp folder.
-            EmptyTemp();
+            FileHandler.deleteDirectory(TalraTia.MainWin.TempPathName);
             string backup = Path.Combine(data, "My.KBF");
             File.WriteAllLines(backup, new[] { "-<#8000006>", "-<#T12:00>", "-<#D01-01-2024>", "-<#clearAll>", "-u;               1;Drinks", "-<#end>" });
             FileHandler.DevideKBFFile(backup, new[] { "0" });
@@ -144,7 +144,7 @@ namespace JalleTec.Tests
             Assert.Equal(3, Directory.GetFiles(Path.Combine(data, "programs")).Length);
 
             // Receive shop 1, till 2: its tables are split into the temp folder and shown.
-            EmptyTemp();
+            FileHandler.deleteDirectory(TalraTia.MainWin.TempPathName);
             Editor.Answer<ShopsSelect>(select => { Pick(select, 0, 1); });
             Editor.Call(win, "cloudReceiveToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.Contains("Drinks", File.ReadAllText(TalraTia.MainWin.TempPathName + "8000006.KBF"));
@@ -156,8 +156,6 @@ namespace JalleTec.Tests
             Assert.Equal(3, status.Count);
             Assert.All(status, till => Assert.Equal(LangHandler.GetFieldString(1201), till.Status));
         }
-
-        static void EmptyTemp() => FileHandler.deleteDirectory(TalraTia.MainWin.TempPathName);
 
         /// <summary>
         /// Picks the shop and till at these list positions (with "all" first where offered) and
