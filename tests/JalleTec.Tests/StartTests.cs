@@ -19,6 +19,28 @@ namespace JalleTec.Tests
             }
         }
 
+        [Fact]
+        public void StartWithLanguageOneShowsGermanTextsAndTseMenu()
+        {
+            using (var win = Editor.Start())
+            {
+                // As TalraTia.exe 1 does: the language file is read, then the window's texts set.
+                LangHandler.StringLang.Clear();
+                try
+                {
+                    Assert.True(LangHandler.ReadCurrentLanguage(1));
+                    Editor.Call(win, "SetTextLanguage");
+                    Assert.Equal("Datei", Editor.Field<MenuStrip>(win, "MainMenu").Items[0].Text);
+                    Assert.True(Editor.Field<ToolStripMenuItem>(win, "tSEMeldungToolStripMenuItem").Available);
+                }
+                finally
+                {
+                    LangHandler.StringLang.Clear();
+                    LangHandler.ReadCurrentLanguage(0);
+                }
+            }
+        }
+
         [Theory]
         [InlineData("8000005.KBF", 5)]
         [InlineData(@"C:\temp\8000102.KBF", 102)]
