@@ -102,16 +102,28 @@ namespace JalleTec.Datas
 
             try
             {
+                int skipped = 0;
                 foreach (string read in File.ReadLines(FileName))
                 {
                     String[] Fields = read.Split(';');
 
                     // Field 4 is normalised through int, e.g. " 007" becomes "7". A line with
                     // fewer than five fields, a non-numeric field 4 or more fields than columns
-                    // throws, which ends loading silently; rows already added remain.
-                    int val = int.Parse(Fields[4]);
-                    Fields[4] = val.ToString();
-                    dt.Rows.Add(Fields);
+                    // throws; such a line is skipped, counted and reported after loading.
+                    try
+                    {
+                        int val = int.Parse(Fields[4]);
+                        Fields[4] = val.ToString();
+                        dt.Rows.Add(Fields);
+                    }
+                    catch (Exception)
+                    {
+                        skipped++;
+                    }
+                }
+                if (skipped > 0)
+                {
+                    MessageBox.Show(skipped.ToString() + " line(s) could not be read", "Load Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             } catch(Exception)
             {
