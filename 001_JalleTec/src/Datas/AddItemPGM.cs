@@ -346,6 +346,7 @@ namespace JalleTec.Datas
         /// <param name="e"></param>
         public void PGMGridView_CellDoubleClick(DataGridView FuncView, object sender, DataGridViewCellEventArgs e)
         { 
+            if (e.RowIndex < 0) return;
             if (e.ColumnIndex == 7)
             {
                 AddPLUPGM form1 = new AddPLUPGM();
@@ -585,9 +586,10 @@ namespace JalleTec.Datas
                     {
                         firstime = false;
                         col = SearchCol;
+                        if (col >= FuncView.Columns.Count) break;
                     }
                     // The comparison is case-insensitive, through ToLower on both sides.
-                    if (FuncView.Rows[row].Cells[col].Value != null && (FuncView.Rows[row].Cells[col].Value.ToString()).ToLower().Contains(SearchString.ToLower()))
+                    if (FuncView.Columns[col].Visible && FuncView.Rows[row].Cells[col].Value != null && (FuncView.Rows[row].Cells[col].Value.ToString()).ToLower().Contains(SearchString.ToLower()))
                     {
                         SearchCol = col;
                         SearchRow = row;
