@@ -278,7 +278,8 @@ namespace JalleTec.Datas
                     {
                         // The flag and floor plan number are single digits, 0 to 9, which matches
                         // the 1-character width they get in CellEndEdit.
-                        if (Int32.Parse(store) > 9)
+                        int val;
+                        if (store.Length > 0 && (!Int32.TryParse(store, out val) || val > 9))
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;
