@@ -254,7 +254,6 @@ namespace JalleTec.Datas
                 case 6:
                 case 7:
                 case 8:
-                case 9:
                 case 11:
                 case 13: break;
                 default: return;
@@ -265,13 +264,14 @@ namespace JalleTec.Datas
             {
                 // Use e.ColumnIndex and e.RowIndex to get at the correct 
                 // cell in the DataGridView.Rows collection.
-                if (TEMP[i] < 48 && TEMP[i] > 57)
+                if (TEMP[i] < 48 || TEMP[i] > 57)
                 {
                     FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                     e.Cancel = true;
                     MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     FuncView.Update();
                     FuncView.Refresh();
+                    break;
                 }
             }
         }
