@@ -321,9 +321,9 @@ namespace JalleTec.Datas
             // RowCount - 1 skips the grid's new-row placeholder.
             for (int i = 0; i < FuncView.RowCount - 1; i++)
             {
-                // int.Parse accepts the padding spaces, so "   5" counts as 5. A blank or zero
+                // long.Parse accepts the padding spaces, so "   5" counts as 5. A blank or zero
                 // number blocks saving.
-                if (FuncView[1, i].Value.ToString().Trim().Length == 0 || int.Parse(FuncView[1, i].Value.ToString()) == 0)
+                if (FuncView[1, i].Value.ToString().Trim().Length == 0 || long.Parse(FuncView[1, i].Value.ToString()) == 0)
                 {
                     MessageBox.Show("Customer Code Missing", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
@@ -522,7 +522,7 @@ namespace JalleTec.Datas
                 {
                     // If the current cell is in the last column, j equals the column count, so the
                     // search goes straight to the next row.
-                    if (FirstRun) { FirstRun = false; j = CField; }
+                    if (FirstRun) { FirstRun = false; j = CField; if (j >= FuncView.Columns.Count) break; }
                     // The match is case-insensitive and skips null cells. If nothing matches, the
                     // current cell stays where it is.
                     if (FuncView.Rows[i].Cells[j].Value != null && FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower()))
