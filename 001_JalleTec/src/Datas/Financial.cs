@@ -89,7 +89,7 @@ namespace JalleTec.Datas
                 if (MainWin.isOldFinFile && index == 3)
                     myWidth = 0;
                 else
-                    myWidth = 3;
+                    myWidth = int.Parse(ConfigString[l]);
                 GroupView.Columns[index].DisplayIndex = myWidth;
                 index++;
             }
