@@ -359,6 +359,8 @@ namespace JalleTec.Datas
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             MessageBox.Show("Only Numeric is allowed", "Entry Error",
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            e.Cancel = true;
+                            break;
                         }
 
                     break;
@@ -407,8 +409,9 @@ namespace JalleTec.Datas
                     IsChanged = true;
 
                     string colorkeystring = FuncView.Rows[e.RowIndex].Cells[6].Value.ToString();
-                    // Unlike loading, an all-zero colour here paints the cell white, and no length
-                    // check runs before Substring.
+                    // Unlike loading, an all-zero colour here paints the cell white. A value shorter
+                    // than eight characters counts as all-zero.
+                    if (colorkeystring.Length < 8) colorkeystring = "00000000";
                     if (colorkeystring.CompareTo("00000000") == 0)
                     {
                         FuncView.Rows[e.RowIndex].Cells[6].Style.BackColor = Color.White;
@@ -429,6 +432,7 @@ namespace JalleTec.Datas
                     }
 
                     colorkeystring = FuncView.Rows[e.RowIndex].Cells[7].Value.ToString();
+                    if (colorkeystring.Length < 8) colorkeystring = "00000000";
                     if (colorkeystring.CompareTo("00000000") == 0)
                     {
                         FuncView.Rows[e.RowIndex].Cells[7].Style.BackColor = Color.White;
@@ -668,9 +672,11 @@ namespace JalleTec.Datas
                     {
                         first = false;
                         j = columnindex;
+                        if (j >= FuncView.Columns.Count) break;
                     }
 
                     if (FuncView.Rows[i].Cells[j].Value == null ||
+                        !FuncView.Rows[i].Cells[j].Visible ||
                         !FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower()))
                         continue;
                     columnindex = j;
