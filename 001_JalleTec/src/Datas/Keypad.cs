@@ -99,7 +99,7 @@ namespace JalleTec.Datas
             }
             ItemView[3, 13].ReadOnly = false; // column 3 names
             // color cells in the background color 
-            for (int i = 0; i < ItemView.Rows.Count - 1; i++)
+            for (int i = 0; i < ItemView.Rows.Count; i++)
             {
                 string val1 = ItemView.Rows[i].Cells[4].Value.ToString().Trim();
                 // An empty cell (DBNull prints as "") or a value shorter than 8 characters leaves
@@ -230,8 +230,8 @@ namespace JalleTec.Datas
         {
             // click on header?
             if (e.RowIndex < 0) return;
-            // ignore the last row
-            if (e.RowIndex >= (FuncView.RowCount - 1)) return;
+            // ignore the placeholder row for new entries, if there is one
+            if (e.RowIndex == FuncView.NewRowIndex) return;
             if (e.ColumnIndex == 4 || e.ColumnIndex == 5)
             {
                 ColorsBox clr = new ColorsBox();
