@@ -353,18 +353,19 @@ namespace JalleTec.Datas
                 case 13:
                 case 16:
                 case 19:
-                case 21:
+                case 22:
                     {
                         byte[] strTemp = Encoding.ASCII.GetBytes(newtext);  
                         for (int i = 0; i < strTemp.Length; i++)
                         {
-                            if (strTemp[i] < '0' && strTemp[i] > '9')
+                            if (strTemp[i] < '0' || strTemp[i] > '9')
                             {
                                 FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                                 e.Cancel = true;                                   
                                 System.Windows.Forms.MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 FuncView.Update();
                                 FuncView.Refresh();
+                                break;
                             }
 
                         }
@@ -588,7 +589,7 @@ namespace JalleTec.Datas
             sb.Append(String.Format("{0,-24}", MyLib.MaxLength("   ", 24)) + ";");
             sb.Append(String.Format("{0,16}", MyLib.MaxLength("  ", 16)) + ";");
             sb.Append(String.Format("{0,10}", EbcTemp.toFormatedDpString(2,false)) + ";");
-            sb.Append(String.Format("{0,-20}", MyLib.MaxLength("   ", 20)));
+            sb.Append(String.Format("{0,-20}", MyLib.MaxLength("   ", 20)) + ";");
             sb.Append(String.Format("{0,-24}", MyLib.MaxLength("   ", 24)) + ";");
             sb.Append(String.Format("{0,16}", MyLib.MaxLength("  ", 16)) + ";");
             sb.Append(String.Format("{0,10}", EbcTemp.toFormatedDpString(2,false)) + ";");
