@@ -417,6 +417,7 @@ namespace JalleTec.Datas
                             // shown. The break only leaves the character loop.
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            e.Cancel = true;
                             break;
                         }
 
@@ -621,9 +622,9 @@ namespace JalleTec.Datas
             for (int i = 0; i < FuncView.RowCount - 1; i++)
             {
                 string CellValue = FuncView[1, i].Value.ToString();
-                // Each record needs a code that is not blank and parses to a non-zero int;
-                // int.Parse throws on any other text. The first missing code stops the check.
-                if (FuncView[1, i].Value.ToString().Trim().Length == 0 || int.Parse(FuncView[1, i].Value.ToString()) == 0)
+                // Each record needs a code that is not blank and parses to a non-zero long;
+                // long.Parse throws on any other text. The first missing code stops the check.
+                if (FuncView[1, i].Value.ToString().Trim().Length == 0 || long.Parse(FuncView[1, i].Value.ToString()) == 0)
                 {
                     MessageBox.Show("Random Code Missing", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
