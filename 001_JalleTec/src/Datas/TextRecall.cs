@@ -97,12 +97,17 @@ namespace JalleTec.Datas
                 j += 3;
             }
 
-            // A read failure is swallowed, so rows added before it stay and the load goes on.
+            // A line with more fields than columns is cut to the column count. A read failure is
+            // swallowed, so rows added before it stay.
             try
             {
                 foreach (String line in System.IO.File.ReadLines(FileName))
                 {
                     string[] data = line.Split(';');
+                    if (data.Length > table.Columns.Count)
+                    {
+                        Array.Resize(ref data, table.Columns.Count);
+                    }
                     table.Rows.Add(data);
                 }
             }
