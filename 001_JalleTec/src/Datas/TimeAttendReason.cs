@@ -174,13 +174,15 @@ namespace JalleTec.Datas
             /* Check each field */
             if (e.ColumnIndex == 2)
             {
-                byte[] dataIn = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                byte[] dataIn = System.Text.Encoding.ASCII.GetBytes(Convert.ToString(e.FormattedValue).Trim());
                 for (int i = 0; i < dataIn.Length; i++)
                 {
-                    if (dataIn[i] < 0x30 && dataIn[i] > 0x39)
+                    if (dataIn[i] < 0x30 || dataIn[i] > 0x39)
                     {
                         FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
+                        e.Cancel = true;
                         MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        break;
                     }
                 }
             }
