@@ -211,14 +211,16 @@ namespace JalleTec.Datas
         {
             if (e.ColumnIndex == 2)
             {
-                byte[] b = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                byte[] b = System.Text.Encoding.ASCII.GetBytes(e.FormattedValue.ToString());
 
                 for (int i = 0; i < b.Length; i++)
                 {
-                    if ((b[i] < 48) && (b[i] > 57))
+                    if ((b[i] < 48) || (b[i] > 57))
                     {
                         FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                         MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        e.Cancel = true;
+                        break;
                     }
                 }
             }
