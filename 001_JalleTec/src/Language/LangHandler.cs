@@ -31,7 +31,7 @@ namespace JalleTec.Language
         }
 
         public static readonly int LangEnglich = 0;
-        public static readonly int LangGerman = 0;
+        public static readonly int LangGerman = 1;
 
         /// <summary>
         /// Index into the file-name arrays below. ReadCurrentLanguage sets it only after a whole
@@ -285,10 +285,10 @@ namespace JalleTec.Language
         public const int PGM_GIFT_INVOICE = 1386;
 
         /// <summary>
-        /// Appends every line of the chosen .LGP file to StringLang. Language must be 0..4, since
+        /// Replaces StringLang with every line of the chosen .LGP file. Language must be 0..4, since
         /// the array lookup sits outside the try and any other value throws instead of returning
         /// false. The folder is the process working directory, not the executable's location. On a
-        /// read failure it returns false, and any lines read before the failure stay in StringLang.
+        /// read failure it returns false, and StringLang keeps its previous texts.
         /// </summary>
         public static bool ReadCurrentLanguage(int Language)
         {
@@ -297,10 +297,12 @@ namespace JalleTec.Language
 
             try
             {
+                var lines = new List<string>();
                 foreach (var line in File.ReadLines(LFilename))
                 {
-                    StringLang.Add(line.Trim());
+                    lines.Add(line.Trim());
                 }
+                StringLang = lines;
                 // Set last, so a failed read leaves the previous language ID in place.
                 CurLanguagdeID = Language;
             }
