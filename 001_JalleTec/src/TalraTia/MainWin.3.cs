@@ -82,7 +82,8 @@ namespace TalraTia
             if (e.KeyCode == Keys.F2)	// F2 call defintion edit window
 			{
 				// Behaves like double-clicking the current cell, so it needs a current cell.
-				PGMGridView_CellDoubleClick(sender, new DataGridViewCellEventArgs(PGMGridView.CurrentCell.ColumnIndex, PGMGridView.CurrentCell.RowIndex));
+				if (PGMGridView.CurrentCell != null)
+					PGMGridView_CellDoubleClick(sender, new DataGridViewCellEventArgs(PGMGridView.CurrentCell.ColumnIndex, PGMGridView.CurrentCell.RowIndex));
 			}
 			else if (e.KeyCode == Keys.F7)	//F7 import data
 			{
@@ -107,8 +108,8 @@ namespace TalraTia
 				else	// F5 open the CopyItem dialog
 				{
 					// The dialog only works from a single current cell.
-					if (1 < PGMGridView.GetCellCount(DataGridViewElementStates.Selected))
-					{	// more than one cell selected
+					if (1 != PGMGridView.GetCellCount(DataGridViewElementStates.Selected))
+					{	// not exactly one cell selected
 						return;
 					}
 
@@ -588,6 +589,7 @@ namespace TalraTia
 			// (down) or first row (up) nothing happens.
 			if (1 >= PGMGridView.GetCellCount(DataGridViewElementStates.Selected))
 			{   // only one cell is selected
+				if (PGMGridView.CurrentCell == null) return;
 				if (Direction == 3)
 				{
 					if (PGMGridView.CurrentCell.RowIndex + 1 >= PGMGridView.RowCount) return;
