@@ -498,9 +498,9 @@ namespace TalraTia
                         saveFileDialog.FileName = @"elster-" + DateTime.Now.ToString("yyyyMMdd") + "-" + TSEInfoCreator.TSEInfo.CompanyName + ".XML";
                         if (saveFileDialog.ShowDialog() == DialogResult.OK)
                         {
-                            // Spaces are removed from the whole chosen path before writing. For
+                            // Spaces are removed from the chosen file name before writing. For
                             // example, a name ending "-A B.XML" is written as "-AB.XML".
-                            SaveName = saveFileDialog.FileName.Replace(" ", "");
+                            SaveName = Path.Combine(Path.GetDirectoryName(saveFileDialog.FileName), Path.GetFileName(saveFileDialog.FileName).Replace(" ", ""));
                             new TSEXMLCreator().addTSEInfo(SaveName);
                         }
                     }
@@ -536,8 +536,8 @@ namespace TalraTia
 
                 proc.StartInfo = processStartInfo;
                 proc.Start();
-                // Only the first line of the error output is read, and it is discarded.
-                proc.StandardError.ReadLine();
+                // The error output is read to the end, and it is discarded.
+                proc.StandardError.ReadToEnd();
                 proc.WaitForExit();
 
                 // Any non-zero exit code skips the registration dialogs without a message.
@@ -559,7 +559,7 @@ namespace TalraTia
                         saveFileDialog.FileName = @"elster-"+DateTime.Now.ToString("yyyyMMdd") + "-" + TSEInfoCreator.TSEInfo.CompanyName + ".XML";
                         if (saveFileDialog.ShowDialog() == DialogResult.OK)
                         {
-                            SaveName = saveFileDialog.FileName.Replace(" ", "");
+                            SaveName = Path.Combine(Path.GetDirectoryName(saveFileDialog.FileName), Path.GetFileName(saveFileDialog.FileName).Replace(" ", ""));
                             TSEXMLCreator tSEXMLCreator = new TSEXMLCreator();
                             tSEXMLCreator.addTSEInfo(SaveName);
                         }
