@@ -271,12 +271,12 @@ namespace TalraTia
 
                 // Moving the current cell ends the edit in progress so its value is committed
                 // before rows are read. On the last data row the move goes one column right within
-                // the same row, because moving down would land on the new-row line. Math.Min keeps
-                // the row index inside the grid.
+                // the same row (one column left from the last column), because moving down would
+                // land on the new-row line. Math.Min keeps the row index inside the grid.
                 if (FuncView.CurrentRow.Index == FuncView.RowCount - 2)     // 最終行のＭＳコントロールのバグ対策
                 {
                     if (FuncView.CurrentRow != null)
-                        FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index, FuncView.Rows.Count - 1)].Cells[FuncView.CurrentCell.ColumnIndex + 1];
+                        FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index, FuncView.Rows.Count - 1)].Cells[(FuncView.CurrentCell.ColumnIndex + 1 < FuncView.ColumnCount) ? FuncView.CurrentCell.ColumnIndex + 1 : FuncView.CurrentCell.ColumnIndex - 1];
                 }
                 else
                 {
