@@ -80,7 +80,7 @@ namespace JalleTec.Tools.Converter
 
                 // Lines without ';' are skipped, and so are lines whose number column is not an
                 // integer, such as a header row.
-                if(datas.Length > 1)
+                if(datas.Length > 1 && datas.Length > NumPos)
                 {
                     long dump;
                     if (long.TryParse(datas[NumPos], out dump))
@@ -173,7 +173,7 @@ namespace JalleTec.Tools.Converter
                 {
                     if (tax.Value.ToString().Length > 0)
                     {
-                        sw.WriteLineAsync(tax.Value.ToString());
+                        sw.WriteLine(tax.Value.ToString());
                     }
                 }
             }            
