@@ -139,14 +139,15 @@ namespace JalleTec.Tools
             int sign;                                                       // 小数部桁数
             int intDC;                                                      // 整数桁数
 
-            // sign is the decimal count after trailing zeros are trimmed. For a negative value
-            // intDC includes one extra position for the '-' (see GetIntDigit).
-            sign = GetDecimalDigit();
+            // sign is first the stored decimal count (DotPoint). For a negative value GetIntDigit
+            // includes one extra position for the '-', which is taken off below.
+            sign = DotPoint;
             intDC = GetIntDigit();
             //--- '-' のチェック ---
             if ((EBCDArea[0] & MINUS) == MINUS)
             {
                 tmp_Data.Append('-');
+                intDC--;
             }
             //--- 整数が０の時は小数点の対応で桁を１位置広げる ---
             if (intDC == 0)
@@ -166,9 +167,9 @@ namespace JalleTec.Tools
             {
                 tmp_Data.Append('.');
                 //------ 小数部の変換 ------
-                for (; sign > 0; sign--)
+                for (int i = DotPoint; i > DotPoint - sign; i--)
                 {
-                    tmp_Data.Append(this.GetDigitData(sign, 1));
+                    tmp_Data.Append(this.GetDigitData(i, 1));
                 }
             }
             return tmp_Data.ToString();
@@ -225,9 +226,9 @@ namespace JalleTec.Tools
             {
                 tmp_Data.Append('.');
                 //------ 小数部の変換 ------
-                for (; sign > 0; sign--)
+                for (i = DotPoint; i > DotPoint - sign; i--)
                 {
-                    tmp_Data.Append(this.GetDigitData(sign, 1));
+                    tmp_Data.Append(this.GetDigitData(i, 1));
                 }
             }
             return tmp_Data.ToString();
