@@ -570,7 +570,7 @@ namespace JalleTec.Tools
         /// written after it are skipped again on reading. Tables follow the order of
         /// Directory.GetFiles, which the framework does not define.
         /// </summary>
-        public static async void SaveCustomerFile(string SaveFileName, string oldPathName)
+        public static void SaveCustomerFile(string SaveFileName, string oldPathName)
         {
             string dir = GetDirectory(oldPathName);
 
@@ -598,22 +598,22 @@ namespace JalleTec.Tools
 
                 using (StreamWriter writer = File.AppendText(SaveFileName))
                 {
-                    await writer.WriteLineAsync("-<#" + GetFileName(FileName).Replace(".KBF", "") + ">");
-                    await writer.WriteLineAsync("-<#T" + DateTime.Now.ToString("HH:mm>"));
-                    await writer.WriteLineAsync("-<#D" + DateTime.Now.ToString("dd-MM-yyyy>"));
-                    await writer.WriteLineAsync("-<#clearAll>");
+                    writer.WriteLine("-<#" + GetFileName(FileName).Replace(".KBF", "") + ">");
+                    writer.WriteLine("-<#T" + DateTime.Now.ToString("HH:mm>"));
+                    writer.WriteLine("-<#D" + DateTime.Now.ToString("dd-MM-yyyy>"));
+                    writer.WriteLine("-<#clearAll>");
                 }
                 foreach (string lines in File.ReadLines(FileName))
                 {
                     using (StreamWriter writer = File.AppendText(SaveFileName))
                     {
-                        await writer.WriteLineAsync(lines);
+                        writer.WriteLine(lines);
                     }
                 }
             }
             using (StreamWriter writer = File.AppendText(SaveFileName))
             {
-                await writer.WriteLineAsync("-<#end>");
+                writer.WriteLine("-<#end>");
                 writer.Dispose();
             }
         }
@@ -1069,17 +1069,14 @@ namespace JalleTec.Tools
                         ItemList.Add(line);
                     }
                 }
-                // The file is deleted only after ReadLines has been read to the end and its reader
-                // closed. An exception while reading leaves the file untouched, but a failure
-                // after the delete leaves no table file and is not reported.
-                if (File.Exists(fCompleteFilename))
-                    File.Delete(fCompleteFilename);
-
+                // The file is rewritten only after ReadLines has been read to the end and its
+                // reader closed, so a failure leaves it untouched; any exception is passed on to
+                // the caller.
                 File.WriteAllLines(fCompleteFilename, ItemList.ToArray());
             }
             catch (Exception e)
             {
-                ;
+                throw;
             }
             return;
         }
