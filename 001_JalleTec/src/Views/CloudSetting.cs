@@ -108,6 +108,14 @@ namespace JalleTec.Views
 
         private void GetPGMValue()
         {
+            if (this.RetrievalEntry.Text != this.GetPGMRetreival.ToString())
+            {
+                RetrievalEntry_MouseLeave(this.RetrievalEntry, EventArgs.Empty);
+            }
+            if (this.sendSalesEntry.Text != this.GetSendSalesTime.ToString())
+            {
+                sendSalesEntry_MouseLeave(this.sendSalesEntry, EventArgs.Empty);
+            }
             GeneralPGM[GENERALCLOUD].SetDigitData(1, 1, this.CloudSelectSpinner.SelectedIndex);
             GeneralPGM[GENERALCLOUD].SetDigitData(10, 2, this.GetPGMRetreival);
             GeneralPGM[GENERALCLOUD].SetDigitData(12, 2, this.GetSendSalesTime);
