@@ -112,6 +112,7 @@ namespace JalleTec.Views
             CustIDEntry.TabIndex = 43;
             CustIDEntry.KeyDown += new System.Windows.Forms.KeyEventHandler(CustIDEntry_KeyDown);
             CustIDEntry.MouseLeave += new System.EventHandler(CustIDEntry_MouseLeave);
+            CustIDEntry.Leave += new System.EventHandler(CustIDEntry_MouseLeave);
             // 
             // CustCardLabel
             // 

@@ -122,7 +122,7 @@ namespace JalleTec.Views
         private void CustIDEntry_MouseLeave(object sender, EventArgs e)
         {
             // Text that fails to parse sets the ID to 0 and shows "0". The typed ID is taken over
-            // only here or on Return. Otherwise OK saves the ID as it stands.
+            // here, on mouse leave or on leaving the box, or on Return.
             int.TryParse(CustIDEntry.Text, out GetCustomerCardID);
             CustIDEntry.Text = GetCustomerCardID.ToString();
         }
