@@ -170,6 +170,7 @@ namespace JalleTec.Views
     private void OKButton_Click(object sender, System.EventArgs e)
     {
       //Change GeneralPGM List to store
+      CancelEntry_MouseLeave(sender, e);
       GetPGMValue();
       // Only the drink record is listed as changed, though the whole list is handed over.
       List<int> pgmList = new List<int>();
