@@ -346,6 +346,7 @@ namespace JalleTec.Views
 
         private void OKButton_Click(object sender, EventArgs e)
         {
+            DefaultChangeEntry_MouseLeave(sender, e);
             GetPGMValue();
             List<int> Prog = new List<int>();
             Prog.Add(GENERALREPORT);
@@ -362,8 +363,8 @@ namespace JalleTec.Views
         }
 
         /// <summary>
-        /// GetChangeValue only changes here, so an edited amount counts only once the mouse leaves
-        /// the box or Return is pressed. It uses positions 1 to 6, the same ones SetPGMValue reads
+        /// GetChangeValue only changes here; it runs when the mouse leaves the box, when Return is
+        /// pressed and when OK is clicked. It uses positions 1 to 6, the same ones SetPGMValue reads
         /// and OK writes. The box is refilled from the parsed value, so it shows what will be
         /// stored.
         /// </summary>
