@@ -83,6 +83,7 @@ namespace JalleTec.Views
             this.LanTSEBox.TabIndex = 45;
             this.LanTSEBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.LanTSEBox_KeyDown);
             this.LanTSEBox.MouseLeave += new System.EventHandler(this.LanTSEBox_MouseLeave);
+            this.LanTSEBox.Leave += new System.EventHandler(this.LanTSEBox_MouseLeave);
             // 
             // TSEIPEntry
             // 
@@ -103,6 +104,7 @@ namespace JalleTec.Views
             this.VatRegistrationBox.TabIndex = 43;
             this.VatRegistrationBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.VatRegistrationBox_KeyDown);
             this.VatRegistrationBox.MouseLeave += new System.EventHandler(this.VatRegistrationBox_MouseLeave);
+            this.VatRegistrationBox.Leave += new System.EventHandler(this.VatRegistrationBox_MouseLeave);
             // 
             // VatRegistrationLabel
             // 
@@ -152,6 +154,7 @@ namespace JalleTec.Views
             this.FiscalBoxIPBox.TabIndex = 57;
             this.FiscalBoxIPBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FiscalBoxIPBox_KeyDown);
             this.FiscalBoxIPBox.MouseLeave += new System.EventHandler(this.FiscalBoxIPBox_MouseLeave);
+            this.FiscalBoxIPBox.Leave += new System.EventHandler(this.FiscalBoxIPBox_MouseLeave);
             // 
             // FiscalBoxIPLabel
             // 

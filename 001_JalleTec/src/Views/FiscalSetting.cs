@@ -160,7 +160,8 @@ namespace JalleTec.Views
         private void VatRegistrationBox_MouseLeave(object sender, EventArgs e)
         {
             byte[] temp = System.Text.Encoding.ASCII.GetBytes(VatRegistrationBox.Text);
-            // Text reaches the record only here, on Enter or when the pointer leaves the box.
+            // Text reaches the record only here: on Enter, or when the pointer or the focus leaves
+            // the box.
             GeneralPGM[GENERALTAXNUMBER].fromFormatedString(temp);
             // Six digits from position 15 are zeroed. The box is then rewritten with the 14
             // characters the record returns, so it shows what is stored.
