@@ -136,6 +136,7 @@ namespace JalleTec.Views
       GeneralPGM[GENERALFLOORPGM].ChangeBitData(DoFloorPlanKeyWithOrderTime, 1, 4);
       GeneralPGM[GENERALFLOORPGM].ChangeBitData(DoFloorPlanKeyWithOpenTime, 2, 1);
 
+      ReminderNumberBox_MouseLeave(ReminderNumberBox, EventArgs.Empty);
       GeneralPGM[GENERALFLOORPGM].SetDigitData(10, 2, GetFloorPlanRememberTime);
     }
 
