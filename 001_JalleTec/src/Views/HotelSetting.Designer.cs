@@ -66,6 +66,7 @@ namespace JalleTec.Views
             this.IPAdressEntry.TabIndex = 43;
             this.IPAdressEntry.KeyDown += new System.Windows.Forms.KeyEventHandler(this.IPAdressEntry_KeyDown);
             this.IPAdressEntry.MouseLeave += new System.EventHandler(this.IPAdressEntry_MouseLeave);
+            this.IPAdressEntry.Leave += new System.EventHandler(this.IPAdressEntry_MouseLeave);
             // 
             // IPAdressLabel
             // 
