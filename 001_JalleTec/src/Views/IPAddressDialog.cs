@@ -249,11 +249,19 @@ namespace JalleTec.Views
 
         private void delLabel_DoubleClick(object sender, EventArgs e)
         {
-            AllIPAddress.RemoveAt(IPSelect);
-            IPSelect = ipInputBox.Items.IndexOf(ipInputBox.Text);
-            ipInputBox.Items.RemoveAt(IPSelect);
-            tillSelectBox.Items.RemoveAt(IPSelect);
-            ipInputBox.SelectedIndex = tillSelectBox.SelectedIndex = IPSelect = 0;
+            // A local index, because removing the selected item runs the SelectedIndexChanged
+            // handlers, which change IPSelect.
+            int Index = ipInputBox.Items.IndexOf(ipInputBox.Text);
+            if (Index < 0)
+                Index = IPSelect;
+            if (Index < 0)
+                return;
+            AllIPAddress.RemoveAt(Index);
+            ipInputBox.Items.RemoveAt(Index);
+            tillSelectBox.Items.RemoveAt(Index);
+            IPSelect = 0;
+            if (ipInputBox.Items.Count > 0)
+                ipInputBox.SelectedIndex = tillSelectBox.SelectedIndex = IPSelect;
         }
     }
 }
