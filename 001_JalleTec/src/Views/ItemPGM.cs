@@ -1162,8 +1162,9 @@ namespace JalleTec.Views
 		}
 
 		/// <summary>
-		/// Keeps only bit value 4 (negative stock) of digit 5. It also unchecks single-order print,
-		/// which clears bit value 1 of digit 4. Unchecking normal order changes nothing.
+		/// Keeps only bit value 4 (negative stock) of digit 5. It also unchecks single, inverse and
+		/// cumulate order print, so their boxes match the cleared bits. Unchecking normal order
+		/// changes nothing.
 		/// </summary>
 		private void NormalOrderBox_CheckedChanged(object sender, EventArgs e)
 		{
@@ -1171,6 +1172,8 @@ namespace JalleTec.Views
 			{
 				D5 &= 4;
 				SingleOrderBox.Checked = false;
+				InversOrderBox.Checked = false;
+				CumulateSingleOrderBox.Checked = false;
 			}
 		}
 
