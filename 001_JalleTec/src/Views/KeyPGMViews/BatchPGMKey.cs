@@ -21,6 +21,7 @@ namespace JalleTec.Views.KeyPGMViews
         private int PGMNo6 = 0;
         private bool IsProgramReceive = false;
         private bool IsOnlyUpdate = false;
+        private bool IsPGMLoaded = false;
 
         private const int PGM_NONE = 0;
         private const int PGM_INIT = 1;
@@ -86,11 +87,17 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (IsPGMLoaded)
+            {
+                return;
+            }
+            IsPGMLoaded = true;
+
             SetTextLanguage();
 
             EBCD PGMValue = new EBCD();
-            // Reloads the file list and then rereads the stored value from the grid on every
-            // layout pass. SetTextLanguage must come first because it refills the combo boxes that
+            // Reloads the file list and then rereads the stored value from the grid on the first
+            // layout pass after the group box was hidden. SetTextLanguage must come first because it refills the combo boxes that
             // SetPGMValue selects in.
             PGMValue.fromFormatedString(System.Text.Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
             SetPGMValue(PGMValue);
@@ -104,6 +111,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (!addPGMGroupBox.Visible)
             {
                 GetPGMValue();
+                IsPGMLoaded = false;
             }
         }
 
