@@ -132,39 +132,39 @@ namespace JalleTec.Views.KeyPGMViews
             KeyValuePair<int,string> PGM3 = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(3, 2)).FirstOrDefault();
             // FindString returns the first item that starts with the text. When nothing matches,
             // the combo falls back to item 0, which saving treats as "no report".
-            ReportNoCombo.SelectedIndex = ReportNoCombo.FindString(PGM3.Value.Trim());
+            ReportNoCombo.SelectedIndex = ReportNoCombo.FindString((PGM3.Value ?? string.Empty).Trim());
             if (ReportNoCombo.SelectedIndex < 0) ReportNoCombo.SelectedIndex = 0;
 
             PGM3 = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(5, 2)).FirstOrDefault();
-            ReportNoCombo2.SelectedIndex = ReportNoCombo2.FindString(PGM3.Value.Trim());
+            ReportNoCombo2.SelectedIndex = ReportNoCombo2.FindString((PGM3.Value ?? string.Empty).Trim());
             if (ReportNoCombo2.SelectedIndex < 0) ReportNoCombo2.SelectedIndex = 0;
 
             PGM3 = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(7, 2)).FirstOrDefault();
-            ReportNoCombo3.SelectedIndex = ReportNoCombo3.FindString(PGM3.Value.Trim());
+            ReportNoCombo3.SelectedIndex = ReportNoCombo3.FindString((PGM3.Value ?? string.Empty).Trim());
             if (ReportNoCombo3.SelectedIndex < 0) ReportNoCombo3.SelectedIndex = 0;
 
             PGM3 = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(9, 2)).FirstOrDefault();
-            ReportNoCombo4.SelectedIndex = ReportNoCombo4.FindString(PGM3.Value.Trim());
+            ReportNoCombo4.SelectedIndex = ReportNoCombo4.FindString((PGM3.Value ?? string.Empty).Trim());
             if (ReportNoCombo4.SelectedIndex < 0) ReportNoCombo4.SelectedIndex = 0;
 
             PGM3 = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(11, 2)).FirstOrDefault();
-            ReportNoCombo5.SelectedIndex = ReportNoCombo5.FindString(PGM3.Value.Trim());
+            ReportNoCombo5.SelectedIndex = ReportNoCombo5.FindString((PGM3.Value ?? string.Empty).Trim());
             if (ReportNoCombo5.SelectedIndex < 0) ReportNoCombo5.SelectedIndex = 0;
 
             PGM3 = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(13, 2)).FirstOrDefault();
-            ReportNoCombo6.SelectedIndex = ReportNoCombo6.FindString(PGM3.Value.Trim());
+            ReportNoCombo6.SelectedIndex = ReportNoCombo6.FindString((PGM3.Value ?? string.Empty).Trim());
             if (ReportNoCombo6.SelectedIndex < 0) ReportNoCombo6.SelectedIndex = 0;
 
             PGM3 = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(15, 2)).FirstOrDefault();
-            ReportNoCombo7.SelectedIndex = ReportNoCombo7.FindString(PGM3.Value.Trim());
+            ReportNoCombo7.SelectedIndex = ReportNoCombo7.FindString((PGM3.Value ?? string.Empty).Trim());
             if (ReportNoCombo7.SelectedIndex < 0) ReportNoCombo7.SelectedIndex = 0;
 
             PGM3 = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(PGMLink, 2)).FirstOrDefault();
-            ReportNoCombo8.SelectedIndex = ReportNoCombo8.FindString(PGM3.Value.Trim());
+            ReportNoCombo8.SelectedIndex = ReportNoCombo8.FindString((PGM3.Value ?? string.Empty).Trim());
             if (ReportNoCombo8.SelectedIndex < 0) ReportNoCombo8.SelectedIndex = 0;
 
             PGM3 = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(AddFuncPGM, 2)).FirstOrDefault();
-            ReportNoCombo9.SelectedIndex = ReportNoCombo9.FindString(PGM3.Value.Trim());
+            ReportNoCombo9.SelectedIndex = ReportNoCombo9.FindString((PGM3.Value ?? string.Empty).Trim());
             if (ReportNoCombo9.SelectedIndex < 0) ReportNoCombo9.SelectedIndex = 0;
         }
 
