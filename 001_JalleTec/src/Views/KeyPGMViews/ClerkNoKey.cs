@@ -81,9 +81,9 @@ namespace JalleTec.Views.KeyPGMViews
             EBCD KeyPGM = new EBCD();
             KeyPGM.ChangeBitData(DoClerkAssignment,7,2);
             KeyPGM.ChangeBitData(DoNoSignOnUpdate, 7, 1);
-            // Reads the six characters after the first one. int.Parse accepts the padding spaces,
+            // Reads the first six characters. int.Parse accepts the padding spaces,
             // so "    42" gives 42.
-            SecretNo = int.Parse(keyGroupCombo.SelectedItem.ToString().Substring(1, 6));
+            SecretNo = int.Parse(keyGroupCombo.SelectedItem.ToString().Substring(0, 6));
             KeyPGM.SetDigitData(1,6,SecretNo);
             AddOnValue[ItemPGM, RowIndex].Value = KeyPGM.toString(20);
         }
