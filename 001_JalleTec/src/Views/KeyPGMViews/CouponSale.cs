@@ -14,6 +14,7 @@ namespace JalleTec.Views.KeyPGMViews
         private int GetKindOfVoucher;
         private int GetTaxStatus;
         bool DoEANCouponUsing;       //2019_10_18
+        private bool pgmValuesLoaded;
 
         const int KeyPrice = 4;
         const int ItemPGM = 5;
@@ -34,12 +35,16 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (pgmValuesLoaded)
+                return;
+            pgmValuesLoaded = true;
+
             SetTextLanguage();
 
             // The tax combo must already hold its seven items before SetPGMValue sets its
             // SelectedIndex, so SetTextLanguage has to run first. Because it also clears the
             // voucher combo and disables the tax controls, this handler reloads the key's values
-            // every time.
+            // too, once per showing of the group box.
             EBCD PGMNo7 = new EBCD();
             PGMNo7.fromFormatedString(Encoding.ASCII.GetBytes(
                 (string)AddOnValue[ItemPGM, RowIndex].Value));
@@ -53,6 +58,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (addPGMGroupBox.Visible == false)
             {          // close하면 저장
                 GetPGMValue();
+                pgmValuesLoaded = false;
             }
         }
 
