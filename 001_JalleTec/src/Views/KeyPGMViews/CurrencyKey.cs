@@ -49,12 +49,20 @@ namespace JalleTec.Views.KeyPGMViews
         bool IsNoCurruncyExchange;
         bool IsOnlyCurruncyConversion;
         int DrawerNo;
+        bool IsLoaded;
 
         /// <summary>
-        /// Runs on every layout pass, reloading all fields and rebuilding the combo list each time.
+        /// Runs on every layout pass, but loads the fields and builds the combo list only once
+        /// until the group box is hidden again.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (IsLoaded)
+            {
+                return;
+            }
+            IsLoaded = true;
+
             SetTextLanguage();
 
             EBCD KeyPGM = new EBCD();
@@ -67,6 +75,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (!addPGMGroupBox.Visible)
             {
                 GetPGMValue();
+                IsLoaded = false;
             }
         }
 
