@@ -82,6 +82,10 @@ namespace JalleTec.Views.KeyPGMViews
             EBCD KeyPGM = new EBCD();
             KeyPGM.ChangeBitData(IsPersonalNo, 1, 1);
             KeyPGM.ChangeBitData(IsCreateDeliveryNote, 1, 2);
+            if (SortTypeGroupCombo.SelectedIndex >= 0)
+            {
+                GetSortType = SortTypeGroupCombo.SelectedIndex;
+            }
             KeyPGM.SetDigitData(KeyPrice + 6, 1, GetSortType);
             AddOnValue[ItemPGM, RowIndex].Value = KeyPGM.toString(20);
             AddOnValue[PGMLink, RowIndex].Value = SortTypeGroupCombo.Text;
