@@ -171,10 +171,11 @@ namespace JalleTec.Views.KeyPGMViews
             SubTotalDiscount.Checked = IsSubTotalDiscount;
 
             // These literals must agree with the ColorCoding values that the click handlers store,
-            // because this switch reads those values back. Only case 0 clears the marks first.
+            // because this switch reads those values back. The marks are cleared before any case.
+            ClearColorButton();
             switch (ColorValue)
             {
-                case 0x00: ClearColorButton(); break;
+                case 0x00: break;
                 case 0x01: BlackButton.Text = "X"; break;
                 case 0x02: MaroonButton.Text = "X"; break;
                 case 0x03: GreenButton.Text = "X"; break;
