@@ -22,6 +22,8 @@ namespace JalleTec.Views.KeyPGMViews
         /// </summary>
         private int GetKeyFunction;
 
+        private bool pgmLoaded;
+
         public EFTKey()
         {
             InitializeComponent();
@@ -29,6 +31,11 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (pgmLoaded)
+            {
+                return;
+            }
+            pgmLoaded = true;
             // The combo items are rebuilt before the stored value is applied, because Clear drops
             // the selection.
             SetTextLanguage();
@@ -42,7 +49,10 @@ namespace JalleTec.Views.KeyPGMViews
         {
             // Options reach the grid only when the panel is hidden.
             if(!addPGMGroupBox.Visible)
+            {
                 GetPGMValue();
+                pgmLoaded = false;
+            }
         }
 
         private void SetPGMValue(EBCD KeyPGM)
