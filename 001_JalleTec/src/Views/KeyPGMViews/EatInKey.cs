@@ -53,19 +53,28 @@ namespace JalleTec.Views.KeyPGMViews
         private int ColorValue { get; set; }
         private int BackColorValue { get; set; }
 
+        private bool IsPGMLoaded { get; set; }
+
         public EatInKey()
         {
             this.InitializeComponent();
         }
 
         /// <summary>
-        /// Runs on every layout pass of the group box, not only once. Each pass resets the caption
-        /// texts and button colours and re-reads the grid cell, so the check boxes, colour marks
-        /// and tax combos are rebuilt from the stored program every time. Changes made in the panel
-        /// reach the cell only when the group box is hidden.
+        /// Runs on every layout pass of the group box, but loads only on the first pass after the
+        /// group box was hidden or created. That pass resets the caption texts and button colours
+        /// and re-reads the grid cell, so the check boxes, colour marks and tax combos are rebuilt
+        /// from the stored program. Changes made in the panel reach the cell only when the group
+        /// box is hidden.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (this.IsPGMLoaded)
+            {
+                return;
+            }
+
+            this.IsPGMLoaded = true;
             this.SetTextLanguage();
             this.SetDefaultValues();
 
@@ -85,6 +94,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (!this.addPGMGroupBox.Visible)
             {
                 this.GetPGMValue();
+                this.IsPGMLoaded = false;
             }
         }
 
