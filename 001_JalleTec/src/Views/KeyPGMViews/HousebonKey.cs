@@ -41,6 +41,7 @@ namespace JalleTec.Views.KeyPGMViews
         /// </summary>
         private const int ItemPGM = 5;
         private bool IsHouseBonFinalize = false;
+        private bool IsPGMLoaded = false;
         #endregion
 
 
@@ -52,9 +53,9 @@ namespace JalleTec.Views.KeyPGMViews
 
         /// <summary>
         /// Runs on every layout pass of the group box, not only once. Each pass repaints the
-        /// palettes, relabels the controls and reloads the three settings from the grid cell. If a
-        /// layout happens while the panel is still shown, choices made since the last write-back
-        /// are replaced by the stored ones.
+        /// palettes and relabels the controls. The three settings are reloaded from the grid cell
+        /// only on the first pass after the group box was last hidden, so choices not yet written
+        /// back are kept.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
@@ -65,12 +66,18 @@ namespace JalleTec.Views.KeyPGMViews
             // ITEM Status Default
             SetDefaultValues();
 
+            if (IsPGMLoaded)
+            {
+                return;
+            }
+
            EBCD Tmp = new EBCD();
            // The cell must hold a string, because the cast throws on any other type and a null
            // string makes GetBytes throw. The text is read as ASCII bytes before decoding.
            Tmp.fromFormatedString(System.Text.Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
 
             SetPGMValue(Tmp);
+            IsPGMLoaded = true;
 
         }
 
@@ -83,6 +90,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (!this.addPGMGroupBox.Visible)
             {
                 GetPGMValue();
+                IsPGMLoaded = false;
             }
         }
 
