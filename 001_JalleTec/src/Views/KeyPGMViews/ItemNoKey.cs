@@ -19,6 +19,7 @@ namespace JalleTec.Views.KeyPGMViews
 
 		private bool IsKeyBoardShown;
 		private bool IsItemSearch;
+		private bool IsLoaded;
 
 		/// <summary>
 		/// These statics must be set before the panel is built, because the constructor already
@@ -39,17 +40,21 @@ namespace JalleTec.Views.KeyPGMViews
 		}
 
 		/// <summary>
-		/// This runs on every layout pass, so the checkboxes and combo are reloaded from the grid
-		/// cells each time.
+		/// This runs on every layout pass, but the checkboxes and combo are reloaded from the grid
+		/// cells only on the first pass after the values were last written back.
 		/// </summary>
 		private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
 		{
 			SetTextLanguage();
 
-			EBCD KeyPGM = new EBCD();
-			KeyPGM.fromFormatedString(Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
+			if (!IsLoaded)
+			{
+				EBCD KeyPGM = new EBCD();
+				KeyPGM.fromFormatedString(Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
 
-			SetPGMValue(KeyPGM);
+				SetPGMValue(KeyPGM);
+				IsLoaded = true;
+			}
 
 			if (KeyNum == 13 || KeyNum == 24)
 			{
@@ -65,7 +70,10 @@ namespace JalleTec.Views.KeyPGMViews
 		private void addPGMGroupBox_VisibleChanged(object sender, EventArgs e)
 		{
 			if (!addPGMGroupBox.Visible)
+			{
 				GetPGMValue();
+				IsLoaded = false;
+			}
 		}
 
 		private void SetPGMValue(EBCD KeyPGM)
@@ -100,7 +108,7 @@ namespace JalleTec.Views.KeyPGMViews
 			// The placeholder is stored as a single space, which trims to blank when read back.
 			if (itemGroupCombo.SelectedIndex == 0)
 				AddOnValue[PGMLink, RowIndex].Value = " ";
-			else
+			else if (itemGroupCombo.SelectedIndex > 0)
 				AddOnValue[PGMLink, RowIndex].Value = itemGroupCombo.SelectedItem;
 		}
 
