@@ -64,12 +64,14 @@ namespace JalleTec.Views.KeyPGMViews
             ItemNoOnKey.Checked = IsItemNoOnKey;
             ItemPriceOnKey.Checked = IsItemPriceOnKey;
 
-            // FindString matches by prefix, ignoring case, and returns -1 when nothing matches. In
-            // that case the first group is chosen, which needs at least one item.
-            PulldownGroupCombo.SelectedIndex = PulldownGroupCombo.FindString(AddOnValue[PGMLink, RowIndex].Value.ToString());
+            // FindStringExact matches the whole name, ignoring case, and returns -1 when nothing
+            // matches. In that case the first group is chosen; with no groups the stored name stays.
+            PulldownGroupCombo.SelectedIndex = PulldownGroupCombo.FindStringExact(AddOnValue[PGMLink, RowIndex].Value.ToString());
 
-            if (PulldownGroupCombo.SelectedIndex < 0)
+            if (PulldownGroupCombo.SelectedIndex < 0 && PulldownGroupCombo.Items.Count > 0)
                 PulldownGroupCombo.SelectedIndex = 0;
+            else if (PulldownGroupCombo.SelectedIndex < 0)
+                PulldownGroupCombo.Text = AddOnValue[PGMLink, RowIndex].Value.ToString();
         
         }
 
