@@ -127,11 +127,12 @@ namespace JalleTec.Views.KeyPGMViews
 
         /// <summary>
         /// Each handler keeps the options mutually exclusive: checking one box clears every other
-        /// field and box. Clearing a box fires its own handler, which does nothing while unchecked,
-        /// so the chain stops after one level.
+        /// field and box. Clearing a box fires its own handler, which only clears its own field
+        /// while unchecked, so the chain stops after one level.
         /// </summary>
         private void WorkAsOtherClerk_CheckedChanged(Object sender, EventArgs e)
         {
+            this.IsWorkAsOtherClerk = this.WorkAsOtherClerk.Checked;
            
             if (this.WorkAsOtherClerk.Checked == true)
             {
@@ -148,6 +149,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void ItemStockInput_CheckedChanged(Object sender, EventArgs e)
         {
+            this.IsItemStockInput = this.ItemStockInput.Checked;
 
             if (this.ItemStockInput.Checked == true)
             {
@@ -164,6 +166,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void JMemCopy_CheckedChanged(Object sender, EventArgs e)
         {
+            this.IsJMemCopy = this.JMemCopy.Checked;
 
             if (this.JMemCopy.Checked == true)
             {
@@ -180,6 +183,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void SellOutInput_CheckedChanged(Object sender, EventArgs e)
         {
+            this.IsSellOutInput = this.SellOutInput.Checked;
             if (this.SellOutInput.Checked == true)
             {
                 this.IsWorkAsOtherClerk = this.WorkAsOtherClerk.Checked = false;
@@ -195,6 +199,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void CreateLogFile_CheckedChanged(Object sender, EventArgs e)
         {
+            this.IsCreateLogFile = this.CreateLogFile.Checked;
             if (this.CreateLogFile.Checked == true)
             {
                 this.IsWorkAsOtherClerk = this.WorkAsOtherClerk.Checked = false;
@@ -210,6 +215,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void CreateDSFINVK_CheckedChanged(Object sender, EventArgs e)
         {
+            this.IsCreateDSFINVK = this.CreateDSFINVK.Checked;
             if (this.CreateDSFINVK.Checked == true)
             {
                 this.IsWorkAsOtherClerk = this.WorkAsOtherClerk.Checked = false;
@@ -225,6 +231,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void lostReportCheckBox_CheckedChanged(Object sender, EventArgs e)
         {
+            this.IsPrintLostReport = this.lostReportCheckBox.Checked;
             if (this.lostReportCheckBox.Checked == true)
             {
                 this.IsWorkAsOtherClerk = this.WorkAsOtherClerk.Checked = false;
@@ -240,6 +247,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void infoTSECheckBox_CheckedChanged(Object sender, EventArgs e)
         {
+            this.IsCreateTSEInfo = this.infoTSECheckBox.Checked;
             if (this.infoTSECheckBox.Checked == true)
             {
                 this.IsWorkAsOtherClerk = this.WorkAsOtherClerk.Checked = false;
