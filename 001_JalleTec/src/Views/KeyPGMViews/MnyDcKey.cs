@@ -28,6 +28,7 @@ namespace JalleTec.Views.KeyPGMViews
         bool IsPrintDenominations;
         bool IsPrintNoDifference;
         bool IsAddMode;
+        bool IsLoaded;
 
         public MnyDcKey()
         {
@@ -36,13 +37,18 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (IsLoaded)
+            {
+                return;
+            }
+            IsLoaded = true;
             // This runs first because it rebuilds ReportCombo's items, which SetPGMValue then
             // searches.
             SetTextLanguage();
             EBCD KeyPGM = new EBCD();
             // The cell must hold a string, because the cast fails on any other type and GetBytes
-            // throws on null. Layout can fire many times, so the grid value is reloaded and
-            // overwrites the boxes each time.
+            // throws on null. Layout can fire many times, so the grid value is loaded only once
+            // per showing, and loaded again after the box has been hidden.
             KeyPGM.fromFormatedString(System.Text.Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
             SetPGMValue(KeyPGM);
         }
@@ -53,6 +59,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (!addPGMGroupBox.Visible)
             {
                 GetPGMValue();
+                IsLoaded = false;
             }
         }
 
