@@ -141,47 +141,47 @@ namespace JalleTec.Views.KeyPGMViews
             var ReportNo = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(3, 2)).FirstOrDefault();
             // FindString matches on a case-insensitive prefix and returns -1 when nothing matches.
             // In that case the first entry is selected.
-            ReportNoCombo.SelectedIndex = ReportNoCombo.FindString(ReportNo.Value.Trim());
+            ReportNoCombo.SelectedIndex = ReportNoCombo.FindString((ReportNo.Value ?? string.Empty).Trim());
             if (ReportNoCombo.SelectedIndex < 0)
                 ReportNoCombo.SelectedIndex = 0;
 
             ReportNo = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(5, 2)).FirstOrDefault();
-            ReportNoCombo2.SelectedIndex = ReportNoCombo2.FindString(ReportNo.Value.Trim());
+            ReportNoCombo2.SelectedIndex = ReportNoCombo2.FindString((ReportNo.Value ?? string.Empty).Trim());
             if (ReportNoCombo2.SelectedIndex < 0)
                 ReportNoCombo2.SelectedIndex = 0;
 
             ReportNo = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(7, 2)).FirstOrDefault();
-            ReportNoCombo3.SelectedIndex = ReportNoCombo3.FindString(ReportNo.Value.Trim());
+            ReportNoCombo3.SelectedIndex = ReportNoCombo3.FindString((ReportNo.Value ?? string.Empty).Trim());
             if (ReportNoCombo3.SelectedIndex < 0)
                 ReportNoCombo3.SelectedIndex = 0;
 
             ReportNo = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(9, 2)).FirstOrDefault();
-            ReportNoCombo4.SelectedIndex = ReportNoCombo4.FindString(ReportNo.Value.Trim());
+            ReportNoCombo4.SelectedIndex = ReportNoCombo4.FindString((ReportNo.Value ?? string.Empty).Trim());
             if (ReportNoCombo4.SelectedIndex < 0)
                 ReportNoCombo4.SelectedIndex = 0;
                 
             ReportNo = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(11, 2)).FirstOrDefault();
-            ReportNoCombo5.SelectedIndex = ReportNoCombo5.FindString(ReportNo.Value.Trim());
+            ReportNoCombo5.SelectedIndex = ReportNoCombo5.FindString((ReportNo.Value ?? string.Empty).Trim());
             if (ReportNoCombo5.SelectedIndex < 0)
                 ReportNoCombo5.SelectedIndex = 0;
 
             ReportNo = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(13, 2)).FirstOrDefault();
-            ReportNoCombo6.SelectedIndex = ReportNoCombo6.FindString(ReportNo.Value.Trim());
+            ReportNoCombo6.SelectedIndex = ReportNoCombo6.FindString((ReportNo.Value ?? string.Empty).Trim());
             if (ReportNoCombo6.SelectedIndex < 0)
                 ReportNoCombo6.SelectedIndex = 0;
 
             ReportNo = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(15, 2)).FirstOrDefault();
-            ReportNoCombo7.SelectedIndex = ReportNoCombo7.FindString(ReportNo.Value.Trim());
+            ReportNoCombo7.SelectedIndex = ReportNoCombo7.FindString((ReportNo.Value ?? string.Empty).Trim());
             if (ReportNoCombo7.SelectedIndex < 0)
                 ReportNoCombo7.SelectedIndex = 0;
 
             ReportNo = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(PGMLink, 2)).FirstOrDefault();
-            ReportNoCombo8.SelectedIndex = ReportNoCombo8.FindString(ReportNo.Value.Trim());
+            ReportNoCombo8.SelectedIndex = ReportNoCombo8.FindString((ReportNo.Value ?? string.Empty).Trim());
             if (ReportNoCombo8.SelectedIndex < 0)
                 ReportNoCombo8.SelectedIndex = 0;
 
             ReportNo = PGMFiles.Where(x => x.Key == KeyPGM.GetDigitData(AddFuncPGM, 2)).FirstOrDefault();
-            ReportNoCombo9.SelectedIndex = ReportNoCombo9.FindString(ReportNo.Value.Trim());
+            ReportNoCombo9.SelectedIndex = ReportNoCombo9.FindString((ReportNo.Value ?? string.Empty).Trim());
             if (ReportNoCombo9.SelectedIndex < 0)
                 ReportNoCombo9.SelectedIndex = 0;
         }
