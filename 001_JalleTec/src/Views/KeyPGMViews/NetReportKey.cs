@@ -21,6 +21,7 @@ namespace JalleTec.Views.KeyPGMViews
         private bool IsOpenDrawer;
         private bool IsTillSelect;
         private int ReportNo;
+        private bool IsLoaded;
 
         private const int JOURNAL = 20;
         private const int JOURNALCLEAR = 120;
@@ -49,11 +50,16 @@ namespace JalleTec.Views.KeyPGMViews
         }
 
         /// <summary>
-        /// Runs on every layout pass of the group box, so the list and the check boxes are reloaded
-        /// from the selected row each time. AddOnValue and RowIndex must be set before this runs.
+        /// Runs on every layout pass of the group box; the list and the check boxes are reloaded
+        /// from the selected row once per showing. AddOnValue and RowIndex must be set before this runs.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (IsLoaded)
+            {
+                return;
+            }
+            IsLoaded = addPGMGroupBox.Visible;
             SetTextLanguage();
             EBCD KeyPGM = new EBCD();
             KeyPGM.fromFormatedString(Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
@@ -65,6 +71,7 @@ namespace JalleTec.Views.KeyPGMViews
             // The row is written back only when the group box is hidden.
             if (addPGMGroupBox.Visible == false)
             {
+                IsLoaded = false;
                 GetPGMValue();
             }
         }
