@@ -132,8 +132,8 @@ namespace JalleTec.Views.KeyPGMViews {
             byte[] tmp = Encoding.ASCII.GetBytes(MinLabelTextBox.Text);
             EBCD wData = new EBCD();
             wData.fromFormatedString(tmp);
-            // Only one digit is read here.
-            GetMinEntry = wData.GetDigitData(1, 1);
+            // Two digits are read here, as for the max box.
+            GetMinEntry = wData.GetDigitData(1, 2);
             MinLabelTextBox.Text = GetMinEntry.ToString();
         }
 
@@ -199,6 +199,7 @@ namespace JalleTec.Views.KeyPGMViews {
             MinLabelTextBox.TabIndex = 41;
             MinLabelTextBox.Enter += new EventHandler(MinLabelTextBox_Enter);
             MinLabelTextBox.MouseLeave += new EventHandler(MinLabelTextBox_MouseLeave);
+            MinLabelTextBox.Leave += new EventHandler(MinLabelTextBox_MouseLeave);
 
             MinLabel.AutoSize = true;
             MinLabel.Location = new Point(153, 92);
@@ -215,6 +216,7 @@ namespace JalleTec.Views.KeyPGMViews {
             MaxLabelTextBox.TabIndex = 38;
             MaxLabelTextBox.Enter += new EventHandler(MaxLabelTextBox_Enter);
             MaxLabelTextBox.MouseLeave += new EventHandler(MaxLabelTextBox_MouseLeave);
+            MaxLabelTextBox.Leave += new EventHandler(MaxLabelTextBox_MouseLeave);
 
             MaxLabel.AutoSize = true;
             MaxLabel.Location = new Point(153, 60);
