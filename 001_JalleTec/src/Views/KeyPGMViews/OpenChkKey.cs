@@ -21,6 +21,7 @@ namespace JalleTec.Views.KeyPGMViews
         public static int KeyNum { get; set; }
         private Boolean DoDisplayAllChecks;
         private Boolean DoDisplayFloorPlan;
+        private Boolean PGMLoaded;
 
 
         public OpenChkKey()
@@ -29,15 +30,17 @@ namespace JalleTec.Views.KeyPGMViews
         }
 
         /// <summary>
-        /// Runs on every layout pass, so the checkboxes are reloaded from the ItemPGM cell each
-        /// time. That cell must hold a string.
+        /// Runs on every layout pass; the checkboxes are reloaded from the ItemPGM cell once each
+        /// time the group box is shown. That cell must hold a string.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
             SetTextLanguage();
+            if (PGMLoaded) return;
             EBCD KeyPGM = new EBCD();
             KeyPGM.fromFormatedString(Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
             SetPGMValue(KeyPGM); 
+            PGMLoaded = addPGMGroupBox.Visible;
         }
 
         private void addPGMGroupBox_VisibleChanged(object sender, EventArgs e)
@@ -45,6 +48,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (addPGMGroupBox.Visible == false)
             {
                 GetPGMValue();               
+                PGMLoaded = false;
             }
         }
 
