@@ -18,6 +18,7 @@ namespace JalleTec.Views.KeyPGMViews
         public static int RowIndex { get; set; }
         public static int KeyNum { get; set; }
         private int ColorValue { get; set; }
+        private bool IsPGMLoaded;
 
         private const int KeyPrice = 4;
         private const int PGMLink = 17;
@@ -30,19 +31,25 @@ namespace JalleTec.Views.KeyPGMViews
         }
 
         /// <summary>
-        /// Runs on every layout pass, not only the first. Each pass reloads the flag and colour
-        /// from the grid cell.
+        /// Runs on every layout pass, not only the first. The flag and colour are loaded from the
+        /// grid cell only on the first pass after the panel was last hidden.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
             SetTextLanguage();
             SetDefaultValues();
 
+            if (IsPGMLoaded)
+            {
+                return;
+            }
+
             EBCD KeyPGM = new EBCD();
             // The cell must hold a string. A null cell makes GetBytes throw, and any other type
             // fails the cast. ASCII turns non-ASCII characters into '?' before parsing.
             KeyPGM.fromFormatedString(System.Text.Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
             SetPGMValue(KeyPGM);
+            IsPGMLoaded = true;
         }
 
         /// <summary>
@@ -54,6 +61,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (!addPGMGroupBox.Visible)
             {
                 GetPGMValue();
+                IsPGMLoaded = false;
             }
         }
 
