@@ -22,6 +22,7 @@ namespace JalleTec.Views.KeyPGMViews
         private bool DoOpenDrawer_2;
         private bool DoNoCashInDrawerCheck;
         private int GetCalcValueAs;
+        private bool PGMLoaded;
 
         public PaidOutKey() => InitializeComponent();
 
@@ -48,10 +49,13 @@ namespace JalleTec.Views.KeyPGMViews
         }
 
         /// <summary>
-        /// Runs on every layout pass and reloads all controls from the grid.
+        /// Runs on layout and reloads all controls from the grid once until the box is hidden.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (PGMLoaded)
+                return;
+            PGMLoaded = true;
             SetTextLanguage();
             EBCD TmpData = new EBCD();
             TmpData.fromFormatedString(System.Text.Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
@@ -64,7 +68,10 @@ namespace JalleTec.Views.KeyPGMViews
         private void addPGMGroupBox_VisibleChanged(object sender, EventArgs e)
         {
             if (!addPGMGroupBox.Visible)
+            {
                 GetPGMValue();
+                PGMLoaded = false;
+            }
         }
 
         private void SetPGMValue(EBCD KeyPGM)
@@ -86,7 +93,7 @@ namespace JalleTec.Views.KeyPGMViews
             OpenDrawerBox1.Checked = DoOpenDrawer_1;
             OpenDrawerBox2.Checked = DoOpenDrawer_2;
 
-            // Cleared first: this runs on each layout pass and would otherwise add duplicates.
+            // Cleared first: this runs again after each hide and would otherwise add duplicates.
             CalcASComboBox.Items.Clear();
             CalcASComboBox.Items.Add(LangHandler.GetFieldString(343));
             CalcASComboBox.Items.Add(LangHandler.GetFieldString(344));
