@@ -34,6 +34,11 @@ namespace JalleTec.Views.KeyPGMViews
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
             SetTextLanguage();
+            if (IsPGMLoaded)
+            {
+                return;
+            }
+            IsPGMLoaded = true;
             var KeyPGM = new EBCD();
             // The cell must hold a string. A null or non-string value makes this throw.
             KeyPGM.fromFormatedString(System.Text.Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
@@ -46,10 +51,12 @@ namespace JalleTec.Views.KeyPGMViews
             if (!addPGMGroupBox.Visible)
             {
                 GetPGMValue();
+                IsPGMLoaded = false;
             }
         }
 
         private bool IsPrintRememberVoucher;
+        private bool IsPGMLoaded;
 
         private void SetPGMValue(EBCD KeyPGM)
         {
