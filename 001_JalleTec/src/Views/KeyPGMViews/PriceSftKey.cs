@@ -212,9 +212,13 @@ namespace JalleTec.Views.KeyPGMViews
             itemData.ChangeBitData(IsPriceSftOneTime, 1, 2);
             itemData.ChangeBitData(IsPriceSftStatus, 8, 1);
             itemData.ChangeBitData(IsPriceSftFinalize, 8, 2);
-            // int.Parse throws on empty, non-numeric or out-of-range text. The exception leaves
-            // before the cell assignment below, so the row keeps its previous value.
-            GetSftLevel = int.Parse(SftLvlTextBox.Text);
+            // Empty, non-numeric or out-of-range text keeps the level last loaded or saved, so
+            // the other edits still reach the row.
+            int sftLevel;
+            if (int.TryParse(SftLvlTextBox.Text, out sftLevel))
+            {
+                GetSftLevel = sftLevel;
+            }
             itemData.SetDigitData(1, 2, GetSftLevel);
             itemData.SetDigitData(6, 2, ColorValue);
 
