@@ -29,10 +29,12 @@ namespace JalleTec.Views.KeyPGMViews
         private bool IsRctDisplay;
         private bool IsGiftInvoice;
         private int RctCounter;
+        private bool IsPGMLoaded;
 
         public ReceiptKey()
         {
             InitializeComponent();
+            RctCopyCounterTextBox.Leave += RctCopyCounterTextBox_MouseLeave;
 
             // KeyNum is checked only here, so changing it later does not change which options are
             // visible. Hidden options are still read and written back.
@@ -51,13 +53,18 @@ namespace JalleTec.Views.KeyPGMViews
         }
 
         /// <summary>
-        /// Runs on every layout pass. The grid cell is reread each time and overwrites the
-        /// checkboxes and fields, so edits reach the cell only through GetPGMValue when the group
-        /// box is hidden. A null cell makes GetBytes throw.
+        /// Runs on every layout pass. The grid cell is read on the first pass after the group box
+        /// was last hidden and overwrites the checkboxes and fields, so edits reach the cell only
+        /// through GetPGMValue when the group box is hidden. A null cell makes GetBytes throw.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
             SetTextLanguage();
+            if (IsPGMLoaded)
+            {
+                return;
+            }
+            IsPGMLoaded = true;
             EBCD EBCDTmp = new EBCD();
             EBCDTmp.fromFormatedString(System.Text.Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
             SetPGMValue(EBCDTmp);
@@ -68,6 +75,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (addPGMGroupBox.Visible == false)
             {
                 GetPGMValue();
+                IsPGMLoaded = false;
             }
         }
 
@@ -136,8 +144,8 @@ namespace JalleTec.Views.KeyPGMViews
         }
 
         /// <summary>
-        /// There is no Leave or TextChanged handler, so typed text reaches RctCounter only when
-        /// focus enters the box or the mouse leaves it.
+        /// Also handles Leave, so typed text reaches RctCounter when focus enters or leaves the box
+        /// or the mouse leaves it.
         /// </summary>
         private void RctCopyCounterTextBox_MouseLeave(object sender, EventArgs e)
         {
