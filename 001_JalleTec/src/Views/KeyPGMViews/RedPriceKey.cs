@@ -108,9 +108,9 @@ namespace JalleTec.Views.KeyPGMViews
             //View
             inAdvanced.Checked = IsInAdvanced;
             printPriceChange.Checked = IsPrintPriceChange;
-            // Each case number must match the number assigned in that button's click handler. Case
-            // 0 clears every mark, but the other cases only add one mark and leave any existing
-            // marks in place.
+            // Each case number must match the number assigned in that button's click handler. All
+            // marks are cleared first, so at most one button shows the mark.
+            ClearColorButton();
             switch (ColorValue)
             {
                 case 0: ClearColorButton(); break;
