@@ -31,26 +31,33 @@ namespace JalleTec.Views.KeyPGMViews
         bool IsDoNotPrintOrder = false;
         bool IsDontUseAutoCheck = false;
 
+        bool IsPGMLoaded = false;
+
         public RefoundKey()
         {
             InitializeComponent();
         }
 
         /// <summary>
-        /// This runs on every layout pass, not once. Each pass re-reads the stored row and resets
-        /// the checkboxes and colour mark from it, so choices not yet written back by GetPGMValue
-        /// are replaced by the stored values.
+        /// This runs on every layout pass, not once. Only the first pass after the group box was
+        /// last hidden re-reads the stored row and resets the checkboxes and colour mark from it,
+        /// so later passes keep choices not yet written back by GetPGMValue.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
             SetTextLanguage();
             SetDefaultValues();
+            if (IsPGMLoaded)
+            {
+                return;
+            }
             EBCD TempPGM = new EBCD();
             // The cell value must be a string: the cast throws for any other type, and a null
             // value makes GetBytes throw. ASCII encoding turns any non-ASCII character into '?'
             // before decoding.
             TempPGM.fromFormatedString(System.Text.Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
             SetPGMValue(TempPGM);
+            IsPGMLoaded = true;
         }
 
         private void addPGMGroupBox_VisibleChanged(object sender, EventArgs e)
@@ -60,6 +67,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (addPGMGroupBox.Visible == false)
             {
                 GetPGMValue();
+                IsPGMLoaded = false;
             }
         }
 
