@@ -23,6 +23,7 @@ namespace JalleTec.Views.KeyPGMViews
         private bool IsReportCopy;
         private bool IsOpenDrawer;
         private int ReportNo;
+        private bool IsPGMLoaded;
 
         /// <summary>
         /// Static, so every instance shares one grid, row and key; set these before the panel is
@@ -54,11 +55,14 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (IsPGMLoaded)
+                return;
+            IsPGMLoaded = true;
             SetTextLanguage();
 
             EBCD ECRSet_Value = new EBCD();
-            // Runs on every layout pass, so the controls are refilled from the grid cell each
-            // time. SetTextLanguage must come first because it fills PGMFiles and the combo items
+            // Runs on the first layout pass after the panel was hidden, so the controls are
+            // refilled from the grid cell once. SetTextLanguage must come first because it fills PGMFiles and the combo items
             // that SetPGMValue looks up.
             ECRSet_Value.fromFormatedString(Encoding.ASCII.GetBytes((string)AddOnValue[ItemPGM, RowIndex].Value));
 
@@ -69,7 +73,10 @@ namespace JalleTec.Views.KeyPGMViews
             // The grid cell is written back only when the group box is hidden, so edits reach the
             // grid at that point.
             if (addPGMGroupBox.Visible == false)
+            {
                 GetPGMValue();
+                IsPGMLoaded = false;
+            }
         }
 
         private void SetPGMValue(EBCD KeyPGM)
