@@ -109,6 +109,10 @@ namespace JalleTec.Views.KeyPGMViews
             _PGMValue.ChangeBitData(IsCustomerEntry, 6, 2);             // Eingabe Kundendaten
             _PGMValue.ChangeBitData(DoPrintSignArea, 6, 4);   // Unterschriftsfeld
 
+            LFCounterTextBox_MouseLeave(this, EventArgs.Empty);
+            MaxPageLineCt_MouseLeave(this, EventArgs.Empty);
+            VLDCtTextBox_MouseLeave(this, EventArgs.Empty);
+
             _PGMValue.SetDigitData(1, 2, LFCounter);
             _PGMValue.SetDigitData(3, 2, MaxPageLine);
             _PGMValue.SetDigitData(5, 1, VLDCounter);
