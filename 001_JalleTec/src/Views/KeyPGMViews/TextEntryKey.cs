@@ -77,8 +77,8 @@ namespace JalleTec.Views.KeyPGMViews
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
-            // Must come before SetPGMValue, because the combo has to be filled before FindString
-            // can match the stored group name.
+            // Must come before SetPGMValue, because the combo has to be filled before
+            // FindStringExact can match the stored group name.
             SetTextLanguage();
             SetDefaultValues();
             EBCD KeyPGM = new EBCD();
@@ -112,9 +112,9 @@ namespace JalleTec.Views.KeyPGMViews
             DoDoublePrint.Checked = IsDoDoublePrint;
             PrintNameOnRct.Checked = IsPrintOnRct;
             DontFollowItem.Checked = IsDontFollowItem;
-            // FindString matches the start of an entry, ignoring case, and returns -1 when nothing
+            // FindStringExact matches a whole entry, ignoring case, and returns -1 when nothing
             // matches. That case falls back to index 0, the entry added first in SetTextLanguage.
-            keyGroupCombo.SelectedIndex = keyGroupCombo.FindString(AddOnValue[PGMLink, RowIndex].Value.ToString());
+            keyGroupCombo.SelectedIndex = keyGroupCombo.FindStringExact(AddOnValue[PGMLink, RowIndex].Value.ToString());
             if (keyGroupCombo.SelectedIndex < 0)
                 keyGroupCombo.SelectedIndex = 0;
             switch (ColorValue)
