@@ -53,9 +53,12 @@ namespace JalleTec.Views.KeyPGMViews
 
 		private void SetPGMValue(JalleTec.Tools.EBCD KeyPGM)
 		{
-			// FindString does a case-insensitive prefix match and returns -1 on no match, so the
-			// free-form entry at index 0 is used instead.
-			keyGroupCombo.SelectedIndex = keyGroupCombo.FindString(AddOnValue[PGMLink, RowIndex].Value.ToString());
+			// FindStringExact matches a whole entry, ignoring case; FindString's prefix match is
+			// only for a link cut to 24 characters. -1 on no match selects the free-form entry at
+			// index 0 instead.
+			keyGroupCombo.SelectedIndex = keyGroupCombo.FindStringExact(AddOnValue[PGMLink, RowIndex].Value.ToString());
+			if (keyGroupCombo.SelectedIndex < 0)
+				keyGroupCombo.SelectedIndex = keyGroupCombo.FindString(AddOnValue[PGMLink, RowIndex].Value.ToString());
 			if (keyGroupCombo.SelectedIndex < 0)
 				keyGroupCombo.SelectedIndex = 0;
 		}
