@@ -66,6 +66,7 @@ namespace JalleTec.Views.KeyPGMViews
             this.VLDCtTextBox.TabIndex = 39;
             this.VLDCtTextBox.Enter += new System.EventHandler(this.VLDCtTextBox_Enter);
             this.VLDCtTextBox.MouseLeave += new System.EventHandler(this.VLDCtTextBox_MouseLeave);
+            this.VLDCtTextBox.Leave += new System.EventHandler(this.VLDCtTextBox_MouseLeave);
             // 
             // LFCounterTextBox
             // 
@@ -76,6 +77,7 @@ namespace JalleTec.Views.KeyPGMViews
             this.LFCounterTextBox.TabIndex = 38;
             this.LFCounterTextBox.Enter += new System.EventHandler(this.LFCounterTextBox_Enter);
             this.LFCounterTextBox.MouseLeave += new System.EventHandler(this.LFCounterTextBox_MouseLeave);
+            this.LFCounterTextBox.Leave += new System.EventHandler(this.LFCounterTextBox_MouseLeave);
             // 
             // VLDCtLabel
             // 
