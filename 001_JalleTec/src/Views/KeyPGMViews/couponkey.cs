@@ -249,6 +249,7 @@ namespace JalleTec.Views.KeyPGMViews
          KeyIsCouponSale = KeyPGM.GetBitData(6, 2);
          KeyIsCouponInfo = KeyPGM.GetBitData(6, 4);
          UseAddOnCouponSale = KeyPGM.GetBitData(7, 1);
+         IsSearchCustomer = KeyPGM.GetBitData(7, 2);
          IsNoTenderAmount = KeyPGM.GetBitData(9, 1);
          IsDiscountTaxCalc = KeyPGM.GetBitData(9, 2);
          IsDiscountCalcByTax = KeyPGM.GetBitData(9, 4);
