@@ -124,6 +124,7 @@ namespace JalleTec.Views
                 case 0: PriceDigits = 4; break;
                 case 1: PriceDigits = 5; break;
             }
+            FlagCodetextBox_MouseLeave(FlagCodetextBox, EventArgs.Empty);
             // This writes into the instance parsed on load, not a new one.
             DataPGM.SetDigitData(12, 1, EANTyp);
             DataPGM.SetDigitData(9, 3, FlagCode);
@@ -209,8 +210,8 @@ namespace JalleTec.Views
         }
 
         /// <summary>
-        /// FlagCode changes only here. Text typed but never confirmed by mouse leave or Return does
-        /// not reach the saved code.
+        /// FlagCode changes only here. GetPGMValue also runs this before saving, so typed text
+        /// reaches the saved code even without mouse leave or Return.
         /// </summary>
         private void FlagCodetextBox_MouseLeave(object sender, EventArgs e)
         {
