@@ -83,7 +83,8 @@ namespace JalleTec.Views.ReportViews
         {
             this.CurrencyName = nameTextBox.Text;
             // Stores the item text, which SetPGMValue matches again with FindString.
-            this.CurrencyNo = CurrencySelection.Items[CurrencySelection.SelectedIndex].ToString();
+            if (CurrencySelection.SelectedIndex >= 0)
+                this.CurrencyNo = CurrencySelection.Items[CurrencySelection.SelectedIndex].ToString();
             this.FuncKeyNo = KeySelection.SelectedIndex.ToString();
         }
 
