@@ -63,9 +63,10 @@ namespace JalleTec.Views.ReportViews
         {
             // The name is read from the text box, so a user edit wins over the list name.
             ItemNoName = nameTextBox.Text;
-            // Items are KeyValuePair<string, string>, so Key is read by reflection. An entry must
-            // be selected.
-            ItemNoNumber = ItemSelection.SelectedItem.GetType().GetProperty("Key").GetValue(ItemSelection.SelectedItem, null).ToString();
+            // Items are KeyValuePair<string, string>, so Key is read by reflection. With no entry
+            // selected the number is left as it was.
+            if (ItemSelection.SelectedItem != null)
+                ItemNoNumber = ItemSelection.SelectedItem.GetType().GetProperty("Key").GetValue(ItemSelection.SelectedItem, null).ToString();
         }
 
         private void SetTextLanguage()
