@@ -266,7 +266,7 @@ public partial class MainWindow : Form
         i = Path.Length-2;
 
         var numericBytes = Encoding.ASCII.GetBytes(Path);
-        while (i > 0)
+        while (i >= 0)
         {
             if (numericBytes[i] == 0x5c) break;
             i--;
