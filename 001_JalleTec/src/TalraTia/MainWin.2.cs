@@ -66,8 +66,8 @@ namespace TalraTia
                     process.Start();
 
 
-                    // This blocks until the tool writes a line to its error stream or closes it.
-                    var errorT = process.StandardError.ReadLine();
+                    // This blocks until the tool closes its error stream.
+                    var errorT = process.StandardError.ReadToEnd();
 
                     process.WaitForExit();
 

@@ -458,9 +458,9 @@ namespace TalraTia
 
                 extProc.Start();
 
-                // Only the first line of the tool's error output is read and then dropped.
+                // The tool's error output is read to the end and then dropped.
                 // WaitForExit then blocks the window until the tool ends.
-                extProc.StandardError.ReadLine();
+                extProc.StandardError.ReadToEnd();
                 extProc.WaitForExit();
                 // Received data is loaded only when the tool exits with 0. Otherwise nothing
                 // changes and no message is shown.
@@ -547,7 +547,7 @@ namespace TalraTia
 
                 extProc.Start();
 
-                extProc.StandardError.ReadLine();
+                extProc.StandardError.ReadToEnd();
                 extProc.WaitForExit();
                 if (extProc.ExitCode != 0)
                 {
@@ -614,7 +614,7 @@ namespace TalraTia
 
                     extProc.Start();
 
-                    extProc.StandardError.ReadLine();
+                    extProc.StandardError.ReadToEnd();
                     extProc.WaitForExit();
                     if (extProc.ExitCode == 0)
                     {
