@@ -370,9 +370,9 @@ namespace TalraTia
                 saveFileDialog.FileName = "NewCustomer.KBF";
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    // Spaces are removed because the saved name is later passed to the transfer
-                    // tool as part of a single argument.
-                    SaveName = saveFileDialog.FileName.Replace(" ", "");
+                    // Spaces are removed from the file name because the saved name is later passed
+                    // to the transfer tool as part of a single argument.
+                    SaveName = Path.Combine(Path.GetDirectoryName(saveFileDialog.FileName), Path.GetFileName(saveFileDialog.FileName).Replace(" ", ""));
                     IsNewFile = false;
                     // Writes the grid back to its temp file first, so the backup file written next
                     // includes the edits.
@@ -407,7 +407,7 @@ namespace TalraTia
             saveFileDialog.InitialDirectory = Directory.GetCurrentDirectory() + @"\Customer\";
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                SaveName = saveFileDialog.FileName.Replace(" ", "");
+                SaveName = Path.Combine(Path.GetDirectoryName(saveFileDialog.FileName), Path.GetFileName(saveFileDialog.FileName).Replace(" ", ""));
                 IsNewFile = false;
                 SaveListView(PGMGridView, TempPathName + FileName);
 
