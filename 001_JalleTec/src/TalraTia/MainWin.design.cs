@@ -247,11 +247,9 @@ namespace TalraTia
         /// <summary>
         /// Writes every grid row to FileName as one semicolon-separated line, replacing any earlier
         /// file. The file type's own SaveListView then decides whether the file joins the send
-        /// queue. Because the method is async void, it returns to its caller at the first await
-        /// that has not completed. The caller cannot wait for the write or the queueing, and an
-        /// exception after that point goes to the UI context rather than to the caller.
+        /// queue. The write has finished when the method returns.
         /// </summary>
-        public async void SaveListView(DataGridView FuncView, string FileName)
+        public void SaveListView(DataGridView FuncView, string FileName)
         {
             // Files 31 and 22 are never written or queued here, even though file 31 can be loaded
             // into the grid. The file on disk stays as it was.
@@ -389,7 +387,7 @@ namespace TalraTia
                 using (System.IO.StreamWriter writer = System.IO.File.AppendText(FileName))
                 {
                     if (SBuilder.ToString().Length > 0)
-                        await writer.WriteLineAsync(SBuilder.ToString());
+                        writer.WriteLine(SBuilder.ToString());
                 }
             }
 
@@ -402,7 +400,7 @@ namespace TalraTia
                     using (System.IO.StreamWriter writer = System.IO.File.AppendText(FileName))
                     {
                         if (stg.ToString().Length > 0)
-                            await writer.WriteLineAsync(stg);
+                            writer.WriteLine(stg);
                     }
 
                 }
