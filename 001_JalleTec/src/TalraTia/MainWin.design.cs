@@ -666,9 +666,9 @@ namespace TalraTia
 
         private void PGMGridView_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            // The last row is the new-row line and is not validated, and negative row indexes are
-            // skipped as well.
-            if (e.RowIndex < (PGMGridView.RowCount - 1) && e.RowIndex >= 0)
+            // The new-row line, where the table has one, is not validated, and negative row
+            // indexes are skipped as well.
+            if (e.RowIndex != PGMGridView.NewRowIndex && e.RowIndex >= 0)
             {
                 try
                 {
