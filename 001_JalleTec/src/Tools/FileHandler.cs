@@ -351,7 +351,7 @@ namespace JalleTec.Tools
                         // find old value
                         using (StreamWriter outputFile = File.AppendText(configTempFileName))
                         {
-                            outputFile.WriteLineAsync(line.ToString());
+                            outputFile.WriteLine(line.ToString());
                             bFound = true;
                         }
 
@@ -360,7 +360,7 @@ namespace JalleTec.Tools
                     {
                         using (StreamWriter outputFile = File.AppendText(configTempFileName))
                         {
-                            outputFile.WriteLineAsync(olf);
+                            outputFile.WriteLine(olf);
                         }
                     }
                 }
@@ -369,7 +369,7 @@ namespace JalleTec.Tools
                 {
                     using (StreamWriter outputFile = File.AppendText(configTempFileName))
                     {
-                        outputFile.WriteLineAsync(line.ToString());
+                        outputFile.WriteLine(line.ToString());
                     }
                 }
                 File.Delete(configFileName);
@@ -379,7 +379,7 @@ namespace JalleTec.Tools
             {
                 using (StreamWriter outputFile = File.AppendText(configFileName))
                 {
-                    outputFile.WriteLineAsync(line.ToString());
+                    outputFile.WriteLine(line.ToString());
                     outputFile.Dispose();
                 }
             }
@@ -622,7 +622,7 @@ namespace JalleTec.Tools
         /// Directory.GetFiles gives "temp\/8000007.KBF" where callers build "temp\8000007.KBF".
         /// Unlike SaveCustomerFile, no file name is excluded here.
         /// </summary>
-        public static async void SaveSingleCustomerFile(string SaveFileName, List<string> SingleFiles)
+        public static void SaveSingleCustomerFile(string SaveFileName, List<string> SingleFiles)
         {
             string dir = GetDirectory(SaveFileName);
 
@@ -647,23 +647,23 @@ namespace JalleTec.Tools
                 {
                     using (StreamWriter writer = File.AppendText(SaveFileName))
                     {
-                        await writer.WriteLineAsync("-<#" + GetFileName(FileName).Replace(".KBF", "") + ">");
-                        await writer.WriteLineAsync("-<#T" + DateTime.Now.ToString("HH:mm>"));
-                        await writer.WriteLineAsync("-<#D" + DateTime.Now.ToString("dd-MM-yyyy>"));
-                        await writer.WriteLineAsync("-<#clearAll>");
+                        writer.WriteLine("-<#" + GetFileName(FileName).Replace(".KBF", "") + ">");
+                        writer.WriteLine("-<#T" + DateTime.Now.ToString("HH:mm>"));
+                        writer.WriteLine("-<#D" + DateTime.Now.ToString("dd-MM-yyyy>"));
+                        writer.WriteLine("-<#clearAll>");
                     }
                     foreach (string lines in File.ReadLines(FileName))
                     {
                         using (StreamWriter writer = File.AppendText(SaveFileName))
                         {
-                            await writer.WriteLineAsync(lines);
+                            writer.WriteLine(lines);
                         }
                     }
                 }
             }
             using (StreamWriter writer = File.AppendText(SaveFileName))
             {
-                await writer.WriteLineAsync("-<#end>");
+                writer.WriteLine("-<#end>");
                 writer.Dispose();
             }
         }
@@ -1123,8 +1123,6 @@ namespace JalleTec.Tools
                         ItemList.Add(line);
                     }
                 }
-                if (File.Exists(fCompleteFilename))
-                    File.Delete(fCompleteFilename);
 
                 File.WriteAllLines(fCompleteFilename, ItemList.ToArray());
             }
@@ -1198,8 +1196,6 @@ namespace JalleTec.Tools
                             ItemList.Add(line);
                     }
                 }
-                if (File.Exists(fCompleteFilename))
-                    File.Delete(fCompleteFilename);
 
                 File.WriteAllLines(fCompleteFilename, ItemList.ToArray());
             }
