@@ -120,8 +120,9 @@ namespace JalleTec.Views.KeyPGMViews
             SubsqenceCalculation.Checked = IsSubsqenceCalculation;
             SftLvlTextBox.Text = GetSftLevel.ToString();
             // Values 1 to 16 map to the buttons in the order SetDefaultValues colours them, from
-            // Black = 1 to White = 16. A value of 0 clears every mark. Any other value marks
+            // Black = 1 to White = 16. Every mark is cleared first; any other value marks
             // nothing and is written back unchanged.
+            ClearColorButton();
             switch (ColorValue)
             {
                 case 0:

@@ -117,6 +117,7 @@ namespace JalleTec.Views.KeyPGMViews
             keyGroupCombo.SelectedIndex = keyGroupCombo.FindStringExact(AddOnValue[PGMLink, RowIndex].Value.ToString());
             if (keyGroupCombo.SelectedIndex < 0)
                 keyGroupCombo.SelectedIndex = 0;
+            ClearColorButton();
             switch (ColorValue)
             {
                 case 0:
