@@ -71,8 +71,8 @@ namespace JalleTec.Views.KeyPGMViews {
             ExtendedEntry.Checked =IsExtendedEntry;
             // Column ItemPGM + 12, that is 5 + 12 = 17, holds the printer name as text.
             string itemKitchenPrinter = (string)AddOnValue[ItemPGM + 12, RowIndex].Value;
-            keyGroupCombo.SelectedIndex = keyGroupCombo.FindString(itemKitchenPrinter);
-            // FindString gives -1 when no item starts with the text, so fall back to the first
+            keyGroupCombo.SelectedIndex = keyGroupCombo.FindStringExact(itemKitchenPrinter);
+            // FindStringExact gives -1 when no item has the whole text, so fall back to the first
             // item, the entry for field 240.
             if(keyGroupCombo.SelectedIndex < 0) {
                 keyGroupCombo.SelectedIndex = 0;
