@@ -160,6 +160,7 @@ namespace JalleTec.Views.KeyPGMViews
             this.minPointsTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.minPointsTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.minPointsTextBox_KeyDown);
             this.minPointsTextBox.MouseLeave += new System.EventHandler(this.minPointsTextBox_MouseLeave);
+            this.minPointsTextBox.Leave += new System.EventHandler(this.minPointsTextBox_MouseLeave);
             // 
             // minPointsLabel
             // 
@@ -297,6 +298,7 @@ namespace JalleTec.Views.KeyPGMViews
             this.textBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyDown);
             this.textBox1.MouseLeave += new System.EventHandler(this.textBox1_MouseLeave);
+            this.textBox1.Leave += new System.EventHandler(this.textBox1_MouseLeave);
             // 
             // voucherKeyID
             // 

@@ -215,6 +215,7 @@ namespace JalleTec.Views.KeyPGMViews
             this.FunctionKeyIDTextBox.TabIndex = 38;
             this.FunctionKeyIDTextBox.Enter += new System.EventHandler(this.MaxLabelTextBox_Enter);
             this.FunctionKeyIDTextBox.MouseLeave += new System.EventHandler(this.MaxLabelTextBox_MouseLeave);
+            this.FunctionKeyIDTextBox.Leave += new System.EventHandler(this.MaxLabelTextBox_MouseLeave);
             // 
             // FunctionKeyID
             // 

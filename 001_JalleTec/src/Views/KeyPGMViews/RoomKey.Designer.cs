@@ -86,6 +86,7 @@ namespace JalleTec.Views.KeyPGMViews
             CreditCardID.TabIndex = 38;
             CreditCardID.Enter += CreditCardID_Enter;
             CreditCardID.MouseLeave += CreditCardID_MouseLeave;
+            CreditCardID.Leave += CreditCardID_MouseLeave;
             // 
             // CreditCardIDLabel
             // 

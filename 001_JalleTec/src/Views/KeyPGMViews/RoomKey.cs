@@ -94,7 +94,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void CreditCardID_MouseLeave(object sender, EventArgs e)
         {
-            // GetKreditKeyID only takes typed text here, through Enter or MouseLeave. The text is
+            // GetKreditKeyID only takes typed text here, through Enter, MouseLeave or Leave. The text is
             // rewritten as the parsed number.
             byte[] aByE = Encoding.ASCII.GetBytes(CreditCardID.Text);
             EBCD aE = new EBCD();
