@@ -53,7 +53,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void SetPGMValue(EBCD KeyPGM)
         {
-            DoRestoreCheckTrackDB = KeyPGM.GetBitData(2, 1);
+            DoRestoreCheckTrackDB = KeyPGM.GetBitData(1, 1);
             RestoreCheckTrackDB.Checked = DoRestoreCheckTrackDB;
         }
         private void GetPGMValue()
