@@ -140,6 +140,7 @@ namespace JalleTec.Views
 			this.EndDrawerTextBox.TabIndex = 45;
 			this.EndDrawerTextBox.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.EndDrawerTextBox_KeyDown);
 			this.EndDrawerTextBox.MouseLeave += new global::System.EventHandler(this.EndDrawerTextBox_MouseLeave);
+			this.EndDrawerTextBox.Leave += new global::System.EventHandler(this.EndDrawerTextBox_MouseLeave);
 			this.EndDwLabel.AutoSize = true;
 			this.EndDwLabel.Location = new global::System.Drawing.Point(269, 264);
 			this.EndDwLabel.Margin = new global::System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -154,6 +155,7 @@ namespace JalleTec.Views
 			this.OpenDrawerTextBox.TabIndex = 43;
 			this.OpenDrawerTextBox.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.OpenDrawerTextBox_KeyDown);
 			this.OpenDrawerTextBox.MouseLeave += new global::System.EventHandler(this.OpenDrawerTextBox_MouseLeave);
+			this.OpenDrawerTextBox.Leave += new global::System.EventHandler(this.OpenDrawerTextBox_MouseLeave);
 			this.OpenDwLabel.AutoSize = true;
 			this.OpenDwLabel.Location = new global::System.Drawing.Point(269, 232);
 			this.OpenDwLabel.Margin = new global::System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -215,6 +217,7 @@ namespace JalleTec.Views
 			this.logOutEntry.TabIndex = 54;
 			this.logOutEntry.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.logOutEntry_KeyDown);
 			this.logOutEntry.MouseLeave += new global::System.EventHandler(this.logOutEntry_MouseLeave);
+			this.logOutEntry.Leave += new global::System.EventHandler(this.logOutEntry_MouseLeave);
 			this.logoutLabel.AutoSize = true;
 			this.logoutLabel.Location = new global::System.Drawing.Point(269, 199);
 			this.logoutLabel.Margin = new global::System.Windows.Forms.Padding(2, 0, 2, 0);

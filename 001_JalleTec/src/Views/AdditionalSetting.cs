@@ -165,8 +165,7 @@ namespace JalleTec.Views
         {
             // Only the combo boxes are read at save time. Checkbox values come from the
             // CheckedChanged handlers. The timer and logout values come from the text box
-            // handlers, so text that is typed but not yet committed with Return or MouseLeave is
-            // not saved.
+            // handlers, which run on Return, mouse leave and leaving the box.
             this.GetStorageLocation = this.StorageCombo.SelectedIndex;
             this.GetRoundingUnit = this.unitComboBox.SelectedIndex;
             // The literal indices 0, 9, 53, 4 and 31 are the same records as GENERALPGM,

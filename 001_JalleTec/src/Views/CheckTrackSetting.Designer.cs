@@ -109,6 +109,7 @@ namespace JalleTec.Views
             this.StartTableNoInput.TabIndex = 45;
             this.StartTableNoInput.KeyDown += new System.Windows.Forms.KeyEventHandler(this.StartTableNoInput_KeyDown);
             this.StartTableNoInput.MouseLeave += new System.EventHandler(this.StartTableNoInput_MouseLeave);
+            this.StartTableNoInput.Leave += new System.EventHandler(this.StartTableNoInput_MouseLeave);
             // 
             // StartTablenumberLabel
             // 
@@ -129,6 +130,7 @@ namespace JalleTec.Views
             this.StartCheckNoInput.TabIndex = 43;
             this.StartCheckNoInput.KeyDown += new System.Windows.Forms.KeyEventHandler(this.StartCheckNoInput_KeyDown);
             this.StartCheckNoInput.MouseLeave += new System.EventHandler(this.StartCheckNoInput_MouseLeave);
+            this.StartCheckNoInput.Leave += new System.EventHandler(this.StartCheckNoInput_MouseLeave);
             // 
             // MaxItemsDeptLabel
             // 
@@ -191,6 +193,7 @@ namespace JalleTec.Views
             this.EndCheckNoInput.TabIndex = 59;
             this.EndCheckNoInput.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EndCheckNoInput_KeyDown);
             this.EndCheckNoInput.MouseLeave += new System.EventHandler(this.EndCheckNoInput_MouseLeave);
+            this.EndCheckNoInput.Leave += new System.EventHandler(this.EndCheckNoInput_MouseLeave);
             // 
             // EndTablenumberLabel
             // 
@@ -244,6 +247,7 @@ namespace JalleTec.Views
             this.StartSepCheckNoInput.TabIndex = 64;
             this.StartSepCheckNoInput.KeyDown += new System.Windows.Forms.KeyEventHandler(this.StartSepCheckNoInput_KeyDown);
             this.StartSepCheckNoInput.MouseLeave += new System.EventHandler(this.StartSepCheckNoInput_MouseLeave);
+            this.StartSepCheckNoInput.Leave += new System.EventHandler(this.StartSepCheckNoInput_MouseLeave);
             // 
             // StartClerkTableLabel
             // 

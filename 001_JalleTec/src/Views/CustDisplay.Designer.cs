@@ -74,6 +74,7 @@ namespace JalleTec.Views
             this.custIPAdress.TabIndex = 47;
             this.custIPAdress.KeyDown += new System.Windows.Forms.KeyEventHandler(this.custIPAdress_KeyDown);
             this.custIPAdress.MouseLeave += new System.EventHandler(this.custIPAdress_MouseLeave);
+            this.custIPAdress.Leave += new System.EventHandler(this.custIPAdress_MouseLeave);
             // 
             // CustIPEntryLabel
             // 
@@ -126,6 +127,7 @@ namespace JalleTec.Views
             this.GetHDMITextSize.TabIndex = 52;
             this.GetHDMITextSize.KeyDown += new System.Windows.Forms.KeyEventHandler(this.GetHDMITextSize_KeyDown);
             this.GetHDMITextSize.MouseLeave += new System.EventHandler(this.GetHDMITextSize_MouseLeave);
+            this.GetHDMITextSize.Leave += new System.EventHandler(this.GetHDMITextSize_MouseLeave);
             // 
             // CustSizeLabel
             // 
@@ -146,6 +148,7 @@ namespace JalleTec.Views
             this.GetHDMITextHigth.TabIndex = 54;
             this.GetHDMITextHigth.KeyDown += new System.Windows.Forms.KeyEventHandler(this.GetHDMITextHigth_KeyDown);
             this.GetHDMITextHigth.MouseLeave += new System.EventHandler(this.GetHDMITextHigth_MouseLeave);
+            this.GetHDMITextHigth.Leave += new System.EventHandler(this.GetHDMITextHigth_MouseLeave);
             // 
             // CustHeigthLabel
             // 

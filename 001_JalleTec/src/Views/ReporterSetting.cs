@@ -107,8 +107,8 @@ namespace JalleTec.Views
 
         /// <summary>
         /// Copies the committed fields into the in-memory records, so it must run before
-        /// ChangeFieldPGMRecs. The text boxes are not read here, so only values committed by Enter
-        /// or mouse leave are saved.
+        /// ChangeFieldPGMRecs. The text boxes are not read here, so only values committed by Enter,
+        /// mouse leave or leaving the box are saved.
         /// </summary>
         private void GetPGMValue()
         {
@@ -222,6 +222,7 @@ namespace JalleTec.Views
             this.GastroDayTime.TabIndex = 45;
             this.GastroDayTime.KeyDown += new KeyEventHandler(GastroDayTime_KeyDown);
             this.GastroDayTime.MouseLeave += new EventHandler(GastroDayTime_MouseLeave);
+            this.GastroDayTime.Leave += new EventHandler(GastroDayTime_MouseLeave);
             // 
             // GastrodayLabel
             // 
@@ -261,6 +262,7 @@ namespace JalleTec.Views
             this.PrinterIPBox.TabIndex = 57;
             this.PrinterIPBox.KeyDown += new KeyEventHandler(PrinterIPBox_KeyDown);
             this.PrinterIPBox.MouseLeave += new EventHandler(PrinterIPBox_MouseLeave);
+            this.PrinterIPBox.Leave += new EventHandler(PrinterIPBox_MouseLeave);
             //
             // PrinterIPLabel
             //
