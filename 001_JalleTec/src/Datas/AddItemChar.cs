@@ -459,7 +459,7 @@ namespace JalleTec.Datas
                         }
                     }
 
-                    if ((FuncView.Rows[i].Cells[j].Value != null) && FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower()))
+                    if (FuncView.Columns[j].Visible && (FuncView.Rows[i].Cells[j].Value != null) && FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower()))
                     {
                         X = j;
                         Line = i;

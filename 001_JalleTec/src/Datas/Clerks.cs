@@ -522,7 +522,7 @@ namespace JalleTec.Datas
                     }
                     // Use e.ColumnIndex and e.RowIndex to get at the correct 
                     // cell in the DataGridView.Rows collection.
-                    if ((FuncView.Rows[i].Cells[j].Value != null) && (FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower())))
+                    if (FuncView.Columns[j].Visible && (FuncView.Rows[i].Cells[j].Value != null) && (FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower())))
                     {
                         // On a match the cursor moves there. With no match, the current cell stays
                         // where it is.

@@ -523,9 +523,9 @@ namespace JalleTec.Datas
                     // If the current cell is in the last column, j equals the column count, so the
                     // search goes straight to the next row.
                     if (FirstRun) { FirstRun = false; j = CField; if (j >= FuncView.Columns.Count) break; }
-                    // The match is case-insensitive and skips null cells. If nothing matches, the
+                    // The match is case-insensitive and skips hidden and null cells. If nothing matches, the
                     // current cell stays where it is.
-                    if (FuncView.Rows[i].Cells[j].Value != null && FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower()))
+                    if (FuncView.Columns[j].Visible && FuncView.Rows[i].Cells[j].Value != null && FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower()))
                     {
                         CField = j;
                         CRow = i;

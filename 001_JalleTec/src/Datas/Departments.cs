@@ -666,7 +666,7 @@ namespace JalleTec.Datas
                         Startup = false;
                         coll = Column;
                     }
-                    if (FuncView.Rows[roww].Cells[coll].Value != null && FuncView.Rows[roww].Cells[coll].Value.ToString().ToLower().Contains(SearchString.ToLower()))
+                    if (FuncView.Columns[coll].Visible && FuncView.Rows[roww].Cells[coll].Value != null && FuncView.Rows[roww].Cells[coll].Value.ToString().ToLower().Contains(SearchString.ToLower()))
                     {
                         Column = coll;
                         Row = roww;

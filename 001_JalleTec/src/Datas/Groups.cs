@@ -261,7 +261,7 @@ namespace JalleTec.Datas
                     }
                     // Matching is case-insensitive and stops at the first hit. The search ends at
                     // the last row without wrapping.
-                    if (FuncView.Rows[i].Cells[j].Value != null && FuncView.Rows[i].Cells[j].Value.ToString().ToLower().
+                    if (FuncView.Columns[j].Visible && FuncView.Rows[i].Cells[j].Value != null && FuncView.Rows[i].Cells[j].Value.ToString().ToLower().
                         Contains(SearchString.ToLower()))
                     {
                         SearchColumn = j;

@@ -762,7 +762,7 @@ namespace JalleTec.Datas
                         if (j >= FuncView.Columns.Count) break;
                     }
 
-                    if ((FuncView.Rows[i].Cells[j].Value != null) && FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower()))
+                    if (FuncView.Columns[j].Visible && (FuncView.Rows[i].Cells[j].Value != null) && FuncView.Rows[i].Cells[j].Value.ToString().ToLower().Contains(SearchString.ToLower()))
                     {
                         ColumnIndex = j;    // Next time Resume the search from this position
                         RowIndex = i;
