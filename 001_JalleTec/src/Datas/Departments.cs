@@ -665,6 +665,7 @@ namespace JalleTec.Datas
                     {
                         Startup = false;
                         coll = Column;
+                        if (coll >= FuncView.Columns.Count) break;
                     }
                     if (FuncView.Columns[coll].Visible && FuncView.Rows[roww].Cells[coll].Value != null && FuncView.Rows[roww].Cells[coll].Value.ToString().ToLower().Contains(SearchString.ToLower()))
                     {

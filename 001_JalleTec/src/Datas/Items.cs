@@ -1041,6 +1041,7 @@ namespace JalleTec.Datas
                     {
                         Once = false;
                         j = ColIndex;
+                        if (j >= FuncView.Columns.Count) break;
                     }
 
                     // Matching ignores case and skips hidden cells, so column 0 and any zero-width
