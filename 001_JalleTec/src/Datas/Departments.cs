@@ -465,14 +465,14 @@ namespace JalleTec.Datas
 
         /// <summary>
         /// Every row except the last needs a RandomCode that is neither blank nor zero, and "  000"
-        /// fails as zero. A code that is not a whole number within Int32 makes Int32.Parse throw
+        /// fails as zero. A code that is not a whole number within Int64 makes Int64.Parse throw
         /// out of this method.
         /// </summary>
         public bool AllFieldsInsert(System.Windows.Forms.DataGridView FuncView)
         {
             for (int i = 0; i < FuncView.RowCount - 1; i++)
             {
-                if (FuncView[1, i].Value.ToString().Trim().Length == 0 || Int32.Parse(FuncView[1, i].Value.ToString()) == 0)
+                if (FuncView[1, i].Value.ToString().Trim().Length == 0 || Int64.Parse(FuncView[1, i].Value.ToString()) == 0)
                 {
                     System.Windows.Forms.MessageBox.Show("Random Code Missing", "Save Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     return false;
