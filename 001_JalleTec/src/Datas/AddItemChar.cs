@@ -343,6 +343,7 @@ namespace JalleTec.Datas
                         MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         FuncView.Update();
                         FuncView.Refresh();
+                        break;
                     }
 
                     int Wert = int.Parse(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString().Replace(".", "").Replace(" ", ""));

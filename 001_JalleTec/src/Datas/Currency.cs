@@ -163,6 +163,7 @@ namespace JalleTec.Datas {
                             MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             FuncView.Update();
                             FuncView.Refresh();
+                            break;
                         }
                     }
                     // A column 5 entry above 1 is refused. Text that does not parse is ignored

@@ -346,6 +346,7 @@ namespace JalleTec.Datas
 
 							FuncView.Update();
 							FuncView.Refresh();
+							break;
 						}
 					}
 					break;

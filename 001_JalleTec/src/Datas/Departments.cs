@@ -309,6 +309,7 @@ namespace JalleTec.Datas
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             System.Windows.Forms.MessageBox.Show("Only Numeric is allowed", "Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            break;
                         }
                     }
                     break;

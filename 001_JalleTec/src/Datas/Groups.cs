@@ -144,6 +144,7 @@ namespace JalleTec.Datas
                     {
                         FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                         MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        break;
                     }
                 }
             }

@@ -221,6 +221,7 @@ namespace JalleTec.Datas
                             MessageBox.Show("Only Numeric is allowed","Entry Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
                             FuncView.Update();
                             FuncView.Refresh();
+                            break;
                         }
 
                     break;

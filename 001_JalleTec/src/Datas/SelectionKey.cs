@@ -244,6 +244,7 @@ namespace JalleTec.Datas
                                 MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 FuncView.Update();
                                 FuncView.Refresh();
+                                break;
                             }
                         }
                         // Limits: columns 2, 5 and 10 up to 999, column 7 up to 99 and column 9 up

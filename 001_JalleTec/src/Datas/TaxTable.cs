@@ -210,6 +210,7 @@ namespace JalleTec.Datas
                             MessageBox.Show("Only Numeric is allowed", "Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             FuncView.Update();
                             FuncView.Refresh();
+                            break;
                         }
                     }
                     if (e.ColumnIndex == 4 || e.ColumnIndex == 5)
