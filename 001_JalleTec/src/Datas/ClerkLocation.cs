@@ -141,13 +141,17 @@ namespace JalleTec.Datas
             }
 
             // A missing or unreadable file is ignored and leaves the grid empty. A line with more
-            // fields than columns throws and stops the loading, but the rows added before it stay.
+            // fields than columns is cut to the column count.
             // A shorter line leaves its trailing cells DBNull.
             try
             {
                 foreach (string line in File.ReadLines(FileName))
                 {
                     string[] words = line.Split(';');
+                    if (words.Length > dt.Columns.Count)
+                    {
+                        Array.Resize(ref words, dt.Columns.Count);
+                    }
                     dt.Rows.Add(words);
                 }
             }

@@ -85,12 +85,15 @@ namespace JalleTec.Datas {
                 j += 3;
             }
 
-            // Any exception ends loading silently, for example a missing file or a line with more
-            // fields than the table has columns. Rows added before it stay. A line with fewer
+            // Any exception ends loading silently, for example a missing file. Rows added before it
+            // stay. A line with more fields than the table has columns is cut; one with fewer
             // fields leaves the remaining cells empty.
             try {
                 foreach (string newline in File.ReadLines(FileName)) {
                     string[] vs = newline.Split(';');
+                    if (vs.Length > table.Columns.Count) {
+                        Array.Resize(ref vs, table.Columns.Count);
+                    }
                     table.Rows.Add(vs);
                 }
             } catch (Exception) {

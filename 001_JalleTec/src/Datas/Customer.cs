@@ -164,12 +164,16 @@ namespace JalleTec.Datas
 
             try
             {
-                // Each line fills columns from 0 in order. A missing file or a line the table
-                // rejects stops loading without a message and keeps the rows added so far.
+                // Each line fills columns from 0 in order, extra fields cut. A missing file
+                // stops loading without a message and keeps the rows added so far.
                 foreach (string line in File.ReadLines(FileName))
                 {
 
                     string[] fields = line.Split(';');
+                    if (fields.Length > PGMView.Columns.Count)
+                    {
+                        Array.Resize(ref fields, PGMView.Columns.Count);
+                    }
                     PGMView.Rows.Add(fields);
                 }
             }

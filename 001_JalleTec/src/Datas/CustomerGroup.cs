@@ -150,8 +150,7 @@ namespace JalleTec.Datas
 			}
 
 			// Any failure ends reading but keeps the rows added before it. Failures include a
-			// missing file, a line with fewer than three fields, a non-numeric third field, or
-			// more fields than the 22 columns.
+			// missing file, a line with fewer than three fields, or a non-numeric third field.
 			try
 			{
 				// Open and read the entire file.
@@ -162,6 +161,10 @@ namespace JalleTec.Datas
                     // int.Parse accepts surrounding spaces, so " 03" is stored as "3".
                     int NoX = int.Parse(fld[2]);
                     fld[2] = NoX.ToString();
+                   if (fld.Length > DT.Columns.Count)
+                   {
+                       Array.Resize(ref fld, DT.Columns.Count);
+                   }
                    // Add a row to the DataGridView. 
                    DT.Rows.Add(fld);
                }

@@ -139,7 +139,7 @@ namespace JalleTec.Datas
                 myPos += 3;
             }
 
-            // Any exception, such as a missing file or a record with more than 16 fields, ends
+            // Any exception, such as a missing file, ends
             // loading and keeps the rows added so far.
             try
             {
@@ -166,6 +166,10 @@ namespace JalleTec.Datas
                             LeaveList.Add(line);
                             continue;
                         }
+                    }
+                    if (values.Length > dtFileInfo.Columns.Count)
+                    {
+                        Array.Resize(ref values, dtFileInfo.Columns.Count);
                     }
                     // A record with fewer than 16 fields leaves the remaining columns empty.
                     dtFileInfo.Rows.Add(values);

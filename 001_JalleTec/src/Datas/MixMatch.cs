@@ -188,6 +188,10 @@ namespace JalleTec.Datas
                     foreach (string line in File.ReadLines(FileName))
                     {
                         string[] fields = line.Split(";".ToCharArray());
+                        if (fields.Length > InterView.Columns.Count)
+                        {
+                            Array.Resize(ref fields, InterView.Columns.Count);
+                        }
                         InterView.Rows.Add(fields);
                     }
                 }

@@ -122,6 +122,10 @@ namespace JalleTec.Datas
                 {
                     // split it by semicolons
                     var sa = Dat.Split(';');
+                    if (sa.Length > FileImage.Columns.Count)
+                    {
+                        Array.Resize(ref sa, FileImage.Columns.Count);
+                    }
 
                     // add a row
                     FileImage.Rows.Add(sa);
@@ -132,7 +136,7 @@ namespace JalleTec.Datas
                 // nothing
             }
 
-            // A missing file, or a line with more fields than columns, ends loading in the catch
+            // A missing file ends loading in the catch
             // above. Rows added before the failure stay in the table.
             var indx = 0;
             // ok, lets order based on the field display number

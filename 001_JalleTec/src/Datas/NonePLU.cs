@@ -108,6 +108,10 @@ namespace JalleTec.Datas
                 {
                     // split it by semicolons
                     var sa = Dat.Split(';');
+                    if (sa.Length > FileImage.Columns.Count)
+                    {
+                        Array.Resize(ref sa, FileImage.Columns.Count);
+                    }
 
                     // add a row
                     FileImage.Rows.Add(sa);
@@ -118,7 +122,7 @@ namespace JalleTec.Datas
                 // do nothing
             }
 
-            // A missing file or an overlong line ends loading in the catch above, and rows read
+            // A missing file ends loading in the catch above, and rows read
             // before the failure stay.
             var indx = 0;
             // ok, lets order based on the field display number

@@ -110,12 +110,16 @@ namespace JalleTec.Datas
             }
 
             // A missing file or a failing line ends loading silently, and rows read before it
-            // stay. A line with more than six fields throws on Add.
+            // stay. A line with more than six fields is cut to six.
             try
             {
                 foreach (string line in File.ReadLines(FileName))
                 {
                     string[] newdata = line.Split(new char[] { ';' });
+                    if (newdata.Length > table.Columns.Count)
+                    {
+                        Array.Resize(ref newdata, table.Columns.Count);
+                    }
                     table.Rows.Add(newdata);
                 }
             }

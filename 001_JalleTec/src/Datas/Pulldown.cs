@@ -114,9 +114,12 @@ namespace JalleTec.Datas
                 foreach (string line in File.ReadLines(FileName))
                 {
                     String[] CVSelements = line.Split(';');
+                    if (CVSelements.Length > ListTable.Columns.Count)
+                    {
+                        Array.Resize(ref CVSelements, ListTable.Columns.Count);
+                    }
                     // The string array is passed as the row's value array. Fewer fields than
-                    // columns leave the remaining cells DBNull. More fields throw, and the catch
-                    // then ends loading at that line while keeping the rows already added.
+                    // columns leave the remaining cells DBNull. More fields were cut above.
                     ListTable.Rows.Add(CVSelements);
                 } }
             catch (Exception) { }

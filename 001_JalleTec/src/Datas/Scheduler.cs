@@ -150,9 +150,12 @@ namespace JalleTec.Datas
                 {
                     // set values to columns.
                     string[] LineValues = tLine.Split(new Char[] { ';' });
-                    // Fields map to columns by position. A line with more than 13 fields throws,
-                    // the catch below ends the load, and only the rows read before it stay. A
-                    // missing file leaves the grid empty.
+                    if (LineValues.Length > dt.Columns.Count)
+                    {
+                        Array.Resize(ref LineValues, dt.Columns.Count);
+                    }
+                    // Fields map to columns by position. A line with more than 13 fields is cut
+                    // to 13 above. A missing file leaves the grid empty.
                     dt.Rows.Add(LineValues);
                 }
             }

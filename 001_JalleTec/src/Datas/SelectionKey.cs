@@ -87,9 +87,12 @@ namespace JalleTec.Datas
                 {
                     // one complete line of selection key
                     string[] funccode = FileCode.Split(';');
+                    if (funccode.Length > dtTable.Columns.Count)
+                    {
+                        Array.Resize(ref funccode, dtTable.Columns.Count);
+                    }
                     // One line per row, fields separated by ';' in column order. Missing trailing
-                    // fields stay empty. More fields than columns makes Add throw, which leads to
-                    // the fallback below.
+                    // fields stay empty. Extra fields were cut above.
                     dtTable.Rows.Add(funccode);
                 }
             }

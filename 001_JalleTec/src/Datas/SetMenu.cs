@@ -78,11 +78,18 @@ namespace JalleTec.Datas
 
             try
             {
-                // Each file line is one row with fields separated by ';'. A missing file, or a
-                // line with more fields than columns, ends loading silently; rows added before
-                // that stay, and shorter lines leave the remaining columns empty.
+                // Each file line is one row with fields separated by ';'. A missing file ends
+                // loading silently; longer lines are cut to the column count, and shorter lines
+                // leave the remaining columns empty.
                 foreach (string line in File.ReadLines(FileName))
-                    OutputRecord.Rows.Add(line.Split(';'));
+                {
+                    string[] data = line.Split(';');
+                    if (data.Length > OutputRecord.Columns.Count)
+                    {
+                        Array.Resize(ref data, OutputRecord.Columns.Count);
+                    }
+                    OutputRecord.Rows.Add(data);
+                }
             }
             catch(Exception){}
 

@@ -97,8 +97,8 @@ namespace JalleTec.Datas
             }
 
 
-            // A missing file leaves an empty table. A line with more fields than columns also ends
-            // the import, but rows added before it stay.
+            // A missing file leaves an empty table. A line with more fields than columns is cut to
+            // the column count.
             try
             {
                 // Insert rows from configFile
@@ -107,6 +107,10 @@ namespace JalleTec.Datas
                     // One row per line, with fields split on ';'. Missing trailing fields stay
                     // DBNull.
                     string[] arrLine = line.Split(';');
+                    if (arrLine.Length > dtbl.Columns.Count)
+                    {
+                        Array.Resize(ref arrLine, dtbl.Columns.Count);
+                    }
                     dtbl.Rows.Add(arrLine);
                 }
             }
