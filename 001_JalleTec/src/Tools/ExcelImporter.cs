@@ -165,7 +165,7 @@ namespace JalleTec.Tools
                 string[] datas = line.Split(';');
                 // Rows whose key column is not numeric, such as a header row, are skipped. Long is
                 // used because card numbers can be 13 digits.
-                if (datas.Length > 1 && long.TryParse(datas[NumPos], out long n))           //for Invest Server CardNo is a 13 number
+                if (datas.Length > 1 && datas.Length > NumPos && long.TryParse(datas[NumPos], out long n))           //for Invest Server CardNo is a 13 number
                 {
                     ConvertClass cls = prgFile.Find(x => x.RndCode == datas[NumPos].Trim());
                     if (cls == null)
@@ -249,7 +249,7 @@ namespace JalleTec.Tools
                 using (StreamWriter csvFile = File.AppendText(fileName))
                 {
                     if (cls.Value.ToString().Length > 0)
-                        csvFile.WriteLineAsync(cls.Value.ToString());
+                        csvFile.WriteLine(cls.Value.ToString());
                 }
             }
             MainWin.SetSingleFileNo(fileName);
