@@ -452,9 +452,8 @@ namespace JalleTec.Datas
                     dt.Rows.Add(drow);
 
                     // The new code is the previous row's code plus one, so 1005 becomes 1006.
-                    // Int32.Parse accepts the padding spaces, but a blank code or one above
-                    // 2147483647 throws.
-                    int RandomNo = Int32.Parse(FuncView[1, NewRow].Value.ToString());
+                    // Int64.Parse accepts the padding spaces, but a blank code throws.
+                    long RandomNo = Int64.Parse(FuncView[1, NewRow].Value.ToString());
                     FuncView[1, NewRow + 1].Value = RandomNo + 1;
 
                     // Column 1 is passed as excluded so the code set above is not replaced by the
