@@ -45,5 +45,18 @@ namespace JalleTec.Tests
         {
             Assert.Equal(expected, new EBCD(text).toString(width));
         }
+
+        /// <summary>
+        /// ToString, which the tables write into price and rate cells, drops trailing decimal zeros
+        /// only.
+        /// </summary>
+        [Theory]
+        [InlineData("1.50", "1.5")]
+        [InlineData("2.00", "2")]
+        [InlineData("-12.5", "-12.5")]
+        public void ToStringKeepsTheValue(string text, string expected)
+        {
+            Assert.Equal(expected, new EBCD(text).ToString());
+        }
     }
 }

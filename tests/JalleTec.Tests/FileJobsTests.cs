@@ -284,6 +284,22 @@ namespace JalleTec.Tests
             Assert.Equal(new[] { "1", "004", "005" }, FileHandler.ReadPGMConfFile(new string[0]));
         }
 
+        /// <summary>
+        /// Deleting removes the selected till from every list, down to the last one.
+        /// </summary>
+        [Fact]
+        public void IPAddressDialogDeletesEveryEntry()
+        {
+            using (var dialog = new IPAddressDialog("127.0.0.1"))
+            {
+                var entries = dialog.AllIPAddress.Count;
+                for (var i = 0; i < entries; i++)
+                    Editor.Call(dialog, "delLabel_DoubleClick", dialog, EventArgs.Empty);
+                Assert.Empty(dialog.AllIPAddress);
+                Assert.Empty(Editor.Field<ComboBox>(dialog, "tillSelectBox").Items);
+            }
+        }
+
         [Fact]
         public void OnlyAnAddressThatStaysOneArgumentIsValid()
         {

@@ -74,6 +74,25 @@ namespace JalleTec.Tests
             }
         }
 
+        /// <summary>
+        /// A thirteen-digit article code fits the code column; the check on leaving the table
+        /// takes it, and the next table opens.
+        /// </summary>
+        [Theory]
+        [InlineData("subdepartmentToolStripMenuItem_Click")]
+        [InlineData("groupsToolStripMenuItem_Click")]
+        public void ALongCodeLetsTheNextTableOpen(string menu)
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs(new Action<Form>[0]))
+            {
+                var grid = Open(win, menu);
+                Type(grid, 1, 0, "4006381333931");
+                Editor.Call(win, "departmentsToolStripMenuItem_Click", win, EventArgs.Empty);
+                Assert.Equal(5, MainWin.PGMFileNo);
+            }
+        }
+
         [Fact]
         public void RecordsAreInsertedDeletedCopiedFoundAndFileSaveCarriesThemIntoTheKbf()
         {

@@ -92,6 +92,7 @@ namespace JalleTec.Tests
         [InlineData(80, "keyGroupCombo", "9", 5, "00000000000000000009")]
         [InlineData(81, "Drawer1", null, 5, "00000000000000000020")]
         [InlineData(82, "ExtendedEntry", null, 5, "00000000000000100000")]
+        [InlineData(82, "MinLabelTextBox", "10", 5, "00000000000000001000")]
         [InlineData(90, "CreditCardID", "7", 5, "00000000000000000007")]
         [InlineData(112, "PulldownGroupCombo", "1", 17, "Drinks choice")]
         [InlineData(115, "BlueButton", null, 5, "00000000000001300000")]
@@ -121,6 +122,7 @@ namespace JalleTec.Tests
         [InlineData(171, "ShowAccount", null, 5, "00000000000000000200")]
         [InlineData(172, "couponSystemBox", "2", 5, "00000000000000000004")]
         [InlineData(174, "SortTypeGroupCombo", "1", 17, "Sort Type 2")]
+        [InlineData(174, "SortTypeGroupCombo", "1", 5, "00000000001000000000")]
         [InlineData(200, "ShutDown", null, 5, "00000000000000000001")]
         [InlineData(201, "RestoreCheckTrackDB", null, 5, "00000000000000000001")]
         [InlineData(210, "WorkAsOtherClerk", null, 5, "00000000000000000001")]
@@ -147,6 +149,20 @@ namespace JalleTec.Tests
 
             Assert.Equal(LangHandler.GetFieldString(693), title);
             Assert.Equal(expected, table.Grid[column, 0].Value.ToString());
+        }
+
+        /// <summary>
+        /// OK without a change: the coupon key keeps its customer search option, and a batch
+        /// report key whose report number is not in the report list opens with no report.
+        /// </summary>
+        [Theory]
+        [InlineData(5, "00000000000002000000", "00000000000002000000")]
+        [InlineData(411, "00000000000009000013", "00000000000000000013")]
+        [InlineData(413, "00000000000009000013", "00000000000000000013")]
+        public void KeyViewOpensOnItsStoredValue(int code, string itemPgm, string expected)
+        {
+            OpenKeyView(code, itemPgm, (dialog, view) => { });
+            Assert.Equal(expected, table.Grid[5, 0].Value.ToString());
         }
 
         /// <summary>

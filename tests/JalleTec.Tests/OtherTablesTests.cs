@@ -133,6 +133,10 @@ namespace JalleTec.Tests
         [InlineData("schedulerToolStripMenuItem_Click", 5, "x")]
         [InlineData("customerGroupToolStripMenuItem_Click", 2, "x")]
         [InlineData("receiptTextToolStripMenuItem_Click", 2, "x")]
+        [InlineData("clerkToolStripMenuItem1_Click", 3, "x1")]
+        [InlineData("mixMatchToolStripMenuItem_Click", 22, "x")]
+        [InlineData("voidReasonToolStripMenuItem_Click", 2, "x")]
+        [InlineData("timeToolStripMenuItem_Click", 2, "x")]
         public void WrongEntryIsRefusedByTheTablesCheck(string menu, int col, string entry)
         {
             using (var win = Editor.Start())

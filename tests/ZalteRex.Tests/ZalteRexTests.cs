@@ -200,6 +200,7 @@ namespace ZalteRex.Tests
         [InlineData("C:\\out\\rep.txt", "rep.txt")]
         [InlineData(" C:\\logos\\* ", "*")]
         [InlineData("C:\\out\\", "out\\")]
+        [InlineData("x.KBF", "x.KBF")]
         public void GetFileNameFromPath(string path, string name)
         {
             var window = FormatterServices.GetUninitializedObject(typeof(MainWindow));
