@@ -67,7 +67,7 @@ namespace TalraTia
 
 
                     // This blocks until the tool closes its error stream.
-                    var errorT = process.StandardError.ReadToEnd();
+                    process.StandardError.ReadToEnd();
 
                     process.WaitForExit();
 

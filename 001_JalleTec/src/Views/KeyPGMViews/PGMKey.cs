@@ -256,7 +256,7 @@ namespace JalleTec.Views.KeyPGMViews
             foreach (KeyValuePair<int, string> kp in PGMFiles)
             {
                 // For 403 the init, connection, serial and item-variant programs are not offered.
-                if (KeyNum == 403) //パスワードの場合は一部のPGM No.を排除する　#161-3
+                if (KeyNum == 403) //パスワードの場合は一部のPGM No.を排除する
                 {
                     switch (kp.Key)
                     {
@@ -277,7 +277,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void PulldownGroupCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // 印刷内容の簡易リストからの不要な項目を削除　#19-1
+            // 印刷内容の簡易リストからの不要な項目を削除
             if (KeyNum == 402)
             {
                 var selectedPGM = PGMFiles.Where(x => x.Value == PulldownGroupCombo.SelectedItem.ToString()).FirstOrDefault();
