@@ -168,21 +168,19 @@ namespace JalleTec.Views
             // handlers, which run on Return, mouse leave and leaving the box.
             this.GetStorageLocation = this.StorageCombo.SelectedIndex;
             this.GetRoundingUnit = this.unitComboBox.SelectedIndex;
-            // The literal indices 0, 9, 53, 4 and 31 are the same records as GENERALPGM,
-            // GENERALKEYPGM, GENERALCHANGEPGM, GENERALSTOCKPGM and GENERALTIMERPGM.
-            this.GeneralPGM[0].SetDigitData(11, 1, this.GetStorageLocation);
-            this.GeneralPGM[9].ChangeBitData(this.IsSwissRounding, 3, 1);
-            this.GeneralPGM[9].ChangeBitData(this.IsPriceSwissRounding, 3, 2);
-            this.GeneralPGM[53].SetDigitData(9, 1, this.GetRoundingUnit);
-            this.GeneralPGM[4].ChangeBitData(this.IsErrorMsgStockMinus, 1, 1);
-            this.GeneralPGM[4].ChangeBitData(this.IsErrorMsgStockMinimum, 1, 2);
+            this.GeneralPGM[GENERALPGM].SetDigitData(11, 1, this.GetStorageLocation);
+            this.GeneralPGM[GENERALKEYPGM].ChangeBitData(this.IsSwissRounding, 3, 1);
+            this.GeneralPGM[GENERALKEYPGM].ChangeBitData(this.IsPriceSwissRounding, 3, 2);
+            this.GeneralPGM[GENERALCHANGEPGM].SetDigitData(9, 1, this.GetRoundingUnit);
+            this.GeneralPGM[GENERALSTOCKPGM].ChangeBitData(this.IsErrorMsgStockMinus, 1, 1);
+            this.GeneralPGM[GENERALSTOCKPGM].ChangeBitData(this.IsErrorMsgStockMinimum, 1, 2);
             this.GeneralPGM[GENERALSTOCKPGM].ChangeBitData(this.IsIncreaseStockRFMode, 2, 1);
             this.GeneralPGM[GENERALTIMEATTEND].ChangeBitData(this.IsTimeAttendCompulsory, 1, 1);
             this.GeneralPGM[GENERALTIMEATTEND].ChangeBitData(this.IsTimeAttendNote, 1, 2);
             // The input handler caps this value at 24, so it fits the two-digit field.
             this.GeneralPGM[GENERALTIMEATTEND].SetDigitData(10, 2, GetAutoSignOffTime);
-            this.GeneralPGM[31].SetDigitData(1, 4, this.GetOpenDrawerTimer);
-            this.GeneralPGM[31].SetDigitData(5, 4, this.GetClearOpenDrawerTimer);
+            this.GeneralPGM[GENERALTIMERPGM].SetDigitData(1, 4, this.GetOpenDrawerTimer);
+            this.GeneralPGM[GENERALTIMERPGM].SetDigitData(5, 4, this.GetClearOpenDrawerTimer);
             this.GeneralPGM[GENERALKEYPGM].ChangeBitData(this.DoLogCatAsFile, 19, 1);
             this.GeneralPGM[GENERALKEYPGM].ChangeBitData(this.DoUseKeyLogger, 20, 1);
             this.GeneralPGM[GENERALKEYPGM].ChangeBitData(this.IsStartAutoStoreLogCat, 20, 4);

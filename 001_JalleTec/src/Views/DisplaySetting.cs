@@ -17,7 +17,7 @@ namespace JalleTec.Views
     {
         /// <summary>
         /// Holds the records of descriptor 22/2. The list index is the record number used
-        /// throughout, such as GeneralPGM[32].
+        /// throughout, such as GeneralPGM[GENERALSCREENPGM].
         /// </summary>
         private List<EBCD> GeneralPGM = new List<EBCD>();
 
@@ -236,25 +236,25 @@ namespace JalleTec.Views
         /// </summary>
         private void SetPGMValue()
         {
-            GetDispTimeClear = GeneralPGM[31].GetDigitData(10, 2);
-            IsDispClear = GeneralPGM[31].GetBitData(9, 1);
-            IsScreenAfterSignOff = GeneralPGM[32].GetBitData(1, 1);
-            IsNoTaxOnScreen = GeneralPGM[32].GetBitData(2, 1);
-            DoAutoSubtotal = GeneralPGM[32].GetBitData(2, 2);
-            DoShowSinglePrice = GeneralPGM[32].GetBitData(2, 4);
-            IsDeleteClosedItems = GeneralPGM[32].GetBitData(3, 1);
-            DoNoItemAccumulation = GeneralPGM[32].GetBitData(4, 1);
-            IsDisplayItemNo = GeneralPGM[32].GetBitData(4, 2);
-            DoUse_Layout_1 = GeneralPGM[32].GetBitData(5, 1);
-            DoUse_Layout_2 = GeneralPGM[32].GetBitData(5, 2);
-            DoUse_Layout_3 = GeneralPGM[32].GetBitData(5, 4);
-            DoUse_Layout_4 = GeneralPGM[32].GetBitData(7, 1);
-            DoUse_Layout_5 = GeneralPGM[32].GetBitData(7, 2);
-            IsNoGestureControl = GeneralPGM[32].GetBitData(6, 2);
-            IsDeptSearchInOneLine = GeneralPGM[0].GetBitData(1, 4);
-            IsShownWODeptDisplay = GeneralPGM[9].GetBitData(8, 4);
-            GetNumberOfDepartments = GeneralPGM[9].GetDigitData(5, 2);
-            GetMaxItemsPerDepartment = GeneralPGM[9].GetDigitData(12, 3);
+            GetDispTimeClear = GeneralPGM[GENERALTIMERPGM].GetDigitData(10, 2);
+            IsDispClear = GeneralPGM[GENERALTIMERPGM].GetBitData(9, 1);
+            IsScreenAfterSignOff = GeneralPGM[GENERALSCREENPGM].GetBitData(1, 1);
+            IsNoTaxOnScreen = GeneralPGM[GENERALSCREENPGM].GetBitData(2, 1);
+            DoAutoSubtotal = GeneralPGM[GENERALSCREENPGM].GetBitData(2, 2);
+            DoShowSinglePrice = GeneralPGM[GENERALSCREENPGM].GetBitData(2, 4);
+            IsDeleteClosedItems = GeneralPGM[GENERALSCREENPGM].GetBitData(3, 1);
+            DoNoItemAccumulation = GeneralPGM[GENERALSCREENPGM].GetBitData(4, 1);
+            IsDisplayItemNo = GeneralPGM[GENERALSCREENPGM].GetBitData(4, 2);
+            DoUse_Layout_1 = GeneralPGM[GENERALSCREENPGM].GetBitData(5, 1);
+            DoUse_Layout_2 = GeneralPGM[GENERALSCREENPGM].GetBitData(5, 2);
+            DoUse_Layout_3 = GeneralPGM[GENERALSCREENPGM].GetBitData(5, 4);
+            DoUse_Layout_4 = GeneralPGM[GENERALSCREENPGM].GetBitData(7, 1);
+            DoUse_Layout_5 = GeneralPGM[GENERALSCREENPGM].GetBitData(7, 2);
+            IsNoGestureControl = GeneralPGM[GENERALSCREENPGM].GetBitData(6, 2);
+            IsDeptSearchInOneLine = GeneralPGM[GENERALPGM].GetBitData(1, 4);
+            IsShownWODeptDisplay = GeneralPGM[GENERALKEYPGM].GetBitData(8, 4);
+            GetNumberOfDepartments = GeneralPGM[GENERALKEYPGM].GetDigitData(5, 2);
+            GetMaxItemsPerDepartment = GeneralPGM[GENERALKEYPGM].GetDigitData(12, 3);
             // Setting Checked raises the CheckedChanged handlers. Each handler copies the value
             // back into the field it was just read from.
             DispClear.Checked = IsDispClear;
@@ -279,8 +279,8 @@ namespace JalleTec.Views
             DisplayItemNo.Checked = IsDisplayItemNo;
             // Bit (9, 2) takes precedence over bit (9, 1). Keyboard 140 special keys are used
             // first, then descriptor 3, and otherwise descriptor 5.
-            bool bitData = GeneralPGM[9].GetBitData(9, 2);
-            bool bitData2 = GeneralPGM[9].GetBitData(9, 1);
+            bool bitData = GeneralPGM[GENERALKEYPGM].GetBitData(9, 2);
+            bool bitData2 = GeneralPGM[GENERALKEYPGM].GetBitData(9, 1);
             if (bitData)
             {
                 foreach (KeyValuePair<int, string> current in FileHandler.GetSpecialKeyFromKeyboard(140))
@@ -359,28 +359,28 @@ namespace JalleTec.Views
 
         private void GetPGMValue()
         {
-            GeneralPGM[31].SetDigitData(10, 2, GetDispTimeClear);
-            GeneralPGM[31].ChangeBitData(IsDispClear, 9, 1);
-            GeneralPGM[32].ChangeBitData(IsScreenAfterSignOff, 1, 1);
-            GeneralPGM[32].ChangeBitData(IsNoTaxOnScreen, 2, 1);
-            GeneralPGM[32].ChangeBitData(DoAutoSubtotal, 2, 2);
-            GeneralPGM[32].ChangeBitData(DoShowSinglePrice, 2, 4);
-            GeneralPGM[32].ChangeBitData(IsDeleteClosedItems, 3, 1);
-            GeneralPGM[32].ChangeBitData(DoNoItemAccumulation, 4, 1);
-            GeneralPGM[32].ChangeBitData(IsDisplayItemNo, 4, 2);
-            GeneralPGM[32].ChangeBitData(DoUse_Layout_1, 5, 1);
-            GeneralPGM[32].ChangeBitData(DoUse_Layout_2, 5, 2);
-            GeneralPGM[32].ChangeBitData(DoUse_Layout_3, 5, 4);
-            GeneralPGM[32].ChangeBitData(IsNoGestureControl, 6, 2);
-            GeneralPGM[32].ChangeBitData(DoUse_Layout_4, 7, 1);
-            GeneralPGM[32].ChangeBitData(DoUse_Layout_5, 7, 2);
+            GeneralPGM[GENERALTIMERPGM].SetDigitData(10, 2, GetDispTimeClear);
+            GeneralPGM[GENERALTIMERPGM].ChangeBitData(IsDispClear, 9, 1);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(IsScreenAfterSignOff, 1, 1);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(IsNoTaxOnScreen, 2, 1);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(DoAutoSubtotal, 2, 2);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(DoShowSinglePrice, 2, 4);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(IsDeleteClosedItems, 3, 1);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(DoNoItemAccumulation, 4, 1);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(IsDisplayItemNo, 4, 2);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(DoUse_Layout_1, 5, 1);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(DoUse_Layout_2, 5, 2);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(DoUse_Layout_3, 5, 4);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(IsNoGestureControl, 6, 2);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(DoUse_Layout_4, 7, 1);
+            GeneralPGM[GENERALSCREENPGM].ChangeBitData(DoUse_Layout_5, 7, 2);
             // The display text of each selection is stored, not its index. The next load finds it
             // again by prefix match.
             GeneralString[0] = MainGroup.SelectedItem.ToString();
             GeneralString[2] = StartLocation.SelectedItem.ToString();
             GeneralString[1] = KeyGroup.SelectedItem.ToString();
-            GeneralPGM[0].ChangeBitData(IsDeptSearchInOneLine, 1, 4);
-            GeneralPGM[9].ChangeBitData(IsShownWODeptDisplay, 8, 4);
+            GeneralPGM[GENERALPGM].ChangeBitData(IsDeptSearchInOneLine, 1, 4);
+            GeneralPGM[GENERALKEYPGM].ChangeBitData(IsShownWODeptDisplay, 8, 4);
             // This is the reverse of the mapping in SetPGMValue. For example, index 4 saves 8
             // departments, and an index of -1 or 0 saves 4.
             switch (KeyWidthSpinner.SelectedIndex)
@@ -408,8 +408,8 @@ namespace JalleTec.Views
                     break;
             }
             // Only two digits are written at position 5, which is enough for the range 4 to 10.
-            GeneralPGM[9].SetDigitData(5, 2, GetNumberOfDepartments);
-            GeneralPGM[9].SetDigitData(12, 3, GetMaxItemsPerDepartment);
+            GeneralPGM[GENERALKEYPGM].SetDigitData(5, 2, GetNumberOfDepartments);
+            GeneralPGM[GENERALKEYPGM].SetDigitData(12, 3, GetMaxItemsPerDepartment);
         }
 
         private void OKButton_Click(object sender, EventArgs e)

@@ -154,25 +154,24 @@ namespace JalleTec.Views
 
 		private void SetPGMValue()
 		{
-			// Records 30 and 65 are the same indices as GENERALORDERPGM and GENERALDRYCLEANER.
 			// Each (first, second) pair here must match the pair for the same flag in GetPGMValue,
 			// or a saved option comes back as a different option.
-			IsOrderSinglePrice = GeneralPGM[30].GetBitData(1, 1);
-			IsPrintCheckNameOnOrder = GeneralPGM[30].GetBitData(1, 2);
-			IsPrintIncludeCheckNameOnOrder = GeneralPGM[30].GetBitData(1, 4);
-			IsOrderDashLine = GeneralPGM[30].GetBitData(2, 1);
-			IsOrderItemNo = GeneralPGM[30].GetBitData(3, 1);
-			IsOrderItemConsolidation = GeneralPGM[30].GetBitData(3, 2);
-			IsOrderDepenceConsolidation = GeneralPGM[30].GetBitData(3, 4);
-			IsOrderInOrderGroupSorting = GeneralPGM[30].GetBitData(5, 1);
-			IsOrderDepartmentSort = GeneralPGM[30].GetBitData(5, 2);
-			IsOrderInBigLetter = GeneralPGM[30].GetBitData(5, 4);
-			IsNewBalanceOnOrderticket = GeneralPGM[30].GetBitData(6, 1);
-			IsOrderCheckNoAtTheEnd = GeneralPGM[30].GetBitData(6, 2);
-			IsPrinterNameOnOrder = GeneralPGM[30].GetBitData(6, 4);
-			IsSendOrderSignal = GeneralPGM[30].GetBitData(7, 1);
-			IsNoReverseLineFeed = GeneralPGM[30].GetBitData(7, 2);
-			IsPaymentInfoOnRct = GeneralPGM[65].GetBitData(1, 1);
+			IsOrderSinglePrice = GeneralPGM[GENERALORDERPGM].GetBitData(1, 1);
+			IsPrintCheckNameOnOrder = GeneralPGM[GENERALORDERPGM].GetBitData(1, 2);
+			IsPrintIncludeCheckNameOnOrder = GeneralPGM[GENERALORDERPGM].GetBitData(1, 4);
+			IsOrderDashLine = GeneralPGM[GENERALORDERPGM].GetBitData(2, 1);
+			IsOrderItemNo = GeneralPGM[GENERALORDERPGM].GetBitData(3, 1);
+			IsOrderItemConsolidation = GeneralPGM[GENERALORDERPGM].GetBitData(3, 2);
+			IsOrderDepenceConsolidation = GeneralPGM[GENERALORDERPGM].GetBitData(3, 4);
+			IsOrderInOrderGroupSorting = GeneralPGM[GENERALORDERPGM].GetBitData(5, 1);
+			IsOrderDepartmentSort = GeneralPGM[GENERALORDERPGM].GetBitData(5, 2);
+			IsOrderInBigLetter = GeneralPGM[GENERALORDERPGM].GetBitData(5, 4);
+			IsNewBalanceOnOrderticket = GeneralPGM[GENERALORDERPGM].GetBitData(6, 1);
+			IsOrderCheckNoAtTheEnd = GeneralPGM[GENERALORDERPGM].GetBitData(6, 2);
+			IsPrinterNameOnOrder = GeneralPGM[GENERALORDERPGM].GetBitData(6, 4);
+			IsSendOrderSignal = GeneralPGM[GENERALORDERPGM].GetBitData(7, 1);
+			IsNoReverseLineFeed = GeneralPGM[GENERALORDERPGM].GetBitData(7, 2);
+			IsPaymentInfoOnRct = GeneralPGM[GENERALDRYCLEANER].GetBitData(1, 1);
 			// The flags are loaded first, so any CheckedChanged event raised by these assignments
 			// only writes back the value that was just read.
 			OrderSinglePrice.Checked = IsOrderSinglePrice;
@@ -197,22 +196,22 @@ namespace JalleTec.Views
 		{
 			// Every flag is written both when set and when cleared, so unchecking a box clears its
 			// bit in the stored record.
-			GeneralPGM[30].ChangeBitData(IsOrderSinglePrice, 1, 1);
-			GeneralPGM[30].ChangeBitData(IsPrintCheckNameOnOrder, 1, 2);
-			GeneralPGM[30].ChangeBitData(IsPrintIncludeCheckNameOnOrder, 1, 4);
-			GeneralPGM[30].ChangeBitData(IsOrderDashLine, 2, 1);
-			GeneralPGM[30].ChangeBitData(IsOrderItemNo, 3, 1);
-			GeneralPGM[30].ChangeBitData(IsOrderItemConsolidation, 3, 2);
-			GeneralPGM[30].ChangeBitData(IsOrderDepenceConsolidation, 3, 4);
-			GeneralPGM[30].ChangeBitData(IsOrderInOrderGroupSorting, 5, 1);
-			GeneralPGM[30].ChangeBitData(IsOrderDepartmentSort, 5, 2);
-			GeneralPGM[30].ChangeBitData(IsOrderInBigLetter, 5, 4);
-			GeneralPGM[30].ChangeBitData(IsNewBalanceOnOrderticket, 6, 1);
-			GeneralPGM[30].ChangeBitData(IsOrderCheckNoAtTheEnd, 6, 2);
-			GeneralPGM[30].ChangeBitData(IsPrinterNameOnOrder, 6, 4);
-			GeneralPGM[30].ChangeBitData(IsSendOrderSignal, 7, 1);
-			GeneralPGM[30].ChangeBitData(IsNoReverseLineFeed, 7, 2);
-			GeneralPGM[65].ChangeBitData(IsPaymentInfoOnRct, 1, 1);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsOrderSinglePrice, 1, 1);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsPrintCheckNameOnOrder, 1, 2);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsPrintIncludeCheckNameOnOrder, 1, 4);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsOrderDashLine, 2, 1);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsOrderItemNo, 3, 1);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsOrderItemConsolidation, 3, 2);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsOrderDepenceConsolidation, 3, 4);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsOrderInOrderGroupSorting, 5, 1);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsOrderDepartmentSort, 5, 2);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsOrderInBigLetter, 5, 4);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsNewBalanceOnOrderticket, 6, 1);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsOrderCheckNoAtTheEnd, 6, 2);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsPrinterNameOnOrder, 6, 4);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsSendOrderSignal, 7, 1);
+			GeneralPGM[GENERALORDERPGM].ChangeBitData(IsNoReverseLineFeed, 7, 2);
+			GeneralPGM[GENERALDRYCLEANER].ChangeBitData(IsPaymentInfoOnRct, 1, 1);
 		}
 
 		private void OKButton_Click(object sender, EventArgs e)
