@@ -1068,9 +1068,8 @@ namespace JalleTec.Views
             // KeyNum must be present in Funccodes.AllFuncKeys. The position found there indexes
             // GetFunktionKeys(), so both lists must keep the same order and length.
             var temIndex = System.Array.FindIndex(Funccodes.AllFuncKeys, x => x == KeyNum);
-            // Column 2 is the same column that the KeyCode constant names, shown as raw text after
-            // the '#'.
-            Text = $"{LangHandler.GetFieldString(ViewNo++)}  #{FuncKeyValue[2, RowIndex].Value?.ToString()} {new Funccodes().GetFunktionKeys()[temIndex]}";
+            // The key code is shown as raw text after the '#'.
+            Text = $"{LangHandler.GetFieldString(ViewNo++)}  #{FuncKeyValue[KeyCode, RowIndex].Value?.ToString()} {new Funccodes().GetFunktionKeys()[temIndex]}";
             keyViewGroupBox.Text = LangHandler.GetFieldString(ViewNo++);
             descriptionLabel.Text = LangHandler.GetFieldString(ViewNo++);
             keyDescriptorLabel.Text = LangHandler.GetFieldString(ViewNo++);

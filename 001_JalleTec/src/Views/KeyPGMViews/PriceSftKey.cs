@@ -223,9 +223,9 @@ namespace JalleTec.Views.KeyPGMViews
             itemData.SetDigitData(1, 2, GetSftLevel);
             itemData.SetDigitData(6, 2, ColorValue);
 
-            // Column 5 is the same column the layout handler reads through ItemPGM, so the panel
-            // reloads what was written here. The length argument is PGMLink + 3 = 20.
-            AddOnValue[5, RowIndex].Value = itemData.toString(PGMLink + 3);
+            // The layout handler reads the same column, so the panel reloads what was written
+            // here. The length argument is PGMLink + 3 = 20.
+            AddOnValue[ItemPGM, RowIndex].Value = itemData.toString(PGMLink + 3);
         }
 
 
