@@ -182,7 +182,7 @@ namespace JalleTec.Views
             if (this.GetTypeOfMixMatch == 2)
             {
                 this.targetSelComboBox.Items.Clear();
-                this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(616));
+                this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(616));
                 this.targetSelComboBox.SelectedIndex = 0;
             }
             // Mode 4 puts a placeholder first, so the stored target type 0 shows as that
@@ -190,9 +190,9 @@ namespace JalleTec.Views
             if (this.GetTypeOfMixMatch == 4)
             {
                 this.targetSelComboBox.Items.Clear();
-                this.targetSelComboBox.Items.Add((object)"---------");
-                this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-                this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+                this.targetSelComboBox.Items.Add("---------");
+                this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+                this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1300));
                 this.targetSelComboBox.SelectedIndex = 0;
             }
             // Quantities are stored by GetPGMValue after ShiftLeft(4) with four decimals. Here the
@@ -219,13 +219,13 @@ namespace JalleTec.Views
                 case 0:
                     if (this.GetTypeOfMixMatch == 2)
                     {
-                        this.targetItemSelBox.DataSource = (object)new BindingSource((object)this.SetMenu, (string)null);
+                        this.targetItemSelBox.DataSource = new BindingSource(this.SetMenu, null);
                         // If the stored code is not in the list, GetSelection gives -1 and nothing
                         // is shown as selected.
                         this.targetItemSelBox.SelectedIndex = this.GetSelection(this.SetMenu, this.targetItemBox.Text);
                         break;
                     }
-                    this.targetItemSelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.targetItemSelBox.DataSource = new BindingSource(this.ItemList, null);
                     if (this.GetTypeOfMixMatch == 4)
                     {
                         // In mode 4 the first entry is always selected, whatever code is stored.
@@ -235,11 +235,11 @@ namespace JalleTec.Views
                     this.targetItemSelBox.SelectedIndex = this.GetSelection(this.ItemList, this.targetItemBox.Text);
                     break;
                 case 1:
-                    this.targetItemSelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.targetItemSelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     this.targetItemSelBox.SelectedIndex = this.GetSelection(this.SubDeptList, this.targetItemBox.Text);
                     break;
                 case 2:
-                    this.targetItemSelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.targetItemSelBox.DataSource = new BindingSource(this.DeptList, null);
                     this.targetItemSelBox.SelectedIndex = this.GetSelection(this.DeptList, this.targetItemBox.Text);
                     break;
             }
@@ -257,15 +257,15 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem1)
             {
                 case 0:
-                    this.combiItem1SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem1SelBox.DataSource = new BindingSource(this.ItemList, null);
                     this.combiItem1SelBox.SelectedIndex = this.GetSelection(this.ItemList, this.combo1ItemBox.Text);
                     break;
                 case 1:
-                    this.combiItem1SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem1SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     this.combiItem1SelBox.SelectedIndex = this.GetSelection(this.SubDeptList, this.combo1ItemBox.Text);
                     break;
                 case 2:
-                    this.combiItem1SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem1SelBox.DataSource = new BindingSource(this.DeptList, null);
                     this.combiItem1SelBox.SelectedIndex = this.GetSelection(this.DeptList, this.combo1ItemBox.Text);
                     break;
             }
@@ -281,15 +281,15 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem2)
             {
                 case 0:
-                    this.combiItem2SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem2SelBox.DataSource = new BindingSource(this.ItemList, null);
                     this.combiItem2SelBox.SelectedIndex = this.GetSelection(this.ItemList, this.combo2ItemBox.Text);
                     break;
                 case 1:
-                    this.combiItem2SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem2SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     this.combiItem2SelBox.SelectedIndex = this.GetSelection(this.SubDeptList, this.combo2ItemBox.Text);
                     break;
                 case 2:
-                    this.combiItem2SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem2SelBox.DataSource = new BindingSource(this.DeptList, null);
                     this.combiItem2SelBox.SelectedIndex = this.GetSelection(this.DeptList, this.combo2ItemBox.Text);
                     break;
             }
@@ -305,15 +305,15 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem3)
             {
                 case 0:
-                    this.combiItem3SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem3SelBox.DataSource = new BindingSource(this.ItemList, null);
                     this.combiItem3SelBox.SelectedIndex = this.GetSelection(this.ItemList, this.combo3ItemBox.Text);
                     break;
                 case 1:
-                    this.combiItem3SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem3SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     this.combiItem3SelBox.SelectedIndex = this.GetSelection(this.SubDeptList, this.combo3ItemBox.Text);
                     break;
                 case 2:
-                    this.combiItem3SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem3SelBox.DataSource = new BindingSource(this.DeptList, null);
                     this.combiItem3SelBox.SelectedIndex = this.GetSelection(this.DeptList, this.combo3ItemBox.Text);
                     break;
             }
@@ -329,15 +329,15 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem4)
             {
                 case 0:
-                    this.combiItem4SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem4SelBox.DataSource = new BindingSource(this.ItemList, null);
                     this.combiItem4SelBox.SelectedIndex = this.GetSelection(this.ItemList, this.combo4ItemBox.Text);
                     break;
                 case 1:
-                    this.combiItem4SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem4SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     this.combiItem4SelBox.SelectedIndex = this.GetSelection(this.SubDeptList, this.combo4ItemBox.Text);
                     break;
                 case 2:
-                    this.combiItem4SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem4SelBox.DataSource = new BindingSource(this.DeptList, null);
                     this.combiItem4SelBox.SelectedIndex = this.GetSelection(this.DeptList, this.combo4ItemBox.Text);
                     break;
             }
@@ -353,15 +353,15 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem5)
             {
                 case 0:
-                    this.combiItem5SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem5SelBox.DataSource = new BindingSource(this.ItemList, null);
                     this.combiItem5SelBox.SelectedIndex = this.GetSelection(this.ItemList, this.combo5ItemBox.Text);
                     break;
                 case 1:
-                    this.combiItem5SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem5SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     this.combiItem5SelBox.SelectedIndex = this.GetSelection(this.SubDeptList, this.combo5ItemBox.Text);
                     break;
                 case 2:
-                    this.combiItem5SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem5SelBox.DataSource = new BindingSource(this.DeptList, null);
                     this.combiItem5SelBox.SelectedIndex = this.GetSelection(this.DeptList, this.combo5ItemBox.Text);
                     break;
             }
@@ -463,7 +463,7 @@ namespace JalleTec.Views
             // Index 0 never gives a name. Unlike the combi names, TargetName is not cleared first,
             // so it keeps its earlier value when nothing beyond the first entry is chosen.
             if (this.targetItemSelBox.SelectedIndex > 0)
-                this.MMValue.TargetName = this.targetItemSelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.targetItemSelBox.SelectedItem, (object[])null).ToString();
+                this.MMValue.TargetName = this.targetItemSelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.targetItemSelBox.SelectedItem, null).ToString();
             // The typed quantity is shifted left by 4 and written with four decimals, the form
             // that SetPGMValue undoes on load.
             EBCD c1 = new EBCD(this.targetQtyBox.Text);
@@ -475,7 +475,7 @@ namespace JalleTec.Views
             // The name is emptied first, so an index of 0 or no selection saves an empty name.
             this.MMValue.CombiName_1 = string.Empty;
             if (this.combiItem1SelBox.SelectedIndex > 0)
-                this.MMValue.CombiName_1 = this.combiItem1SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem1SelBox.SelectedItem, (object[])null).ToString();
+                this.MMValue.CombiName_1 = this.combiItem1SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem1SelBox.SelectedItem, null).ToString();
             EBCD c2 = new EBCD(this.combi1QtyBox.Text);
             c2.ShiftLeft(4);
             this.MMValue.CombiQTY_1 = c2.toFormatedDpString(4, false);
@@ -483,7 +483,7 @@ namespace JalleTec.Views
             this.MMValue.CombiCode_2 = this.combo2ItemBox.Text;
             this.MMValue.CombiName_2 = string.Empty;
             if (this.combiItem2SelBox.SelectedIndex > 0)
-                this.MMValue.CombiName_2 = this.combiItem2SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem2SelBox.SelectedItem, (object[])null).ToString();
+                this.MMValue.CombiName_2 = this.combiItem2SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem2SelBox.SelectedItem, null).ToString();
             EBCD c3 = new EBCD(this.combi2QtyBox.Text);
             c3.ShiftLeft(4);
             this.MMValue.CombiQTY_2 = c3.toFormatedDpString(4, false);
@@ -491,7 +491,7 @@ namespace JalleTec.Views
             this.MMValue.CombiCode_3 = this.combo3ItemBox.Text;
             this.MMValue.CombiName_3 = string.Empty;
             if (this.combiItem3SelBox.SelectedIndex > 0)
-                this.MMValue.CombiName_3 = this.combiItem3SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem3SelBox.SelectedItem, (object[])null).ToString();
+                this.MMValue.CombiName_3 = this.combiItem3SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem3SelBox.SelectedItem, null).ToString();
             EBCD c4 = new EBCD(this.combi3QtyBox.Text);
             c4.ShiftLeft(4);
             this.MMValue.CombiQTY_3 = c4.toFormatedDpString(4, false);
@@ -499,7 +499,7 @@ namespace JalleTec.Views
             this.MMValue.CombiCode_4 = this.combo4ItemBox.Text;
             this.MMValue.CombiName_4 = string.Empty;
             if (this.combiItem4SelBox.SelectedIndex > 0)
-                this.MMValue.CombiName_4 = this.combiItem4SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem4SelBox.SelectedItem, (object[])null).ToString();
+                this.MMValue.CombiName_4 = this.combiItem4SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem4SelBox.SelectedItem, null).ToString();
             EBCD c5 = new EBCD(this.combi4QtyBox.Text);
             c5.ShiftLeft(4);
             this.MMValue.CombiQTY_4 = c5.toFormatedDpString(4, false);
@@ -507,7 +507,7 @@ namespace JalleTec.Views
             this.MMValue.CombiCode_5 = this.combo5ItemBox.Text;
             this.MMValue.CombiName_5 = string.Empty;
             if (this.combiItem5SelBox.SelectedIndex > 0)
-                this.MMValue.CombiName_5 = this.combiItem5SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem5SelBox.SelectedItem, (object[])null).ToString();
+                this.MMValue.CombiName_5 = this.combiItem5SelBox.SelectedItem.GetType().GetProperty("Value").GetValue(this.combiItem5SelBox.SelectedItem, null).ToString();
             EBCD c6 = new EBCD(this.combi5QtyBox.Text);
             c6.ShiftLeft(4);
             this.MMValue.CombiQTY_5 = c6.toFormatedDpString(4, false);
@@ -531,87 +531,87 @@ namespace JalleTec.Views
             this.numDiscountLabel.Text = LangHandler.GetFieldString(1325);
             // The index equals the digit stored at position 5, so the count is limited to 0 to 9.
             this.numOfDiscountCombo.Items.Clear();
-            this.numOfDiscountCombo.Items.Add((object)"0");
-            this.numOfDiscountCombo.Items.Add((object)"1");
-            this.numOfDiscountCombo.Items.Add((object)"2");
-            this.numOfDiscountCombo.Items.Add((object)"3");
-            this.numOfDiscountCombo.Items.Add((object)"4");
-            this.numOfDiscountCombo.Items.Add((object)"5");
-            this.numOfDiscountCombo.Items.Add((object)"6");
-            this.numOfDiscountCombo.Items.Add((object)"7");
-            this.numOfDiscountCombo.Items.Add((object)"8");
-            this.numOfDiscountCombo.Items.Add((object)"9");
+            this.numOfDiscountCombo.Items.Add("0");
+            this.numOfDiscountCombo.Items.Add("1");
+            this.numOfDiscountCombo.Items.Add("2");
+            this.numOfDiscountCombo.Items.Add("3");
+            this.numOfDiscountCombo.Items.Add("4");
+            this.numOfDiscountCombo.Items.Add("5");
+            this.numOfDiscountCombo.Items.Add("6");
+            this.numOfDiscountCombo.Items.Add("7");
+            this.numOfDiscountCombo.Items.Add("8");
+            this.numOfDiscountCombo.Items.Add("9");
             this.targetGroupBox.Text = LangHandler.GetFieldString(1326);
             // The entry order must match the switches on the target and combi types: 0 is items, 1
             // is sub-departments and 2 is departments. The combi lists below use the same order.
             this.targetSelComboBox.Items.Clear();
-            this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1299));
-            this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-            this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+            this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1299));
+            this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+            this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1300));
             this.targetQtyLabel.Text = LangHandler.GetFieldString(1269);
             this.targetAmtLabel.Text = LangHandler.GetFieldString(1323);
             this.item1GroupBox.Text = LangHandler.GetFieldString(1327);
             this.item1SelComboBox.Items.Clear();
-            this.item1SelComboBox.Items.Add((object)LangHandler.GetFieldString(1299));
-            this.item1SelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-            this.item1SelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+            this.item1SelComboBox.Items.Add(LangHandler.GetFieldString(1299));
+            this.item1SelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+            this.item1SelComboBox.Items.Add(LangHandler.GetFieldString(1300));
             this.item1QtyLabel.Text = LangHandler.GetFieldString(1269);
             this.item1AmtLabel.Text = LangHandler.GetFieldString(1323);
             this.item2GroupBox.Text = LangHandler.GetFieldString(1328);
             this.item2SelComboBox.Items.Clear();
-            this.item2SelComboBox.Items.Add((object)LangHandler.GetFieldString(1299));
-            this.item2SelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-            this.item2SelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+            this.item2SelComboBox.Items.Add(LangHandler.GetFieldString(1299));
+            this.item2SelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+            this.item2SelComboBox.Items.Add(LangHandler.GetFieldString(1300));
             this.item2QtyLabel.Text = LangHandler.GetFieldString(1269);
             this.item2AmtLabel.Text = LangHandler.GetFieldString(1323);
             this.item3GroupBox.Text = LangHandler.GetFieldString(1329);
             this.item3SelComboBox.Items.Clear();
-            this.item3SelComboBox.Items.Add((object)LangHandler.GetFieldString(1299));
-            this.item3SelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-            this.item3SelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+            this.item3SelComboBox.Items.Add(LangHandler.GetFieldString(1299));
+            this.item3SelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+            this.item3SelComboBox.Items.Add(LangHandler.GetFieldString(1300));
             this.item3QtyLabel.Text = LangHandler.GetFieldString(1269);
             this.item3AmtLabel.Text = LangHandler.GetFieldString(1323);
             this.item4GroupBox.Text = LangHandler.GetFieldString(1330);
             this.item4SelComboBox.Items.Clear();
-            this.item4SelComboBox.Items.Add((object)LangHandler.GetFieldString(1299));
-            this.item4SelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-            this.item4SelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+            this.item4SelComboBox.Items.Add(LangHandler.GetFieldString(1299));
+            this.item4SelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+            this.item4SelComboBox.Items.Add(LangHandler.GetFieldString(1300));
             this.item4QtyLabel.Text = LangHandler.GetFieldString(1269);
             this.item4AmtLabel.Text = LangHandler.GetFieldString(1323);
             this.item5GroupBox.Text = LangHandler.GetFieldString(1331);
             this.item5SelComboBox.Items.Clear();
-            this.item5SelComboBox.Items.Add((object)LangHandler.GetFieldString(1299));
-            this.item5SelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-            this.item5SelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+            this.item5SelComboBox.Items.Add(LangHandler.GetFieldString(1299));
+            this.item5SelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+            this.item5SelComboBox.Items.Add(LangHandler.GetFieldString(1300));
             this.item5QtyLabel.Text = LangHandler.GetFieldString(1269);
             this.item5AmtLabel.Text = LangHandler.GetFieldString(1323);
             // The five types take texts 1316 to 1320 in order. Their indices 0 to 4 are the
             // promotion type stored in digit 1 and passed to ActivatePGMMode.
             int fieldNr = 1316;
             this.mixMatchcomboBox.Items.Clear();
-            this.mixMatchcomboBox.Items.Add((object)LangHandler.GetFieldString(fieldNr++));
-            this.mixMatchcomboBox.Items.Add((object)LangHandler.GetFieldString(fieldNr++));
-            this.mixMatchcomboBox.Items.Add((object)LangHandler.GetFieldString(fieldNr++));
-            this.mixMatchcomboBox.Items.Add((object)LangHandler.GetFieldString(fieldNr++));
-            this.mixMatchcomboBox.Items.Add((object)LangHandler.GetFieldString(fieldNr++));
+            this.mixMatchcomboBox.Items.Add(LangHandler.GetFieldString(fieldNr++));
+            this.mixMatchcomboBox.Items.Add(LangHandler.GetFieldString(fieldNr++));
+            this.mixMatchcomboBox.Items.Add(LangHandler.GetFieldString(fieldNr++));
+            this.mixMatchcomboBox.Items.Add(LangHandler.GetFieldString(fieldNr++));
+            this.mixMatchcomboBox.Items.Add(LangHandler.GetFieldString(fieldNr++));
             // Only back and fore colours are set here. The stored value is the button number from
             // the click handlers, not these colours.
-            this.BlackButton.BackColor = Color.FromArgb((int)byte.MaxValue, 0, 0, 0);
-            this.MaroonButton.BackColor = Color.FromArgb((int)byte.MaxValue, 128, 0, 0);
-            this.GreenButton.BackColor = Color.FromArgb((int)byte.MaxValue, 0, 128, 0);
-            this.OliveButton.BackColor = Color.FromArgb((int)byte.MaxValue, 128, 128, 0);
-            this.NavyButton.BackColor = Color.FromArgb((int)byte.MaxValue, 0, 0, 128);
-            this.TealButton.BackColor = Color.FromArgb((int)byte.MaxValue, 128, 0, 128);
-            this.SilverButton.BackColor = Color.FromArgb((int)byte.MaxValue, 0, 128, 128);
-            this.GrayButton.BackColor = Color.FromArgb((int)byte.MaxValue, 192, 192, 192);
-            this.RedButton.BackColor = Color.FromArgb((int)byte.MaxValue, 128, 128, 128);
-            this.LimeButton.BackColor = Color.FromArgb((int)byte.MaxValue, (int)byte.MaxValue, 0, 0);
-            this.YellowButton.BackColor = Color.FromArgb((int)byte.MaxValue, 0, (int)byte.MaxValue, 0);
-            this.BlueButton.BackColor = Color.FromArgb((int)byte.MaxValue, (int)byte.MaxValue, (int)byte.MaxValue, 0);
-            this.FuchsiaButton.BackColor = Color.FromArgb((int)byte.MaxValue, 0, 0, (int)byte.MaxValue);
-            this.FuchsiaButton.BackColor = Color.FromArgb((int)byte.MaxValue, (int)byte.MaxValue, 0, (int)byte.MaxValue);
-            this.AquaButton.BackColor = Color.FromArgb((int)byte.MaxValue, 0, (int)byte.MaxValue, (int)byte.MaxValue);
-            this.WhiteButton.BackColor = Color.FromArgb((int)byte.MaxValue, (int)byte.MaxValue, (int)byte.MaxValue, (int)byte.MaxValue);
+            this.BlackButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 0, 0);
+            this.MaroonButton.BackColor = Color.FromArgb(byte.MaxValue, 128, 0, 0);
+            this.GreenButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 128, 0);
+            this.OliveButton.BackColor = Color.FromArgb(byte.MaxValue, 128, 128, 0);
+            this.NavyButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 0, 128);
+            this.TealButton.BackColor = Color.FromArgb(byte.MaxValue, 128, 0, 128);
+            this.SilverButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 128, 128);
+            this.GrayButton.BackColor = Color.FromArgb(byte.MaxValue, 192, 192, 192);
+            this.RedButton.BackColor = Color.FromArgb(byte.MaxValue, 128, 128, 128);
+            this.LimeButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 0, 0);
+            this.YellowButton.BackColor = Color.FromArgb(byte.MaxValue, 0, byte.MaxValue, 0);
+            this.BlueButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, byte.MaxValue, 0);
+            this.FuchsiaButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 0, byte.MaxValue);
+            this.FuchsiaButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 0, byte.MaxValue);
+            this.AquaButton.BackColor = Color.FromArgb(byte.MaxValue, 0, byte.MaxValue, byte.MaxValue);
+            this.WhiteButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, byte.MaxValue, byte.MaxValue);
             this.BlackButton.ForeColor = Color.White;
             this.MaroonButton.ForeColor = Color.White;
             this.GreenButton.ForeColor = Color.White;
@@ -647,16 +647,16 @@ namespace JalleTec.Views
             // so stored selections are kept.
             if (this.isChanged)
             {
-                this.targetItemSelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                this.targetItemSelBox.DataSource = new BindingSource(this.ItemList, null);
                 this.item1SelComboBox.Items.Clear();
-                this.item1SelComboBox.Items.Add((object)LangHandler.GetFieldString(1299));
-                this.item1SelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-                this.item1SelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+                this.item1SelComboBox.Items.Add(LangHandler.GetFieldString(1299));
+                this.item1SelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+                this.item1SelComboBox.Items.Add(LangHandler.GetFieldString(1300));
                 this.item1SelComboBox.SelectedIndex = 0;
                 this.targetSelComboBox.Items.Clear();
-                this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1299));
-                this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-                this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+                this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1299));
+                this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+                this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1300));
                 this.targetSelComboBox.SelectedIndex = 0;
                 this.targetGroupBox.Text = LangHandler.GetFieldString(1326);
                 this.item1GroupBox.Text = LangHandler.GetFieldString(1327);
@@ -688,7 +688,7 @@ namespace JalleTec.Views
                     this.item1QtyLabel.Visible = false;
                     this.combi1QtyBox.Visible = false;
                     this.item1SelComboBox.Items.Clear();
-                    this.item1SelComboBox.Items.Add((object)LangHandler.GetFieldString(1299));
+                    this.item1SelComboBox.Items.Add(LangHandler.GetFieldString(1299));
                     this.item2GroupBox.Enabled = false;
                     this.item3GroupBox.Enabled = false;
                     this.item4GroupBox.Enabled = false;
@@ -701,14 +701,14 @@ namespace JalleTec.Views
                     if (this.isChanged)
                     {
                         this.targetSelComboBox.Items.Clear();
-                        this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(616));
+                        this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(616));
                         this.targetSelComboBox.SelectedIndex = 0;
-                        this.targetItemSelBox.DataSource = (object)new BindingSource((object)this.SetMenu, (string)null);
+                        this.targetItemSelBox.DataSource = new BindingSource(this.SetMenu, null);
                         this.targetItemSelBox.SelectedIndex = 0;
                         // The code box is written directly because the new DataSource may already
                         // have selected index 0. In that case setting SelectedIndex to 0 again
                         // raises no change event to fill the box.
-                        this.targetItemBox.Text = this.targetItemSelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.targetItemSelBox.SelectedItem, (object[])null).ToString();
+                        this.targetItemBox.Text = this.targetItemSelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.targetItemSelBox.SelectedItem, null).ToString();
                     }
                     this.targetQtyLabel.Visible = false;
                     this.targetQtyBox.Visible = false;
@@ -736,9 +736,9 @@ namespace JalleTec.Views
                     if (this.isChanged)
                     {
                         this.targetSelComboBox.Items.Clear();
-                        this.targetSelComboBox.Items.Add((object)"---------");
-                        this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1298));
-                        this.targetSelComboBox.Items.Add((object)LangHandler.GetFieldString(1300));
+                        this.targetSelComboBox.Items.Add("---------");
+                        this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1298));
+                        this.targetSelComboBox.Items.Add(LangHandler.GetFieldString(1300));
                         this.targetSelComboBox.SelectedIndex = 0;
                         break;
                     }
@@ -1395,13 +1395,13 @@ namespace JalleTec.Views
             switch (this.GetTypeOfTargeItem)
             {
                 case 0:
-                    this.targetItemSelBox.DataSource = this.GetTypeOfMixMatch != 2 ? (object)new BindingSource((object)this.ItemList, (string)null) : (object)new BindingSource((object)this.SetMenu, (string)null);
+                    this.targetItemSelBox.DataSource = this.GetTypeOfMixMatch != 2 ? new BindingSource(this.ItemList, null) : new BindingSource(this.SetMenu, null);
                     break;
                 case 1:
-                    this.targetItemSelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.targetItemSelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     break;
                 case 2:
-                    this.targetItemSelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.targetItemSelBox.DataSource = new BindingSource(this.DeptList, null);
                     break;
             }
             // Setting the index raises targetItemSelBox_SelectedIndexChanged, which writes the
@@ -1423,13 +1423,13 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem1)
             {
                 case 0:
-                    this.combiItem1SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem1SelBox.DataSource = new BindingSource(this.ItemList, null);
                     break;
                 case 1:
-                    this.combiItem1SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem1SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     break;
                 case 2:
-                    this.combiItem1SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem1SelBox.DataSource = new BindingSource(this.DeptList, null);
                     break;
             }
             this.combiItem1SelBox.SelectedIndex = 0;
@@ -1444,13 +1444,13 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem2)
             {
                 case 0:
-                    this.combiItem2SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem2SelBox.DataSource = new BindingSource(this.ItemList, null);
                     break;
                 case 1:
-                    this.combiItem2SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem2SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     break;
                 case 2:
-                    this.combiItem2SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem2SelBox.DataSource = new BindingSource(this.DeptList, null);
                     break;
             }
             this.combiItem2SelBox.SelectedIndex = 0;
@@ -1465,13 +1465,13 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem3)
             {
                 case 0:
-                    this.combiItem3SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem3SelBox.DataSource = new BindingSource(this.ItemList, null);
                     break;
                 case 1:
-                    this.combiItem3SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem3SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     break;
                 case 2:
-                    this.combiItem3SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem3SelBox.DataSource = new BindingSource(this.DeptList, null);
                     break;
             }
             this.combiItem3SelBox.SelectedIndex = 0;
@@ -1486,13 +1486,13 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem4)
             {
                 case 0:
-                    this.combiItem4SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem4SelBox.DataSource = new BindingSource(this.ItemList, null);
                     break;
                 case 1:
-                    this.combiItem4SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem4SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     break;
                 case 2:
-                    this.combiItem4SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem4SelBox.DataSource = new BindingSource(this.DeptList, null);
                     break;
             }
             this.combiItem4SelBox.SelectedIndex = 0;
@@ -1507,13 +1507,13 @@ namespace JalleTec.Views
             switch (this.GetTypeOfCombiItem5)
             {
                 case 0:
-                    this.combiItem5SelBox.DataSource = (object)new BindingSource((object)this.ItemList, (string)null);
+                    this.combiItem5SelBox.DataSource = new BindingSource(this.ItemList, null);
                     break;
                 case 1:
-                    this.combiItem5SelBox.DataSource = (object)new BindingSource((object)this.SubDeptList, (string)null);
+                    this.combiItem5SelBox.DataSource = new BindingSource(this.SubDeptList, null);
                     break;
                 case 2:
-                    this.combiItem5SelBox.DataSource = (object)new BindingSource((object)this.DeptList, (string)null);
+                    this.combiItem5SelBox.DataSource = new BindingSource(this.DeptList, null);
                     break;
             }
             this.combiItem5SelBox.SelectedIndex = 0;
@@ -1528,7 +1528,7 @@ namespace JalleTec.Views
         {
             if (!this.isChanged)
                 return;
-            this.targetItemBox.Text = this.targetItemSelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.targetItemSelBox.SelectedItem, (object[])null).ToString();
+            this.targetItemBox.Text = this.targetItemSelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.targetItemSelBox.SelectedItem, null).ToString();
         }
 
         /// <summary>
@@ -1539,35 +1539,35 @@ namespace JalleTec.Views
         {
             if (!this.isChanged)
                 return;
-            this.combo1ItemBox.Text = this.combiItem1SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem1SelBox.SelectedItem, (object[])null).ToString();
+            this.combo1ItemBox.Text = this.combiItem1SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem1SelBox.SelectedItem, null).ToString();
         }
 
         private void combiItem2SelBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!this.isChanged)
                 return;
-            this.combo2ItemBox.Text = this.combiItem2SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem2SelBox.SelectedItem, (object[])null).ToString();
+            this.combo2ItemBox.Text = this.combiItem2SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem2SelBox.SelectedItem, null).ToString();
         }
 
         private void combiItem3SelBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!this.isChanged)
                 return;
-            this.combo3ItemBox.Text = this.combiItem3SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem3SelBox.SelectedItem, (object[])null).ToString();
+            this.combo3ItemBox.Text = this.combiItem3SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem3SelBox.SelectedItem, null).ToString();
         }
 
         private void combiItem4SelBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!this.isChanged)
                 return;
-            this.combo4ItemBox.Text = this.combiItem4SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem4SelBox.SelectedItem, (object[])null).ToString();
+            this.combo4ItemBox.Text = this.combiItem4SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem4SelBox.SelectedItem, null).ToString();
         }
 
         private void combiItem5SelBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!this.isChanged)
                 return;
-            this.combo5ItemBox.Text = this.combiItem5SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem5SelBox.SelectedItem, (object[])null).ToString();
+            this.combo5ItemBox.Text = this.combiItem5SelBox.SelectedItem.GetType().GetProperty("Key").GetValue(this.combiItem5SelBox.SelectedItem, null).ToString();
         }
 
         /// <summary>
@@ -1584,7 +1584,7 @@ namespace JalleTec.Views
                 return -1;
             for (int index = 0; index < ItemList.Count; ++index)
             {
-                if (((IEnumerable<KeyValuePair<string, string>>)ItemList).ElementAt<KeyValuePair<string, string>>(index).Key == Value.Trim())
+                if (ItemList.ElementAt(index).Key == Value.Trim())
                     return index;
             }
             return -1;
@@ -1700,22 +1700,22 @@ namespace JalleTec.Views
             this.item3GroupBox.SuspendLayout();
             this.item5GroupBox.SuspendLayout();
             this.SuspendLayout();
-            this.KeyColorBox.Controls.Add((Control)this.WhiteButton);
-            this.KeyColorBox.Controls.Add((Control)this.SilverButton);
-            this.KeyColorBox.Controls.Add((Control)this.AquaButton);
-            this.KeyColorBox.Controls.Add((Control)this.FuchsiaButton);
-            this.KeyColorBox.Controls.Add((Control)this.BlueButton);
-            this.KeyColorBox.Controls.Add((Control)this.YellowButton);
-            this.KeyColorBox.Controls.Add((Control)this.LimeButton);
-            this.KeyColorBox.Controls.Add((Control)this.RedButton);
-            this.KeyColorBox.Controls.Add((Control)this.TealButton);
-            this.KeyColorBox.Controls.Add((Control)this.GrayButton);
-            this.KeyColorBox.Controls.Add((Control)this.PurpleButton);
-            this.KeyColorBox.Controls.Add((Control)this.NavyButton);
-            this.KeyColorBox.Controls.Add((Control)this.OliveButton);
-            this.KeyColorBox.Controls.Add((Control)this.GreenButton);
-            this.KeyColorBox.Controls.Add((Control)this.MaroonButton);
-            this.KeyColorBox.Controls.Add((Control)this.BlackButton);
+            this.KeyColorBox.Controls.Add(this.WhiteButton);
+            this.KeyColorBox.Controls.Add(this.SilverButton);
+            this.KeyColorBox.Controls.Add(this.AquaButton);
+            this.KeyColorBox.Controls.Add(this.FuchsiaButton);
+            this.KeyColorBox.Controls.Add(this.BlueButton);
+            this.KeyColorBox.Controls.Add(this.YellowButton);
+            this.KeyColorBox.Controls.Add(this.LimeButton);
+            this.KeyColorBox.Controls.Add(this.RedButton);
+            this.KeyColorBox.Controls.Add(this.TealButton);
+            this.KeyColorBox.Controls.Add(this.GrayButton);
+            this.KeyColorBox.Controls.Add(this.PurpleButton);
+            this.KeyColorBox.Controls.Add(this.NavyButton);
+            this.KeyColorBox.Controls.Add(this.OliveButton);
+            this.KeyColorBox.Controls.Add(this.GreenButton);
+            this.KeyColorBox.Controls.Add(this.MaroonButton);
+            this.KeyColorBox.Controls.Add(this.BlackButton);
             this.KeyColorBox.Location = new Point(291, 25);
             this.KeyColorBox.Margin = new Padding(2, 3, 2, 3);
             this.KeyColorBox.Name = "KeyColorBox";
@@ -1836,10 +1836,10 @@ namespace JalleTec.Views
             this.BlackButton.TabIndex = 0;
             this.BlackButton.UseVisualStyleBackColor = true;
             this.BlackButton.Click += new EventHandler(this.BlackButton_Click);
-            this.discountBox.Controls.Add((Control)this.rateTextBox);
-            this.discountBox.Controls.Add((Control)this.rateCheckBox);
-            this.discountBox.Controls.Add((Control)this.amountCheckBox);
-            this.discountBox.Controls.Add((Control)this.discountLabel);
+            this.discountBox.Controls.Add(this.rateTextBox);
+            this.discountBox.Controls.Add(this.rateCheckBox);
+            this.discountBox.Controls.Add(this.amountCheckBox);
+            this.discountBox.Controls.Add(this.discountLabel);
             this.discountBox.Location = new Point(12, 154);
             this.discountBox.Name = "discountBox";
             this.discountBox.Size = new Size(501, 61);
@@ -1915,13 +1915,13 @@ namespace JalleTec.Views
             this.OKButton.Text = "OK";
             this.OKButton.UseVisualStyleBackColor = true;
             this.OKButton.Click += new EventHandler(this.OKButton_Click);
-            this.targetGroupBox.Controls.Add((Control)this.targetAmtLabel);
-            this.targetGroupBox.Controls.Add((Control)this.targetAmtBox);
-            this.targetGroupBox.Controls.Add((Control)this.targetQtyLabel);
-            this.targetGroupBox.Controls.Add((Control)this.targetQtyBox);
-            this.targetGroupBox.Controls.Add((Control)this.targetItemBox);
-            this.targetGroupBox.Controls.Add((Control)this.targetItemSelBox);
-            this.targetGroupBox.Controls.Add((Control)this.targetSelComboBox);
+            this.targetGroupBox.Controls.Add(this.targetAmtLabel);
+            this.targetGroupBox.Controls.Add(this.targetAmtBox);
+            this.targetGroupBox.Controls.Add(this.targetQtyLabel);
+            this.targetGroupBox.Controls.Add(this.targetQtyBox);
+            this.targetGroupBox.Controls.Add(this.targetItemBox);
+            this.targetGroupBox.Controls.Add(this.targetItemSelBox);
+            this.targetGroupBox.Controls.Add(this.targetSelComboBox);
             this.targetGroupBox.Location = new Point(12, 221);
             this.targetGroupBox.Name = "targetGroupBox";
             this.targetGroupBox.Size = new Size(501, 85);
@@ -1973,13 +1973,13 @@ namespace JalleTec.Views
             this.targetSelComboBox.Size = new Size(104, 21);
             this.targetSelComboBox.TabIndex = 14;
             this.targetSelComboBox.SelectedIndexChanged += new EventHandler(this.targetSelComboBox_SelectedIndexChanged);
-            this.item1GroupBox.Controls.Add((Control)this.item1AmtLabel);
-            this.item1GroupBox.Controls.Add((Control)this.combi1AmtBox);
-            this.item1GroupBox.Controls.Add((Control)this.item1QtyLabel);
-            this.item1GroupBox.Controls.Add((Control)this.combi1QtyBox);
-            this.item1GroupBox.Controls.Add((Control)this.combo1ItemBox);
-            this.item1GroupBox.Controls.Add((Control)this.combiItem1SelBox);
-            this.item1GroupBox.Controls.Add((Control)this.item1SelComboBox);
+            this.item1GroupBox.Controls.Add(this.item1AmtLabel);
+            this.item1GroupBox.Controls.Add(this.combi1AmtBox);
+            this.item1GroupBox.Controls.Add(this.item1QtyLabel);
+            this.item1GroupBox.Controls.Add(this.combi1QtyBox);
+            this.item1GroupBox.Controls.Add(this.combo1ItemBox);
+            this.item1GroupBox.Controls.Add(this.combiItem1SelBox);
+            this.item1GroupBox.Controls.Add(this.item1SelComboBox);
             this.item1GroupBox.Location = new Point(12, 312);
             this.item1GroupBox.Name = "item1GroupBox";
             this.item1GroupBox.Size = new Size(501, 85);
@@ -2031,13 +2031,13 @@ namespace JalleTec.Views
             this.item1SelComboBox.Size = new Size(104, 21);
             this.item1SelComboBox.TabIndex = 14;
             this.item1SelComboBox.SelectedIndexChanged += new EventHandler(this.item1SelComboBox_SelectedIndexChanged);
-            this.item2GroupBox.Controls.Add((Control)this.item2AmtLabel);
-            this.item2GroupBox.Controls.Add((Control)this.combi2AmtBox);
-            this.item2GroupBox.Controls.Add((Control)this.item2QtyLabel);
-            this.item2GroupBox.Controls.Add((Control)this.combi2QtyBox);
-            this.item2GroupBox.Controls.Add((Control)this.combo2ItemBox);
-            this.item2GroupBox.Controls.Add((Control)this.combiItem2SelBox);
-            this.item2GroupBox.Controls.Add((Control)this.item2SelComboBox);
+            this.item2GroupBox.Controls.Add(this.item2AmtLabel);
+            this.item2GroupBox.Controls.Add(this.combi2AmtBox);
+            this.item2GroupBox.Controls.Add(this.item2QtyLabel);
+            this.item2GroupBox.Controls.Add(this.combi2QtyBox);
+            this.item2GroupBox.Controls.Add(this.combo2ItemBox);
+            this.item2GroupBox.Controls.Add(this.combiItem2SelBox);
+            this.item2GroupBox.Controls.Add(this.item2SelComboBox);
             this.item2GroupBox.Location = new Point(12, 403);
             this.item2GroupBox.Name = "item2GroupBox";
             this.item2GroupBox.Size = new Size(501, 85);
@@ -2089,13 +2089,13 @@ namespace JalleTec.Views
             this.item2SelComboBox.Size = new Size(104, 21);
             this.item2SelComboBox.TabIndex = 14;
             this.item2SelComboBox.SelectedIndexChanged += new EventHandler(this.item2SelComboBox_SelectedIndexChanged);
-            this.item4GroupBox.Controls.Add((Control)this.item4AmtLabel);
-            this.item4GroupBox.Controls.Add((Control)this.combi4AmtBox);
-            this.item4GroupBox.Controls.Add((Control)this.item4QtyLabel);
-            this.item4GroupBox.Controls.Add((Control)this.combi4QtyBox);
-            this.item4GroupBox.Controls.Add((Control)this.combo4ItemBox);
-            this.item4GroupBox.Controls.Add((Control)this.combiItem4SelBox);
-            this.item4GroupBox.Controls.Add((Control)this.item4SelComboBox);
+            this.item4GroupBox.Controls.Add(this.item4AmtLabel);
+            this.item4GroupBox.Controls.Add(this.combi4AmtBox);
+            this.item4GroupBox.Controls.Add(this.item4QtyLabel);
+            this.item4GroupBox.Controls.Add(this.combi4QtyBox);
+            this.item4GroupBox.Controls.Add(this.combo4ItemBox);
+            this.item4GroupBox.Controls.Add(this.combiItem4SelBox);
+            this.item4GroupBox.Controls.Add(this.item4SelComboBox);
             this.item4GroupBox.Location = new Point(12, 585);
             this.item4GroupBox.Name = "item4GroupBox";
             this.item4GroupBox.Size = new Size(501, 85);
@@ -2147,13 +2147,13 @@ namespace JalleTec.Views
             this.item4SelComboBox.Size = new Size(104, 21);
             this.item4SelComboBox.TabIndex = 14;
             this.item4SelComboBox.SelectedIndexChanged += new EventHandler(this.item4SelComboBox_SelectedIndexChanged);
-            this.item3GroupBox.Controls.Add((Control)this.item3AmtLabel);
-            this.item3GroupBox.Controls.Add((Control)this.combi3AmtBox);
-            this.item3GroupBox.Controls.Add((Control)this.item3QtyLabel);
-            this.item3GroupBox.Controls.Add((Control)this.combi3QtyBox);
-            this.item3GroupBox.Controls.Add((Control)this.combo3ItemBox);
-            this.item3GroupBox.Controls.Add((Control)this.combiItem3SelBox);
-            this.item3GroupBox.Controls.Add((Control)this.item3SelComboBox);
+            this.item3GroupBox.Controls.Add(this.item3AmtLabel);
+            this.item3GroupBox.Controls.Add(this.combi3AmtBox);
+            this.item3GroupBox.Controls.Add(this.item3QtyLabel);
+            this.item3GroupBox.Controls.Add(this.combi3QtyBox);
+            this.item3GroupBox.Controls.Add(this.combo3ItemBox);
+            this.item3GroupBox.Controls.Add(this.combiItem3SelBox);
+            this.item3GroupBox.Controls.Add(this.item3SelComboBox);
             this.item3GroupBox.Location = new Point(12, 494);
             this.item3GroupBox.Name = "item3GroupBox";
             this.item3GroupBox.Size = new Size(501, 85);
@@ -2205,13 +2205,13 @@ namespace JalleTec.Views
             this.item3SelComboBox.Size = new Size(104, 21);
             this.item3SelComboBox.TabIndex = 14;
             this.item3SelComboBox.SelectedIndexChanged += new EventHandler(this.item3SelComboBox_SelectedIndexChanged);
-            this.item5GroupBox.Controls.Add((Control)this.item5AmtLabel);
-            this.item5GroupBox.Controls.Add((Control)this.combi5AmtBox);
-            this.item5GroupBox.Controls.Add((Control)this.item5QtyLabel);
-            this.item5GroupBox.Controls.Add((Control)this.combi5QtyBox);
-            this.item5GroupBox.Controls.Add((Control)this.combo5ItemBox);
-            this.item5GroupBox.Controls.Add((Control)this.combiItem5SelBox);
-            this.item5GroupBox.Controls.Add((Control)this.item5SelComboBox);
+            this.item5GroupBox.Controls.Add(this.item5AmtLabel);
+            this.item5GroupBox.Controls.Add(this.combi5AmtBox);
+            this.item5GroupBox.Controls.Add(this.item5QtyLabel);
+            this.item5GroupBox.Controls.Add(this.combi5QtyBox);
+            this.item5GroupBox.Controls.Add(this.combo5ItemBox);
+            this.item5GroupBox.Controls.Add(this.combiItem5SelBox);
+            this.item5GroupBox.Controls.Add(this.item5SelComboBox);
             this.item5GroupBox.Location = new Point(12, 677);
             this.item5GroupBox.Name = "item5GroupBox";
             this.item5GroupBox.Size = new Size(501, 85);
@@ -2266,21 +2266,21 @@ namespace JalleTec.Views
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(530, 813);
-            this.Controls.Add((Control)this.item5GroupBox);
-            this.Controls.Add((Control)this.numDiscountLabel);
-            this.Controls.Add((Control)this.item4GroupBox);
-            this.Controls.Add((Control)this.item3GroupBox);
-            this.Controls.Add((Control)this.item2GroupBox);
-            this.Controls.Add((Control)this.numOfDiscountCombo);
-            this.Controls.Add((Control)this.item1GroupBox);
-            this.Controls.Add((Control)this.targetGroupBox);
-            this.Controls.Add((Control)this.OKButton);
-            this.Controls.Add((Control)this.kindOfMMLabel);
-            this.Controls.Add((Control)this.mixMatchcomboBox);
-            this.Controls.Add((Control)this.mixMatchTextBox);
-            this.Controls.Add((Control)this.descriptionLabel);
-            this.Controls.Add((Control)this.discountBox);
-            this.Controls.Add((Control)this.KeyColorBox);
+            this.Controls.Add(this.item5GroupBox);
+            this.Controls.Add(this.numDiscountLabel);
+            this.Controls.Add(this.item4GroupBox);
+            this.Controls.Add(this.item3GroupBox);
+            this.Controls.Add(this.item2GroupBox);
+            this.Controls.Add(this.numOfDiscountCombo);
+            this.Controls.Add(this.item1GroupBox);
+            this.Controls.Add(this.targetGroupBox);
+            this.Controls.Add(this.OKButton);
+            this.Controls.Add(this.kindOfMMLabel);
+            this.Controls.Add(this.mixMatchcomboBox);
+            this.Controls.Add(this.mixMatchTextBox);
+            this.Controls.Add(this.descriptionLabel);
+            this.Controls.Add(this.discountBox);
+            this.Controls.Add(this.KeyColorBox);
             this.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
             this.MaximizeBox = false;
             this.MinimizeBox = false;
