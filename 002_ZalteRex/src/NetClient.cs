@@ -282,7 +282,7 @@ namespace ZalteRex
 
             writer.Write(Library.ConvertInt2ByteArray(("K:0001").Length + ("*.*".Length + 2)));
             writer.Write(Encoding.ASCII.GetBytes("K:0001"));
-            writer.Write((byte)CMD_FILENAME);
+            writer.Write(CMD_FILENAME);
             writer.Write((byte)("*.*".Length));
             writer.Write(Encoding.ASCII.GetBytes("*.*"));
 
@@ -317,7 +317,7 @@ namespace ZalteRex
 
             writer.Write(Library.ConvertInt2ByteArray(("L:0001").Length + ("*.*".Length + 2)));
             writer.Write(Encoding.ASCII.GetBytes("L:0001"));
-            writer.Write((byte)CMD_FILENAME);
+            writer.Write(CMD_FILENAME);
             writer.Write((byte)("*.*".Length));
             writer.Write(Encoding.ASCII.GetBytes("*.*"));
 
@@ -352,10 +352,10 @@ namespace ZalteRex
 
             writer.Write(Library.ConvertInt2ByteArray("F:0001".Length + ("*.*".Length + 2) + ("screenlogo".Length + 2)));
             writer.Write(Encoding.ASCII.GetBytes("F:0001"));
-            writer.Write((byte)CMD_FILENAME);
+            writer.Write(CMD_FILENAME);
             writer.Write((byte)("*.*".Length));
             writer.Write(Encoding.ASCII.GetBytes("*.*"));
-            writer.Write((byte)CMD_PATHNAME);
+            writer.Write(CMD_PATHNAME);
             writer.Write((byte)("screenlogo".Length));
             writer.Write(Encoding.ASCII.GetBytes("screenlogo"));
 
@@ -390,10 +390,10 @@ namespace ZalteRex
 
             writer.Write(Library.ConvertInt2ByteArray("F:0001".Length + ("*.*".Length + 2) + ("custdisplay".Length + 2)));
             writer.Write(Encoding.ASCII.GetBytes("F:0001"));
-            writer.Write((byte)CMD_FILENAME);
+            writer.Write(CMD_FILENAME);
             writer.Write((byte)("*.*".Length));
             writer.Write(Encoding.ASCII.GetBytes("*.*"));
-            writer.Write((byte)CMD_PATHNAME);
+            writer.Write(CMD_PATHNAME);
             writer.Write((byte)("custdisplay".Length));
             writer.Write(Encoding.ASCII.GetBytes("custdisplay"));
 
@@ -451,10 +451,10 @@ namespace ZalteRex
 
             writer.Write(Library.ConvertInt2ByteArray("F:0002".Length + ("*.*".Length + 2) + ("screenlogo".Length + 2)));
             writer.Write(Encoding.ASCII.GetBytes("F:0002"));
-            writer.Write((byte)CMD_FILENAME);
+            writer.Write(CMD_FILENAME);
             writer.Write((byte)("*.*".Length));
             writer.Write(Encoding.ASCII.GetBytes("*.*"));
-            writer.Write((byte)CMD_PATHNAME);
+            writer.Write(CMD_PATHNAME);
             writer.Write((byte)("screenlogo".Length));
             writer.Write(Encoding.ASCII.GetBytes("screenlogo"));
 
@@ -491,7 +491,7 @@ namespace ZalteRex
 
             writer.Write(Library.ConvertInt2ByteArray(("L:0002").Length + ("*.*".Length + 2)));
             writer.Write(Encoding.ASCII.GetBytes("L:0002"));
-            writer.Write((byte)CMD_FILENAME);
+            writer.Write(CMD_FILENAME);
             writer.Write((byte)("*.*".Length));
             writer.Write(Encoding.ASCII.GetBytes("*.*"));
 
@@ -526,7 +526,7 @@ namespace ZalteRex
 
             writer.Write(Library.ConvertInt2ByteArray(("K:0002").Length + ("*.*".Length + 2)));
             writer.Write(Encoding.ASCII.GetBytes("K:0002"));
-            writer.Write((byte)CMD_FILENAME);
+            writer.Write(CMD_FILENAME);
             writer.Write((byte)("*.*".Length));
             writer.Write(Encoding.ASCII.GetBytes("*.*"));
 
@@ -598,7 +598,7 @@ namespace ZalteRex
             var FilNmaByte = Encoding.ASCII.GetBytes(FileName);
             writer.Write(Library.ConvertInt2ByteArray(FilNmaByte.Length + 2));
             writer.Write(Library.ConvertInt2ByteArray(0));
-            writer.Write((byte)CMD_FILENAME);
+            writer.Write(CMD_FILENAME);
             writer.Write((byte)FilNmaByte.Length);
             writer.Write(FilNmaByte);
             stream.Write(ms.ToArray(), 0, ms.ToArray().Length);
