@@ -17,7 +17,7 @@ namespace ZalteRex
 
         public static int ConvertByteArray2Int(byte[] ByteArray)
         {
-            return (ByteArray[0] << 24) + (ByteArray[1] << 16) + (ByteArray[2] << 8) + (int)ByteArray[3];
+            return (ByteArray[0] << 24) + (ByteArray[1] << 16) + (ByteArray[2] << 8) + ByteArray[3];
         }
     }
 }

@@ -99,7 +99,7 @@ namespace JalleTec.Views
             // count check failed.
             byte FirstFour;
             byte.TryParse(components[0], out FirstFour);
-            if (FirstFour == (byte)127)
+            if (FirstFour == 127)
                 isValidIp = false;
 
             return isValidIp;

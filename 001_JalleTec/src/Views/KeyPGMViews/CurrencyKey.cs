@@ -127,7 +127,7 @@ namespace JalleTec.Views.KeyPGMViews
         {
             EBCD Data = new EBCD();
             Data.ChangeBitData(IsForeignChange, 1, 1);
-            Data.SetDigitData((byte)2, 1, DrawerNo);
+            Data.SetDigitData(2, 1, DrawerNo);
             Data.ChangeBitData(IsNoCurruncyExchange, 3, 1);
             Data.ChangeBitData(IsOnlyCurruncyConversion, 3, 2);
             AddOnValue[ItemPGM, RowIndex].Value = Data.toString(20);
