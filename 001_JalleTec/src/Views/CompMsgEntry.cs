@@ -53,9 +53,9 @@ namespace JalleTec.Views
         {
             try
             {
-                foreach (string eirec in File.ReadLines(FileName))
+                foreach (string line in File.ReadLines(FileName))
                 {
-                    string[] word = eirec.Split(';');
+                    string[] word = line.Split(';');
                     CompanyTextBox.Text = word[1];
                     StreetTextBox.Text = word[2];
                     TownTextBox.Text = word[3];

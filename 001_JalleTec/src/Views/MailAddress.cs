@@ -56,12 +56,12 @@ namespace JalleTec.Views
 
             GroupView.DataSource = tbl;
 
-            int test = 2;
+            int widthSlot = 2;
             // With 10 entries this gives (10-1)/3 = 3 columns.
             int AllColumnCount = (ConfigString.Length - 1) / 3;
             for (int i = 0; i < AllColumnCount; i++)
             {
-                int columnWidth = int.Parse(ConfigString[test]);
+                int columnWidth = int.Parse(ConfigString[widthSlot]);
                 // A width of 0 hides the column. By default the first column is hidden and only
                 // the visible ones get an alignment.
                 if (columnWidth == 0)
@@ -73,7 +73,7 @@ namespace JalleTec.Views
                     GroupView.Columns[i].Width = columnWidth;
                     GroupView.Columns[i].DefaultCellStyle.Alignment = datacontentlignment[i];
                 }
-                test = test + 3;
+                widthSlot = widthSlot + 3;
             }
 
             try {
@@ -91,13 +91,13 @@ namespace JalleTec.Views
 
 
 
-            int test2 = 3;
+            int displaySlot = 3;
             // Takes each column's display index from ConfigString[3], [6] and [9].
             for (int i2 = 3; i2 <= tbl.Columns.Count * 3; i2 = i2 + 3)
             {
-                int i3 = int.Parse(ConfigString[test2]);
+                int i3 = int.Parse(ConfigString[displaySlot]);
                 GroupView.Columns[s2].DisplayIndex = i3;
-                test2 = test2 + 3;
+                displaySlot = displaySlot + 3;
                 s2 = s2 + 1;
             }
 
@@ -131,15 +131,15 @@ namespace JalleTec.Views
         {
 
             int s2 = 0;
-            int test2 = 3;
+            int displaySlot = 3;
 
 
             for (int i2 = 3; i2 <= FuncView.Columns.Count * 3; i2 = i2 + 3)
             {
                 // Only the display order is collected here, because widths are already stored as
                 // they change.
-                ConfigString[test2] = FuncView.Columns[s2].DisplayIndex.ToString();
-                test2 = test2 + 3;
+                ConfigString[displaySlot] = FuncView.Columns[s2].DisplayIndex.ToString();
+                displaySlot = displaySlot + 3;
                 s2 = s2 + 1;
             }
 

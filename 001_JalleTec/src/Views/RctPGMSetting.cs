@@ -69,7 +69,7 @@ namespace JalleTec.Views
         {
             // The same 22, 2 pair is passed to ChangeFieldPGMRecs in OKButton_Click. Both must
             // name the same records, or the indexes written back would point at other data.
-            List<string> tmpPGM = FileHandler.GetDescriptor(22, 2); //erf 2
+            List<string> tmpPGM = FileHandler.GetDescriptor(22, 2);
 
             // Cleared so a repeated Load does not append a second copy and shift every index.
             GeneralPGM.Clear();
@@ -289,14 +289,14 @@ namespace JalleTec.Views
             GetPGMValue();
 
             // Only these four records are written, even though the whole list was loaded.
-            List<int> erf = new List<int>();
-            erf.Add(GENERALPRINTERPGM);
-            erf.Add(GENERALRCTPGM);
-            erf.Add(MAXRCTVALUEPGM);
-            erf.Add(GENERALSCREENPGM);
+            List<int> records = new List<int>();
+            records.Add(GENERALPRINTERPGM);
+            records.Add(GENERALRCTPGM);
+            records.Add(MAXRCTVALUEPGM);
+            records.Add(GENERALSCREENPGM);
 
             // Same 22, 2 pair as in SystemSetting_Load.
-            FileHandler.ChangeFieldPGMRecs(GeneralPGM, 22, 2, erf); //erf 2
+            FileHandler.ChangeFieldPGMRecs(GeneralPGM, 22, 2, records);
 
             DialogResult = DialogResult.OK;
             Close();

@@ -50,12 +50,12 @@ namespace JalleTec.Views
             // The pair (22, 2) must match the one passed to ChangeFieldPGM in OKButton_Click, or
             // changes would be saved to a different record. SetPGMValue reads index 0, so an empty
             // list throws there.
-            List<String> test = FileHandler.GetDescriptor(22, 2);
+            List<String> records = FileHandler.GetDescriptor(22, 2);
 
             // Clearing first keeps index 0 pointing at the freshly read record if Load runs again,
             // instead of appending after a stale copy.
             GeneralPGM.Clear();
-            foreach (String PGM in test)
+            foreach (String PGM in records)
             {
                 EBCD bcdPGM = new EBCD();
                 // Encoding.ASCII turns any character outside 0–127 into '?' before parsing.
