@@ -497,19 +497,19 @@ namespace JalleTec.Datas
 
             if (e.ColumnIndex == 8)
             {
-                using (OpenFileDialog fdg = new OpenFileDialog())
+                using (OpenFileDialog fileDialog = new OpenFileDialog())
                 {
-                    fdg.InitialDirectory = Directory.GetCurrentDirectory();
-                    fdg.Filter = "Image Files(*.BMP; *.JPG; *.PNG)| *.BMP; *.JPG; *.PNG";
-                    fdg.FilterIndex = 1;
+                    fileDialog.InitialDirectory = Directory.GetCurrentDirectory();
+                    fileDialog.Filter = "Image Files(*.BMP; *.JPG; *.PNG)| *.BMP; *.JPG; *.PNG";
+                    fileDialog.FilterIndex = 1;
                     // The process working directory is put back after the dialog closes, while the
                     // dialog still opens in the current directory.
-                    fdg.RestoreDirectory = true;
+                    fileDialog.RestoreDirectory = true;
 
-                    if (fdg.ShowDialog() == DialogResult.OK)
+                    if (fileDialog.ShowDialog() == DialogResult.OK)
                     {
                         FuncView[e.ColumnIndex, e.RowIndex].Value = // BMP Path
-                            FileHandler.GetFileName(fdg.FileName);
+                            FileHandler.GetFileName(fileDialog.FileName);
                         if (FuncView.CurrentRow != null)
                             FuncView.CurrentCell =
                                 FuncView[FuncView.CurrentCell.ColumnIndex,

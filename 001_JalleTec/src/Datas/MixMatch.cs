@@ -485,14 +485,12 @@ namespace JalleTec.Datas
                 {
 
                     int iRow = FuncView.CurrentRow.Index;
-                    DataTable dtt = new DataTable();
-                    dtt = null;
-                    DataTable ttt = (DataTable)FuncView.DataSource;
-                    DataRow rowData = ttt.NewRow();
+                    DataTable table = (DataTable)FuncView.DataSource;
+                    DataRow rowData = table.NewRow();
                     // The row is added to the table first and filled afterwards. Values are copied
                     // by grid column index, which matches table order as long as the binding
                     // created the columns.
-                    ttt.Rows.Add(rowData);
+                    table.Rows.Add(rowData);
 
                     for (int index = 0; index < FuncView.Columns.Count; index++)
                     {

@@ -232,12 +232,12 @@ namespace JalleTec.Datas
             // no dialog.
             if (e.RowIndex > FuncView.RowCount - 2) return;
 
-            var test = new SelectionBox(0, 0);
+            var TypeSelector = new SelectionBox(0, 0);
 
 			// Updating the output table
 			if (e.ColumnIndex == 2)
 			{
-				test.Text = FuncView[1, e.RowIndex].Value.ToString();
+				TypeSelector.Text = FuncView[1, e.RowIndex].Value.ToString();
 				// The first dialog picks the type from the Funccodes pulldown. SelectPos is the
 				// chosen index and becomes the cell value. Type 0 then lists items from file, and
 				// type 1 switches the second dialog to SpecOperation 7.
@@ -246,7 +246,7 @@ namespace JalleTec.Datas
 				SelectionBox.ContentValues.Clear();
 				SelectionBox.ContentValues.AddRange(new Funccodes().GetPulldownKeys());
 
-				if (test.ShowDialog() == DialogResult.OK)
+				if (TypeSelector.ShowDialog() == DialogResult.OK)
 				{
                     IsChanged = true;
 					var FunctionSelector = new SelectionBox(51, 1);
@@ -355,19 +355,19 @@ namespace JalleTec.Datas
                 for (int i = 0; i < FuncView.Columns.Count; i++) { NR[i] = FuncView[i, CRow].Value; }
             }
 
-            var test = new SelectionBox(0, 0);
+            var TypeSelector = new SelectionBox(0, 0);
 
 
             // Updating the output table
             if (CCol == 2)
             {
-                test.Text = FuncView[1, CRow].Value.ToString();
+                TypeSelector.Text = FuncView[1, CRow].Value.ToString();
                 SelectionBox.SpecOperation = 4;
                 SelectionBox.Value = FuncView[CCol, CRow].Value.ToString();
                 SelectionBox.ContentValues.Clear();
                 SelectionBox.ContentValues.AddRange(new Funccodes().GetPulldownKeys());
 
-                if (test.ShowDialog() == DialogResult.OK)
+                if (TypeSelector.ShowDialog() == DialogResult.OK)
                 {
                     var FunctionSelector = new SelectionBox(51, 1);
                     FunctionSelector.Text = FuncView[1, CRow].Value.ToString();
