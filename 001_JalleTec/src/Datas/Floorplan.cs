@@ -243,7 +243,7 @@ namespace JalleTec.Datas
             {
                 IsChanged = true;
                 EBCD myEBCD = new EBCD();
-                byte[] mybArr;
+                byte[] cellBytes;
 
                 switch (e.ColumnIndex)
                 {
@@ -253,15 +253,15 @@ namespace JalleTec.Datas
                         // Editing one of these fields in a new row first fills the row's other
                         // empty cells, so a complete record is stored.
                         CreateEmptyRecord(FuncView, e.RowIndex, e.ColumnIndex);
-                        mybArr = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
-                        myEBCD.fromFormatedString(mybArr);
+                        cellBytes = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                        myEBCD.fromFormatedString(cellBytes);
                         // The widths 1, 3, 2, 4 and 20 used in this switch match the digit limits
                         // that CellValidating enforces.
                         FuncView[e.ColumnIndex, e.RowIndex].Value = string.Format("{0,1}", myEBCD.ToString(1));
                         break;
                     case 4:
-                        mybArr = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
-                        myEBCD.fromFormatedString(mybArr);
+                        cellBytes = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                        myEBCD.fromFormatedString(cellBytes);
                         FuncView[e.ColumnIndex, e.RowIndex].Value = string.Format("{0,3}", myEBCD.ToString(3));
                         break;
 
@@ -275,13 +275,13 @@ namespace JalleTec.Datas
                         break;
 
                     case 6:
-                        mybArr = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
-                        myEBCD.fromFormatedString(mybArr);
+                        cellBytes = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                        myEBCD.fromFormatedString(cellBytes);
                         FuncView[e.ColumnIndex, e.RowIndex].Value = string.Format("{0,20}", myEBCD.toString(20));
                         break;
                     case 7:
-                        mybArr = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
-                        myEBCD.fromFormatedString(mybArr);
+                        cellBytes = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                        myEBCD.fromFormatedString(cellBytes);
                         // Trim removes the padding that the width-2 format adds, so this column
                         // holds no leading blanks, unlike the other numeric columns.
                         FuncView[e.ColumnIndex, e.RowIndex].Value = string.Format("{0,2}", myEBCD.ToString(2)).Trim(); ;
@@ -297,8 +297,8 @@ namespace JalleTec.Datas
                     case 12:
                     case 13:
                     case 14:
-                        mybArr = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
-                        myEBCD.fromFormatedString(mybArr);
+                        cellBytes = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                        myEBCD.fromFormatedString(cellBytes);
                         FuncView[e.ColumnIndex, e.RowIndex].Value = string.Format("{0,4}", myEBCD.ToString(4));
                         break;
                 }
@@ -332,12 +332,12 @@ namespace JalleTec.Datas
                 case 14:
 
                     //---- Test, if entry is not numeric
-                    byte[] mybArr = System.Text.Encoding.ASCII.GetBytes(myNewBCDNumber);
+                    byte[] entryBytes = System.Text.Encoding.ASCII.GetBytes(myNewBCDNumber);
                     // ASCII encoding turns any non-ASCII character into '?', which fails this
                     // range. An empty entry has no bytes and passes.
-                    for (int i = 0; i < mybArr.Length; i++)
+                    for (int i = 0; i < entryBytes.Length; i++)
                     {
-                        if (mybArr[i] < 0x30 || mybArr[i] > 0x39)
+                        if (entryBytes[i] < 0x30 || entryBytes[i] > 0x39)
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;

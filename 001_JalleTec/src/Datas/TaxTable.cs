@@ -138,13 +138,13 @@ namespace JalleTec.Datas
                     // Left-aligned to 24 characters. Longer text is not cut.
                     case 2: FuncView[e.ColumnIndex, e.RowIndex].Value = String.Format("{0,-24}", FuncView[e.ColumnIndex, e.RowIndex].Value);
                         break;
-                    case 3: byte[] strpnOut1 = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
-                        Edata.fromFormatedString(strpnOut1);
+                    case 3: byte[] rateBytes = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                        Edata.fromFormatedString(rateBytes);
                         FuncView[e.ColumnIndex, e.RowIndex].Value = String.Format("{0,9}", Edata.toFormatedDpString(4, false));
                         break;
                     case 4:
-                    case 5: byte[] strpnOut12 = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
-                        Edata.fromFormatedString(strpnOut12);
+                    case 5: byte[] digitBytes = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                        Edata.fromFormatedString(digitBytes);
                         // Trim drops the padding, so the cell keeps the bare digits.
                         FuncView[e.ColumnIndex, e.RowIndex].Value = String.Format("{0,2}", Edata.ToString(2)).Trim();
                         break;

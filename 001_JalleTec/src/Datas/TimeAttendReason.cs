@@ -132,8 +132,8 @@ namespace JalleTec.Datas
 
                 if (e.ColumnIndex == 2)
                 {
-                    byte[] strpnOut1 = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
-                    Edata.fromFormatedString(strpnOut1);
+                    byte[] bytes = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                    Edata.fromFormatedString(bytes);
                     // Right-aligned to 20 characters after EBCD reads the entered text.
                     FuncView[e.ColumnIndex, e.RowIndex].Value = String.Format("{0,20}", Edata.toString(20));
                 }

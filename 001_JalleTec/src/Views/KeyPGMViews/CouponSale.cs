@@ -70,9 +70,9 @@ namespace JalleTec.Views.KeyPGMViews
             GetKindOfVoucher = KeyPGM.GetDigitData(1, 1);
 
 
-            byte[] AA = Encoding.ASCII.GetBytes((string)AddOnValue[KeyPrice, RowIndex].Value);
+            byte[] priceBytes = Encoding.ASCII.GetBytes((string)AddOnValue[KeyPrice, RowIndex].Value);
             EBCD KeyPrice0 = new EBCD();
-            KeyPrice0.fromFormatedString(AA);
+            KeyPrice0.fromFormatedString(priceBytes);
             // Right-aligned to width 10; "1.50" becomes six spaces and then "1.50".
             priceTextBox.Text = string.Format("{0,10}", KeyPrice0.toFormatedDpString(2, false));
 
@@ -162,9 +162,9 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void priceTextBox_MouseLeave(object sender, EventArgs e)
         {
-            byte[] AA = Encoding.ASCII.GetBytes(priceTextBox.Text);
+            byte[] priceBytes = Encoding.ASCII.GetBytes(priceTextBox.Text);
             EBCD KeyPrice0 = new EBCD();
-            KeyPrice0.fromFormatedString(AA);
+            KeyPrice0.fromFormatedString(priceBytes);
             priceTextBox.Text = string.Format("{0,10}", KeyPrice0.toFormatedDpString(2, false));
         }
 

@@ -96,10 +96,10 @@ namespace JalleTec.Views.KeyPGMViews
         {
             // GetKreditKeyID only takes typed text here, through Enter, MouseLeave or Leave. The text is
             // rewritten as the parsed number.
-            byte[] aByE = Encoding.ASCII.GetBytes(CreditCardID.Text);
-            EBCD aE = new EBCD();
-            aE. fromFormatedString(aByE);
-            GetKreditKeyID = aE.GetDigitData(1, 3);
+            byte[] textBytes = Encoding.ASCII.GetBytes(CreditCardID.Text);
+            EBCD number = new EBCD();
+            number. fromFormatedString(textBytes);
+            GetKreditKeyID = number.GetDigitData(1, 3);
             CreditCardID.Text = GetKreditKeyID.ToString(); 
         }
         private void FixedRoomNo_Enter(object sender, EventArgs e)
@@ -109,10 +109,10 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void FixedRoomNo_MouseLeave(object sender, EventArgs e)
         {
-            byte[] aByE = Encoding.ASCII.GetBytes(FixedRoomNo.Text);
-            EBCD aE = new EBCD();
-            aE.fromFormatedString(aByE);
-            FixedRoomNo.Text = aE.GetLongDigitData(1, 12).ToString();
+            byte[] textBytes = Encoding.ASCII.GetBytes(FixedRoomNo.Text);
+            EBCD number = new EBCD();
+            number.fromFormatedString(textBytes);
+            FixedRoomNo.Text = number.GetLongDigitData(1, 12).ToString();
         }
     }
 }
