@@ -97,17 +97,17 @@ namespace JalleTec.Datas
             // (16 - 1) / 3 = 5 columns; slot 0 is left out.
             var nItens = (ConfigString.Length - 1) / 3;
 
-            for (var iind = 0; iind < nItens; ++iind)
+            for (var column = 0; column < nItens; ++column)
             {
                 // A width of zero hides the column instead of sizing it. Alignment is applied only
                 // to shown columns.
                 var view = int.Parse(ConfigString[GridSetup]);
                 if (view == 0)
-                    GroupView.Columns[iind].Visible = false;
+                    GroupView.Columns[column].Visible = false;
                 else
                 {
-                    GroupView.Columns[iind].Width = view;
-                    GroupView.Columns[iind].DefaultCellStyle.Alignment = temAlign[iind];
+                    GroupView.Columns[column].Width = view;
+                    GroupView.Columns[column].DefaultCellStyle.Alignment = temAlign[column];
                 }
 
                 GridSetup += 3;
@@ -140,10 +140,10 @@ namespace JalleTec.Datas
             // above. Rows added before the failure stay in the table.
             var indx = 0;
             // ok, lets order based on the field display number
-            for (var iind = 3; iind <= FileImage.Columns.Count * 3; iind += 3)
+            for (var displaySlot = 3; displaySlot <= FileImage.Columns.Count * 3; displaySlot += 3)
             {
                 // load the display order
-                var display = int.Parse(ConfigString[iind]);
+                var display = int.Parse(ConfigString[displaySlot]);
                 // Display slots are 3, 6, 9, 12 and 15. Assigning a DisplayIndex shifts the other
                 // columns, so the final order matches the config only when its values are
                 // distinct.
@@ -213,11 +213,11 @@ namespace JalleTec.Datas
             var indx = 0;
 
             // data to be saved has specific order so save the display order in the config file
-            for (var Ter = 3; Ter <= FuncView.Columns.Count * 3; Ter += 3)
+            for (var displaySlot = 3; displaySlot <= FuncView.Columns.Count * 3; displaySlot += 3)
             {
                 // Only the display order is written here. Widths are already in ConfigString from
                 // the width handler.
-                ConfigString[Ter] = FuncView.Columns[indx].DisplayIndex.ToString();
+                ConfigString[displaySlot] = FuncView.Columns[indx].DisplayIndex.ToString();
                 indx++;
             }
 
@@ -256,8 +256,8 @@ namespace JalleTec.Datas
                 case 3:
                 case 4:
                     tb = Encoding.ASCII.GetBytes(FormatValue);
-                    for (var iind = 0; iind < tb.Length; ++iind)
-                        if ((tb[iind] < 48) || (tb[iind] > 57))
+                    for (var i = 0; i < tb.Length; ++i)
+                        if ((tb[i] < 48) || (tb[i] > 57))
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;
@@ -348,56 +348,56 @@ namespace JalleTec.Datas
             dummy1.SetInt(0);
 
             // ok, there is a need for a new line, create a row with zero/null fields
-            for (var iind2 = 0; iind2 < FuncView.Columns.Count; iind2++)
+            for (var column = 0; column < FuncView.Columns.Count; column++)
             {
                 // The column just edited is skipped so its new value is not replaced.
-                if (iind2 == ColumnNo)
+                if (column == ColumnNo)
                     continue;
 
                 // Only empty cells are filled. DBNull reads as "", so unset cells of a bound row
                 // count as empty, but a null value throws here.
-                if (FuncView[iind2, RowIndexNo].Value.ToString() != "")
+                if (FuncView[column, RowIndexNo].Value.ToString() != "")
                     continue;
-                switch (iind2)
+                switch (column)
                 {
                     case 0:
-                        FuncView[iind2, RowIndexNo].Value = "-u";
+                        FuncView[column, RowIndexNo].Value = "-u";
                         break;
 
                     //1st Bonus
                     //length 2
                     case 1:
-                        FuncView[iind2, RowIndexNo].Value = $"{dummy1.ToString(2),2}";
+                        FuncView[column, RowIndexNo].Value = $"{dummy1.ToString(2),2}";
                         break;
 
                     // Description 24 long
                     case 2:
-                        FuncView[iind2, RowIndexNo].Value = $"{MyLib.MaxLength("   ", 24),-24}";
+                        FuncView[column, RowIndexNo].Value = $"{MyLib.MaxLength("   ", 24),-24}";
                         break;
 
                     //MoneyDec
                     //length 20
                     case 3:
-                        FuncView[iind2, RowIndexNo].Value = $"{MyLib.MaxLength("   ", 20),-20}";
+                        FuncView[column, RowIndexNo].Value = $"{MyLib.MaxLength("   ", 20),-20}";
                         break;
 
                     //Multiplier 
                     //length 10
                     case 4:
-                        FuncView[iind2, RowIndexNo].Value = $"{dummy1.toFormatedDpString(2, false),9}";
+                        FuncView[column, RowIndexNo].Value = $"{dummy1.toFormatedDpString(2, false),9}";
                         break;
                 }
             }
 
             // Striping is redone over every row because an inserted row shifts index parity. Odd
             // rows are light grey and even rows are white.
-            foreach (DataGridViewRow robj in FuncView.Rows)
+            foreach (DataGridViewRow row in FuncView.Rows)
             {
-                var ant = robj.Index;
-                if (ant % 2 == 1)
-                    FuncView.Rows[ant].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(245, 245, 245);
+                var rowIndex = row.Index;
+                if (rowIndex % 2 == 1)
+                    FuncView.Rows[rowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(245, 245, 245);
                 else
-                    FuncView.Rows[ant].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                    FuncView.Rows[rowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             }
         }
 

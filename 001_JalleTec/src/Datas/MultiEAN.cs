@@ -87,16 +87,16 @@ namespace JalleTec.Datas
             var GridSetup = 2;
             var nItens = (ConfigString.Length - 1) / 3;
 
-            for (var iind = 0; iind < nItens; ++iind)
+            for (var column = 0; column < nItens; ++column)
             {
                 var view = int.Parse(ConfigString[GridSetup]);
                 // A width of zero hides the column, and no alignment is applied to it.
                 if (view == 0)
-                    GroupView.Columns[iind].Visible = false;
+                    GroupView.Columns[column].Visible = false;
                 else
                 {
-                    GroupView.Columns[iind].Width = view;
-                    GroupView.Columns[iind].DefaultCellStyle.Alignment = temAlign[iind];   
+                    GroupView.Columns[column].Width = view;
+                    GroupView.Columns[column].DefaultCellStyle.Alignment = temAlign[column];   
                 }
 
                 GridSetup += 3;
@@ -118,10 +118,10 @@ namespace JalleTec.Datas
             // this method before the display order is applied and before isDuringInit is cleared.
             var indx = 0;
             // ok, lets order based on the field display number
-            for (var iind = 3; iind <= FileImage.Columns.Count * 3; iind += 3)
+            for (var displaySlot = 3; displaySlot <= FileImage.Columns.Count * 3; displaySlot += 3)
             {
                 // load the display order
-                var display = int.Parse(ConfigString[iind]);
+                var display = int.Parse(ConfigString[displaySlot]);
                 // Display slots are 3, 6, 9 and 12. Distinct values are needed for the stored
                 // order to survive the shifting that each assignment causes.
                 GroupView.Columns[indx].DisplayIndex = display;
@@ -194,10 +194,10 @@ namespace JalleTec.Datas
             var indx = 0;
 
             // data to be saved has specific order so save the display order in the config file
-            for (var Ter = 3; Ter <= FuncView.Columns.Count * 3; Ter += 3)
+            for (var displaySlot = 3; displaySlot <= FuncView.Columns.Count * 3; displaySlot += 3)
             {
                 // Only display order is stored here. Widths arrive through the width handler.
-                ConfigString[Ter] = FuncView.Columns[indx].DisplayIndex.ToString();
+                ConfigString[displaySlot] = FuncView.Columns[indx].DisplayIndex.ToString();
                 indx++;
             }
 
@@ -229,8 +229,8 @@ namespace JalleTec.Datas
                 case 1:
                 case 2:
                     byte[] tb = Encoding.ASCII.GetBytes(FormatValue);
-                    for (var iind = 0; iind < tb.Length; ++iind)
-                        if ((tb[iind] < 48) || (tb[iind] > 57))
+                    for (var i = 0; i < tb.Length; ++i)
+                        if ((tb[i] < 48) || (tb[i] > 57))
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             MessageBox.Show("Only Numeric is allowed","Entry Error", MessageBoxButtons.OK,MessageBoxIcon.Error);
@@ -239,8 +239,8 @@ namespace JalleTec.Datas
 
                 case 3:
                     var tb3 = Encoding.ASCII.GetBytes(FormatValue);
-                    for (var iind = 0; iind < tb3.Length; ++iind)
-                        if ((tb3[iind] < 48) || (tb3[iind] > 57))
+                    for (var i = 0; i < tb3.Length; ++i)
+                        if ((tb3[i] < 48) || (tb3[i] > 57))
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;
@@ -257,16 +257,16 @@ namespace JalleTec.Datas
         {
             // RowCount - 1 leaves out the last grid row, matching the last-data-row rule in
             // KeyDown.
-            for (var iind = 0; iind < FuncView.RowCount - 1; iind++)
+            for (var row = 0; row < FuncView.RowCount - 1; row++)
             {
                 // A blank or all-zero primary EAN blocks saving. long.Parse accepts surrounding
                 // spaces but throws on other non-digit text, and that exception escapes this
                 // method instead of showing the message.
-                var eann = FuncView[1, iind].Value.ToString();
+                var eann = FuncView[1, row].Value.ToString();
 
                 // ean can't be null
-                if ((FuncView[1, iind].Value.ToString().Trim().Length == 0) ||
-                    (long.Parse(FuncView[1, iind].Value.ToString()) == 0))
+                if ((FuncView[1, row].Value.ToString().Trim().Length == 0) ||
+                    (long.Parse(FuncView[1, row].Value.ToString()) == 0))
                 {
                     MessageBox.Show("Random Code Missing","Save Error", MessageBoxButtons.OK,MessageBoxIcon.Error);
                     return false;
@@ -332,22 +332,22 @@ namespace JalleTec.Datas
             dummy1.SetInt(0);
 
             // ok, there is a need for a new line, create a row with zero/null fields
-            for (var iind2 = 0; iind2 < FuncView.Columns.Count; iind2++)
+            for (var column = 0; column < FuncView.Columns.Count; column++)
             {
                 // The column passed in is never filled, so a caller can protect the value it just
                 // set.
-                if (iind2 == ColumnNo)
+                if (column == ColumnNo)
                     continue;
 
                 // DBNull reads as "", so unset cells of a new bound row are filled, while a null
                 // value throws.
-                if (FuncView[iind2, RowIndexNo].Value.ToString() != "")
+                if (FuncView[column, RowIndexNo].Value.ToString() != "")
                     continue;
-                switch (iind2)
+                switch (column)
                 {
                     // function
                     case 0:
-                        FuncView[iind2, RowIndexNo].Value = "-u";
+                        FuncView[column, RowIndexNo].Value = "-u";
                         break;
 
                     //EAN
@@ -355,12 +355,12 @@ namespace JalleTec.Datas
                     case 2:
                         // Both EAN columns default to 16 spaces. For the primary EAN,
                         // AllFieldsInsert counts that as missing.
-                        FuncView[iind2, RowIndexNo].Value = $"{MyLib.MaxLength("  ", 16),16}";
+                        FuncView[column, RowIndexNo].Value = $"{MyLib.MaxLength("  ", 16),16}";
                         break;
 
                     //Price
                     case 3:
-                        FuncView[iind2, RowIndexNo].Value = $"{dummy1.toFormatedDpString(4, false),8}";
+                        FuncView[column, RowIndexNo].Value = $"{dummy1.toFormatedDpString(4, false),8}";
                         break;
                 }
             }
@@ -368,13 +368,13 @@ namespace JalleTec.Datas
 
             // Striping is redone over all rows since an inserted row changes the parity of those
             // below. Odd rows are grey and even rows are white.
-            foreach (DataGridViewRow robj in FuncView.Rows)
+            foreach (DataGridViewRow row in FuncView.Rows)
             {
-                var ant = robj.Index;
-                if (ant % 2 == 1)
-                    FuncView.Rows[ant].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(245, 245, 245);
+                var rowIndex = row.Index;
+                if (rowIndex % 2 == 1)
+                    FuncView.Rows[rowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(245, 245, 245);
                 else
-                    FuncView.Rows[ant].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                    FuncView.Rows[rowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             }
         }
 

@@ -84,16 +84,16 @@ namespace JalleTec.Datas
             var GridSetup = 2;
             var nItens = (ConfigString.Length - 1) / 3;
 
-            for (var iind = 0; iind < nItens; ++iind)
+            for (var column = 0; column < nItens; ++column)
             {
                 // A width of zero hides the column instead of sizing it.
                 var view = int.Parse(ConfigString[GridSetup]);
                 if (view == 0)
-                    GroupView.Columns[iind].Visible = false;
+                    GroupView.Columns[column].Visible = false;
                 else
                 {
-                    GroupView.Columns[iind].Width = view;
-                    GroupView.Columns[iind].DefaultCellStyle.Alignment = temAlign[iind];
+                    GroupView.Columns[column].Width = view;
+                    GroupView.Columns[column].DefaultCellStyle.Alignment = temAlign[column];
                 }
 
                 GridSetup += 3;
@@ -126,10 +126,10 @@ namespace JalleTec.Datas
             // before the failure stay.
             var indx = 0;
             // ok, lets order based on the field display number
-            for (var iind = 3; iind <= FileImage.Columns.Count * 3; iind += 3)
+            for (var displaySlot = 3; displaySlot <= FileImage.Columns.Count * 3; displaySlot += 3)
             {
                 // load the display order
-                var display = int.Parse(ConfigString[iind]);
+                var display = int.Parse(ConfigString[displaySlot]);
                 // Display slots are 3, 6 and 9. Distinct values are needed for the stored order to
                 // hold.
                 GroupView.Columns[indx].DisplayIndex = display;
@@ -179,9 +179,9 @@ namespace JalleTec.Datas
             var indx = 0;
 
             // data to be saved has specific order so save the display order in the config file
-            for (var Ter = 3; Ter <= FuncView.Columns.Count * 3; Ter += 3)
+            for (var displaySlot = 3; displaySlot <= FuncView.Columns.Count * 3; displaySlot += 3)
             {
-                ConfigString[Ter] = FuncView.Columns[indx].DisplayIndex.ToString();
+                ConfigString[displaySlot] = FuncView.Columns[indx].DisplayIndex.ToString();
                 indx++;
             }
 
@@ -217,8 +217,8 @@ namespace JalleTec.Datas
             {
                 case 2:
                     var tb = Encoding.ASCII.GetBytes(FormatValue);
-                    for (var iind = 0; iind < tb.Length; ++iind)
-                        if ((tb[iind] < 48) || (tb[iind] > 57))
+                    for (var i = 0; i < tb.Length; ++i)
+                        if ((tb[i] < 48) || (tb[i] > 57))
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;
@@ -308,31 +308,31 @@ namespace JalleTec.Datas
             dummy1.SetInt(0);
 
             // ok, there is a need for a new line, create a row with zero/null fields
-            for (var iind2 = 0; iind2 < FuncView.Columns.Count; iind2++)
+            for (var column = 0; column < FuncView.Columns.Count; column++)
             {
                 // The edited column is skipped so its new value is kept.
-                if (iind2 == ColumnNo)
+                if (column == ColumnNo)
                     continue;
 
                 // DBNull reads as "", so unset cells count as empty, while a null value throws.
-                if (FuncView[iind2, RowIndexNo].Value.ToString() != "")
+                if (FuncView[column, RowIndexNo].Value.ToString() != "")
                     continue;
-                switch (iind2)
+                switch (column)
                 {
                     case 0:
-                        FuncView[iind2, RowIndexNo].Value = "-u";
+                        FuncView[column, RowIndexNo].Value = "-u";
                         break;
 
                     //NAME
                     // length 24
                     case 1:
-                        FuncView[iind2, RowIndexNo].Value = $"{MyLib.MaxLength("   ",24),-24}";
+                        FuncView[column, RowIndexNo].Value = $"{MyLib.MaxLength("   ",24),-24}";
                         break;
 
                     //Selling
                     // length 20
                     case 2:
-                        FuncView[iind2, RowIndexNo].Value = $"{MyLib.MaxLength("   ", 20),-20}";
+                        FuncView[column, RowIndexNo].Value = $"{MyLib.MaxLength("   ", 20),-20}";
                         break;
 
                 }
@@ -340,13 +340,13 @@ namespace JalleTec.Datas
 
             // Striping covers every row because inserts shift parity. Odd rows are grey and even
             // rows are white.
-            foreach (DataGridViewRow robj in FuncView.Rows)
+            foreach (DataGridViewRow row in FuncView.Rows)
             {
-                var ant = robj.Index;
-                if (ant % 2 == 1)
-                    FuncView.Rows[ant].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(245, 245, 245);
+                var rowIndex = row.Index;
+                if (rowIndex % 2 == 1)
+                    FuncView.Rows[rowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(245, 245, 245);
                 else
-                    FuncView.Rows[ant].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                    FuncView.Rows[rowIndex].DefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             }
         }
 
