@@ -142,14 +142,14 @@ namespace JalleTec.Datas
                 table.Rows.Add(strTmp);
             }
 
-            int cou = 0;
+            int column = 0;
             // Positions sit at 3, 6, … 60. Each must lie between 0 and the column count minus 1,
             // or the DisplayIndex setter throws.
             for (i = 3; i <= table.Columns.Count * 3; i += 3)
             {
                 int PosIndex = int.Parse(ConfigString[i]);
-                GroupView.Columns[cou].DisplayIndex = PosIndex;
-                cou++;
+                GroupView.Columns[column].DisplayIndex = PosIndex;
+                column++;
             }
             // Freezing follows display order, so any column shown to the left of these two is
             // frozen as well.

@@ -463,15 +463,15 @@ namespace JalleTec.Datas
                 }
             }
             /*Creating Zebra Look and Feel*/
-            foreach (DataGridViewRow Crow in FuncView.Rows)
+            foreach (DataGridViewRow row in FuncView.Rows)
             {
-                if (Crow.Index % 2 == 1)
+                if (row.Index % 2 == 1)
                 {
-                    FuncView.Rows[Crow.Index].DefaultCellStyle.BackColor = Color.FromArgb(245, 245, 245);
+                    FuncView.Rows[row.Index].DefaultCellStyle.BackColor = Color.FromArgb(245, 245, 245);
                 }
                 else
                 {
-                    FuncView.Rows[Crow.Index].DefaultCellStyle.BackColor = Color.FromArgb(255, 255, 255);
+                    FuncView.Rows[row.Index].DefaultCellStyle.BackColor = Color.FromArgb(255, 255, 255);
                 }
             }
         }

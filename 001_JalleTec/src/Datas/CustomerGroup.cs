@@ -136,14 +136,14 @@ namespace JalleTec.Datas
 			{
 				// Width slots must be integers. This loop is outside the try, so a bad value
 				// throws out of the method.
-				int TallY = int.Parse(ConfigString[II]);
-				if (TallY == 0)
+				int width = int.Parse(ConfigString[II]);
+				if (width == 0)
 				{
 					GroupView.Columns[J].Visible = false;
 				}
 				else
 				{
-					GroupView.Columns[J].Width = TallY;
+					GroupView.Columns[J].Width = width;
 					GroupView.Columns[J].DefaultCellStyle.Alignment = DCA[J];
 				}
 				II += 3;
@@ -179,8 +179,8 @@ namespace JalleTec.Datas
 			{
 				// Display positions sit at slots 3, 6 ... 66, one per column in column order. Each
 				// must lie between 0 and 21, or setting DisplayIndex throws.
-				int JJ = int.Parse(ConfigString[J]);
-				GroupView.Columns[TheCount].DisplayIndex = JJ;
+				int displayIndex = int.Parse(ConfigString[J]);
+				GroupView.Columns[TheCount].DisplayIndex = displayIndex;
 				TheCount++;
 			}
 			

@@ -109,8 +109,8 @@ namespace JalleTec.Datas
             // or the grid throws.
             for (int i = 3; i <= (table.Columns.Count) * 3; i += 3)
             {
-                int iDI = int.Parse(ConfigString[i]);
-                GroupView.Columns[n2].DisplayIndex = iDI;
+                int displayIndex = int.Parse(ConfigString[i]);
+                GroupView.Columns[n2].DisplayIndex = displayIndex;
                 n2++;
             }
             // Until this point, width changes raised while building the grid are not stored. The

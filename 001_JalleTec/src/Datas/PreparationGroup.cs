@@ -133,8 +133,8 @@ namespace JalleTec.Datas
             // Reads slots 3 to 18. Each index must be below 6, or the grid throws.
             for (int i = 3; i <= (table.Columns.Count) * 3; i += 3)
             {
-                int iDI = int.Parse(ConfigString[i]);
-                ItemView.Columns[n2].DisplayIndex = iDI;
+                int displayIndex = int.Parse(ConfigString[i]);
+                ItemView.Columns[n2].DisplayIndex = displayIndex;
                 n2++;
             }
 
