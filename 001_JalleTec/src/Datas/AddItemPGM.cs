@@ -323,7 +323,6 @@ namespace JalleTec.Datas
             // line.
             for (int row = 0; row < FuncView.RowCount - 1; row++)
             {
-                string str = FuncView[1, row].Value.ToString();
                 // A value that does not parse, for example "A12", leaves longvalue at 0 and is
                 // rejected the same as "0" or a blank cell. long.TryParse accepts leading and
                 // trailing spaces, so padded numbers pass.
@@ -424,8 +423,6 @@ namespace JalleTec.Datas
                 {
                 }
 
-                string temp = EuroByteCD.ToString();
-                
                 string itemString = FileHandler.ReadFileByValue(4, 1, EuroByteCD.ToString());
                 // Defaults are filled only when the lookup finds a record.
                 if (itemString != null)

@@ -426,7 +426,6 @@ namespace JalleTec.Datas
             // message, and non-numeric text throws FormatException from int.Parse.
             for (int i = 0; i < FuncView.RowCount - 1; i++)
             {
-                String T = FuncView[3, i].Value.ToString();
                 if (FuncView[3, i].Value.ToString().Trim().Length == 0 || (int.Parse(FuncView[3, i].Value.ToString())) == 0)
                 {
                     MessageBox.Show("Random Code Missing", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

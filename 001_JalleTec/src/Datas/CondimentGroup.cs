@@ -319,7 +319,6 @@ namespace JalleTec.Datas {
                     }
                     Views.SelectionBox InputBox = new JalleTec.Views.SelectionBox(51, 1);
                     InputBox.Text = FuncView.Rows[e.RowIndex].Cells[1].Value.ToString();
-                    int SelPos = JalleTec.Views.SelectionBox.SelectPos;
                     JalleTec.Views.SelectionBox.SpecOperation = 4;
                     JalleTec.Views.SelectionBox.ContentValues.Clear();
                     JalleTec.Views.SelectionBox.ContentValues = FileHandler.GetItemsFromFile(4, 1, 2);

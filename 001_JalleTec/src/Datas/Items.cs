@@ -841,8 +841,6 @@ namespace JalleTec.Datas
             {
                 try
                 {
-                    string a = FuncView[1, i].Value.ToString();
-
                     if (FuncView[1, i].Value.ToString().Trim().Length == 0)
                     {
                         MessageBox.Show("Random Code Missing", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

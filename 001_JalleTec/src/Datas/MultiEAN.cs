@@ -262,8 +262,6 @@ namespace JalleTec.Datas
                 // A blank or all-zero primary EAN blocks saving. long.Parse accepts surrounding
                 // spaces but throws on other non-digit text, and that exception escapes this
                 // method instead of showing the message.
-                var eann = FuncView[1, row].Value.ToString();
-
                 // ean can't be null
                 if ((FuncView[1, row].Value.ToString().Trim().Length == 0) ||
                     (long.Parse(FuncView[1, row].Value.ToString()) == 0))

@@ -148,8 +148,6 @@ namespace JalleTec.Datas
                 // Set before formatting, so a failed format still marks the data as changed.
                 IsChanged = true;
 
-                var EbBcd = new EBCD();
-
                 switch (e.ColumnIndex)
                 {
                     //NAME

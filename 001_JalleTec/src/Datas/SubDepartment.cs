@@ -621,7 +621,6 @@ namespace JalleTec.Datas
         {
             for (int i = 0; i < FuncView.RowCount - 1; i++)
             {
-                string CellValue = FuncView[1, i].Value.ToString();
                 // Each record needs a code that is not blank and parses to a non-zero long;
                 // long.Parse throws on any other text. The first missing code stops the check.
                 if (FuncView[1, i].Value.ToString().Trim().Length == 0 || long.Parse(FuncView[1, i].Value.ToString()) == 0)

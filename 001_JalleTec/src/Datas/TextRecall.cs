@@ -322,7 +322,6 @@ namespace JalleTec.Datas
             if (e.KeyData == Keys.Return)
             {
                 int ind = FuncView.CurrentRow.Index;
-                int col = FuncView.CurrentCell.ColumnIndex;
                 // Return in column 1 of the last data row appends a copy of that row to the bound
                 // table.
                 if (FuncView.CurrentRow.Index == FuncView.RowCount - 2 && FuncView.CurrentCell.ColumnIndex == 1)

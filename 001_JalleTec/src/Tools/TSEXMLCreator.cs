@@ -255,9 +255,8 @@ namespace JalleTec.Tools
                     tse.ECRRemark = Aufzz146.AngabenAufzeichnungssystem.GrundAusserbetriebnahme;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string message = ex.ToString();
             }
         }
 
