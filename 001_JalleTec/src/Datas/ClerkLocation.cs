@@ -148,11 +148,7 @@ namespace JalleTec.Datas
                 foreach (string line in File.ReadLines(FileName))
                 {
                     string[] words = line.Split(';');
-                    if (words.Length > dt.Columns.Count)
-                    {
-                        Array.Resize(ref words, dt.Columns.Count);
-                    }
-                    dt.Rows.Add(words);
+                    dt.AddFields(words);
                 }
             }
             catch (Exception)

@@ -91,10 +91,7 @@ namespace JalleTec.Datas {
             try {
                 foreach (string newline in File.ReadLines(FileName)) {
                     string[] vs = newline.Split(';');
-                    if (vs.Length > table.Columns.Count) {
-                        Array.Resize(ref vs, table.Columns.Count);
-                    }
-                    table.Rows.Add(vs);
+                    table.AddFields(vs);
                 }
             } catch (Exception) {
             }

@@ -73,10 +73,7 @@ namespace JalleTec.Datas {
                     string[] vs = newline.Split(';');
                     // The sixth field is normalised, so "01" or " 1" is stored as "1".
                     vs[5] = int.Parse(vs[5]).ToString();
-                    if (vs.Length > table.Columns.Count) {
-                        Array.Resize(ref vs, table.Columns.Count);
-                    }
-                    table.Rows.Add(vs);
+                    table.AddFields(vs);
                 }
             } catch (Exception) {
             }

@@ -170,11 +170,7 @@ namespace JalleTec.Datas
                 {
 
                     string[] fields = line.Split(';');
-                    if (fields.Length > PGMView.Columns.Count)
-                    {
-                        Array.Resize(ref fields, PGMView.Columns.Count);
-                    }
-                    PGMView.Rows.Add(fields);
+                    PGMView.AddFields(fields);
                 }
             }
             catch (Exception) { }

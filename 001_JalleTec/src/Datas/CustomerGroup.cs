@@ -161,12 +161,8 @@ namespace JalleTec.Datas
                     // int.Parse accepts surrounding spaces, so " 03" is stored as "3".
                     int NoX = int.Parse(fld[2]);
                     fld[2] = NoX.ToString();
-                   if (fld.Length > DT.Columns.Count)
-                   {
-                       Array.Resize(ref fld, DT.Columns.Count);
-                   }
                    // Add a row to the DataGridView. 
-                   DT.Rows.Add(fld);
+                   DT.AddFields(fld);
                }
          	}
 			catch (Exception)

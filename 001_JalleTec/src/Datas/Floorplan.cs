@@ -167,12 +167,8 @@ namespace JalleTec.Datas
                             continue;
                         }
                     }
-                    if (values.Length > dtFileInfo.Columns.Count)
-                    {
-                        Array.Resize(ref values, dtFileInfo.Columns.Count);
-                    }
                     // A record with fewer than 16 fields leaves the remaining columns empty.
-                    dtFileInfo.Rows.Add(values);
+                    dtFileInfo.AddFields(values);
                 }
             }
             catch (Exception)

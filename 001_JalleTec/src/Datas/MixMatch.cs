@@ -188,11 +188,7 @@ namespace JalleTec.Datas
                     foreach (string line in File.ReadLines(FileName))
                     {
                         string[] fields = line.Split(";".ToCharArray());
-                        if (fields.Length > InterView.Columns.Count)
-                        {
-                            Array.Resize(ref fields, InterView.Columns.Count);
-                        }
-                        InterView.Rows.Add(fields);
+                        InterView.AddFields(fields);
                     }
                 }
                 catch (Exception ex)

@@ -122,13 +122,9 @@ namespace JalleTec.Datas
                 {
                     // split it by semicolons
                     var sa = Dat.Split(';');
-                    if (sa.Length > FileImage.Columns.Count)
-                    {
-                        Array.Resize(ref sa, FileImage.Columns.Count);
-                    }
 
                     // add a row
-                    FileImage.Rows.Add(sa);
+                    FileImage.AddFields(sa);
                 }
             }
             catch (Exception)

@@ -116,11 +116,7 @@ namespace JalleTec.Datas
                 foreach (string line in File.ReadLines(FileName))
                 {
                     string[] newdata = line.Split(new char[] { ';' });
-                    if (newdata.Length > table.Columns.Count)
-                    {
-                        Array.Resize(ref newdata, table.Columns.Count);
-                    }
-                    table.Rows.Add(newdata);
+                    table.AddFields(newdata);
                 }
             }
             catch (Exception)

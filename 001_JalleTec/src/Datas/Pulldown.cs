@@ -114,13 +114,9 @@ namespace JalleTec.Datas
                 foreach (string line in File.ReadLines(FileName))
                 {
                     String[] CVSelements = line.Split(';');
-                    if (CVSelements.Length > ListTable.Columns.Count)
-                    {
-                        Array.Resize(ref CVSelements, ListTable.Columns.Count);
-                    }
                     // The string array is passed as the row's value array. Fewer fields than
-                    // columns leave the remaining cells DBNull. More fields were cut above.
-                    ListTable.Rows.Add(CVSelements);
+                    // columns leave the remaining cells DBNull; more fields are cut.
+                    ListTable.AddFields(CVSelements);
                 } }
             catch (Exception) { }
 

@@ -150,13 +150,9 @@ namespace JalleTec.Datas
                 {
                     // set values to columns.
                     string[] LineValues = tLine.Split(new Char[] { ';' });
-                    if (LineValues.Length > dt.Columns.Count)
-                    {
-                        Array.Resize(ref LineValues, dt.Columns.Count);
-                    }
                     // Fields map to columns by position. A line with more than 13 fields is cut
                     // to 13 above. A missing file leaves the grid empty.
-                    dt.Rows.Add(LineValues);
+                    dt.AddFields(LineValues);
                 }
             }
             catch (Exception e) { }

@@ -87,13 +87,9 @@ namespace JalleTec.Datas
                 {
                     // one complete line of selection key
                     string[] funccode = FileCode.Split(';');
-                    if (funccode.Length > dtTable.Columns.Count)
-                    {
-                        Array.Resize(ref funccode, dtTable.Columns.Count);
-                    }
                     // One line per row, fields separated by ';' in column order. Missing trailing
-                    // fields stay empty. Extra fields were cut above.
-                    dtTable.Rows.Add(funccode);
+                    // fields stay empty; extra fields are cut.
+                    dtTable.AddFields(funccode);
                 }
             }
             catch (Exception)

@@ -82,14 +82,7 @@ namespace JalleTec.Datas
                 // loading silently; longer lines are cut to the column count, and shorter lines
                 // leave the remaining columns empty.
                 foreach (string line in File.ReadLines(FileName))
-                {
-                    string[] data = line.Split(';');
-                    if (data.Length > OutputRecord.Columns.Count)
-                    {
-                        Array.Resize(ref data, OutputRecord.Columns.Count);
-                    }
-                    OutputRecord.Rows.Add(data);
-                }
+                    OutputRecord.AddFields(line.Split(';'));
             }
             catch(Exception){}
 

@@ -87,11 +87,7 @@ namespace JalleTec.Datas
                     // Fields fill columns from column 0 in file order. A shorter line leaves the
                     // trailing columns empty.
                     string[] data = line.Split(';');
-                    if (data.Length > table.Columns.Count)
-                    {
-                        Array.Resize(ref data, table.Columns.Count);
-                    }
-                    table.Rows.Add(data);
+                    table.AddFields(data);
                 }
             }
             catch (Exception ex)

@@ -71,11 +71,7 @@ namespace JalleTec.Datas
                 foreach (String line in System.IO.File.ReadLines(FileName))
                 {
                     string[] data = line.Split(';');
-                    if (data.Length > table.Columns.Count)
-                    {
-                        Array.Resize(ref data, table.Columns.Count);
-                    }
-                    table.Rows.Add(data);
+                    table.AddFields(data);
                 }
             }
             catch (Exception ex)

@@ -107,11 +107,7 @@ namespace JalleTec.Datas
                     // One row per line, with fields split on ';'. Missing trailing fields stay
                     // DBNull.
                     string[] arrLine = line.Split(';');
-                    if (arrLine.Length > dtbl.Columns.Count)
-                    {
-                        Array.Resize(ref arrLine, dtbl.Columns.Count);
-                    }
-                    dtbl.Rows.Add(arrLine);
+                    dtbl.AddFields(arrLine);
                 }
             }
             catch (Exception)

@@ -1,5 +1,7 @@
 namespace JalleTec.Tools
 {
+    using System;
+    using System.Data;
     using System.Drawing;
 
     /// <summary>
@@ -9,6 +11,18 @@ namespace JalleTec.Tools
     /// </summary>
     static class MyLib
     {
+        /// <summary>
+        /// Adds the fields of one data file line as a row. Fields beyond the table's columns are
+        /// cut, so one over-long line does not end loading; fewer fields leave the rest empty.
+        /// </summary>
+        public static void AddFields(this DataTable table, string[] fields)
+        {
+            if (fields.Length > table.Columns.Count)
+            {
+                Array.Resize(ref fields, table.Columns.Count);
+            }
+            table.Rows.Add(fields);
+        }
         /// <summary>
         /// Returns a substring of an input (string) object with
         /// maximum length constraint
