@@ -691,7 +691,7 @@ namespace ZalteRex
                         stream.Read(buffData1, 1, 1);
                         stream.Read(buffData1, 2, buffData1[1]);
                         origName = Encoding.ASCII.GetString(buffData1, 2, buffData1[1]);
-                        fileName = Path + origName;
+                        fileName = Path + FileHandler.GetFileName(origName);
                         FileHandler.DeleteFile(fileName);
                         byteCount = 0;
                         Console.WriteLine(origName);
