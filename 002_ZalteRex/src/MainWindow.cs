@@ -150,7 +150,7 @@ public partial class MainWindow : Form
                     commandPacket.HasAdditional = true;
                 }
 
-                if ((commandPacket.Command == 9) && (commandPacket.Command == 2))
+                if ((commandPacket.Command == 9) && (commandPacket.FileNo == 2))
                 {
                     commandPacket.SourceFileName = "*.*";
                     commandPacket.HasAdditional = true;
