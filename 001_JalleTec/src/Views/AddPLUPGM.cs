@@ -23,7 +23,7 @@ namespace JalleTec.Views
         /// Column indexes into AddOnValue for the row being edited.
         /// </summary>
         private const int LotSize    = 5;
-        private const int Weigth     = 5;
+        private const int Weigth     = 6;
         private const int ItemPGM    = 7;
         private const int Item_ID_1  = 15;
         private const int Item_ID_2  = 16;
@@ -130,7 +130,7 @@ namespace JalleTec.Views
 
 
             lotSizeTextBox.Text = (string)AddOnValue[LotSize, RowIndex].Value;
-            unitTextBox.Text = (string)AddOnValue[LotSize, RowIndex].Value;
+            unitTextBox.Text = (string)AddOnValue[Weigth, RowIndex].Value;
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace JalleTec.Views
             EBCD Eclass = new EBCD();
 
             AddOnValue[LotSize, RowIndex].Value = lotSizeTextBox.Text;
-            AddOnValue[LotSize, RowIndex].Value = unitTextBox.Text;
+            AddOnValue[Weigth, RowIndex].Value = unitTextBox.Text;
 
             AddOnValue[Item_ID_1, RowIndex].Value = OrderItem ? 1 : 0;
             AddOnValue[Item_ID_2, RowIndex].Value = WeeklyItem ? 1 : 0; ;
