@@ -216,8 +216,8 @@ namespace JalleTec.Views
 
 			if (CutBox.Checked)
 			{
-				D5 = 0x02;
 				CommercialBox.Checked = false;
+				D5 = 0x02;
 			}
 		}
 
@@ -227,8 +227,8 @@ namespace JalleTec.Views
 
 			if (CommercialBox.Checked)
 			{
-				D5 = 0x01;
 				CutBox.Checked = false;
+				D5 = 0x01;
 			}
 		}
 
