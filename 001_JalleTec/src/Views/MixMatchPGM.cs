@@ -174,7 +174,7 @@ namespace JalleTec.Views
             if (this.IsMixMatchAmount)
                 this.amountCheckBox.Checked = true;
             else
-                this.rateCheckBox.Checked = false;
+                this.rateCheckBox.Checked = true;
             this.rateTextBox.Text = this.MMValue.Rate;
             this.numOfDiscountCombo.SelectedIndex = this.GetNumberOFDiscounts;
             // Mode 2 replaces the target type list with a single entry before the stored index is
@@ -397,10 +397,10 @@ namespace JalleTec.Views
                     this.GrayButton.Text = "X";
                     break;
                 case 10:
-                    this.LimeButton.Text = "X";
+                    this.RedButton.Text = "X";
                     break;
                 case 11:
-                    this.RedButton.Text = "X";
+                    this.LimeButton.Text = "X";
                     break;
                 case 12:
                     this.YellowButton.Text = "X";
@@ -601,14 +601,14 @@ namespace JalleTec.Views
             this.GreenButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 128, 0);
             this.OliveButton.BackColor = Color.FromArgb(byte.MaxValue, 128, 128, 0);
             this.NavyButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 0, 128);
-            this.TealButton.BackColor = Color.FromArgb(byte.MaxValue, 128, 0, 128);
-            this.SilverButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 128, 128);
-            this.GrayButton.BackColor = Color.FromArgb(byte.MaxValue, 192, 192, 192);
-            this.RedButton.BackColor = Color.FromArgb(byte.MaxValue, 128, 128, 128);
-            this.LimeButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 0, 0);
-            this.YellowButton.BackColor = Color.FromArgb(byte.MaxValue, 0, byte.MaxValue, 0);
-            this.BlueButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, byte.MaxValue, 0);
-            this.FuchsiaButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 0, byte.MaxValue);
+            this.PurpleButton.BackColor = Color.FromArgb(byte.MaxValue, 128, 0, 128);
+            this.TealButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 128, 128);
+            this.SilverButton.BackColor = Color.FromArgb(byte.MaxValue, 192, 192, 192);
+            this.GrayButton.BackColor = Color.FromArgb(byte.MaxValue, 128, 128, 128);
+            this.RedButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 0, 0);
+            this.LimeButton.BackColor = Color.FromArgb(byte.MaxValue, 0, byte.MaxValue, 0);
+            this.YellowButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, byte.MaxValue, 0);
+            this.BlueButton.BackColor = Color.FromArgb(byte.MaxValue, 0, 0, byte.MaxValue);
             this.FuchsiaButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 0, byte.MaxValue);
             this.AquaButton.BackColor = Color.FromArgb(byte.MaxValue, 0, byte.MaxValue, byte.MaxValue);
             this.WhiteButton.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, byte.MaxValue, byte.MaxValue);
@@ -617,14 +617,14 @@ namespace JalleTec.Views
             this.GreenButton.ForeColor = Color.White;
             this.OliveButton.ForeColor = Color.White;
             this.NavyButton.ForeColor = Color.White;
+            this.PurpleButton.ForeColor = Color.White;
             this.TealButton.ForeColor = Color.White;
-            this.SilverButton.ForeColor = Color.White;
+            this.SilverButton.ForeColor = Color.Black;
             this.GrayButton.ForeColor = Color.Black;
-            this.RedButton.ForeColor = Color.Black;
-            this.LimeButton.ForeColor = Color.White;
+            this.RedButton.ForeColor = Color.White;
+            this.LimeButton.ForeColor = Color.Black;
             this.YellowButton.ForeColor = Color.Black;
-            this.BlueButton.ForeColor = Color.Black;
-            this.FuchsiaButton.ForeColor = Color.White;
+            this.BlueButton.ForeColor = Color.White;
             this.FuchsiaButton.ForeColor = Color.Black;
             this.AquaButton.ForeColor = Color.Black;
             this.WhiteButton.ForeColor = Color.Black;
