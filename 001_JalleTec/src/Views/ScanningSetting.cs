@@ -34,7 +34,7 @@ namespace JalleTec.Views
         private int GetEANFlagCode;
         private int GetEANItemCode;
         private bool IsUseVMP;
-        private int GetVMP_EHNumber;
+        private long GetVMP_EHNumber;
 
         /// <summary>
         /// Constructor
@@ -105,7 +105,7 @@ namespace JalleTec.Views
             this.GetEANItemCode = GeneralPGM[PRICEEANPGM].GetDigitData(6, 5);
 
             this.IsUseVMP = GeneralPGM[GENERALVMPPGM].GetBitData(11, 1);
-            this.GetVMP_EHNumber = GeneralPGM[GENERALVMPPGM].GetDigitData(1, 10);
+            this.GetVMP_EHNumber = GeneralPGM[GENERALVMPPGM].GetLongDigitData(1, 10);
 
             // Setting Checked raises CheckedChanged, which copies back the value just read.
             this.PriceProofDigit.Checked = this.IsPriceProofDigit;
@@ -134,10 +134,10 @@ namespace JalleTec.Views
             this.GeneralPGM[PRICEEANPGM].SetDigitData(6, 5, this.GetEANItemCode);
 
             this.GeneralPGM[GENERALVMPPGM].ChangeBitData(this.IsUseVMP, 11, 1);
-            // A ten-digit entry above 2147483647 does not fit an int, so TryParse gives 0 here.
-            // For example, 9999999999 becomes 0.
-            int.TryParse(this.EHNumberInput.Text, out this.GetVMP_EHNumber);
-            this.GeneralPGM[GENERALVMPPGM].SetDigitData(1, 10, this.GetVMP_EHNumber);
+            // The ten digits go in as two halves of five, as SetDigitData takes an int.
+            long.TryParse(this.EHNumberInput.Text, out this.GetVMP_EHNumber);
+            this.GeneralPGM[GENERALVMPPGM].SetDigitData(1, 5, (int)(this.GetVMP_EHNumber % 100000));
+            this.GeneralPGM[GENERALVMPPGM].SetDigitData(6, 5, (int)(this.GetVMP_EHNumber / 100000 % 100000));
         }
 
         #region OkButton
@@ -243,7 +243,7 @@ namespace JalleTec.Views
         /// <param name="e"></param>
         private void EHNumberInput_MouseLeave(object sender, EventArgs e)
         {
-            int.TryParse(this.EHNumberInput.Text, out this.GetVMP_EHNumber);
+            long.TryParse(this.EHNumberInput.Text, out this.GetVMP_EHNumber);
 
             this.EHNumberInput.Text = this.GetVMP_EHNumber.ToString();
         }
