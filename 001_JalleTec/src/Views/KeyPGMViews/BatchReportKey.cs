@@ -49,6 +49,7 @@ namespace JalleTec.Views.KeyPGMViews
         public static int RowIndex { get; set; }
         public static int KeyNum { get; set; }
         private Dictionary<int, string> PGMFiles = new Dictionary<int, string>();
+        private bool pgmLoaded;
 
         public BatchReportKey()
         {
@@ -57,6 +58,11 @@ namespace JalleTec.Views.KeyPGMViews
 
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (pgmLoaded)
+            {
+                return;
+            }
+            pgmLoaded = true;
             // This must run before SetPGMValue, which needs PGMFiles loaded and the combo boxes
             // filled before it can look up and select report names.
             SetTextLanguage();
@@ -73,9 +79,10 @@ namespace JalleTec.Views.KeyPGMViews
         {
             if (!addPGMGroupBox.Visible)
             {
-                // Edits reach the grid only here, when the group box is hidden; every layout pass
-                // rereads the grid into the controls.
+                // Edits reach the grid only here, when the group box is hidden; the first layout
+                // pass after it is shown again rereads the grid into the controls.
                 GetPGMValue();
+                pgmLoaded = false;
             }
         }
 

@@ -44,6 +44,7 @@ namespace JalleTec.Views.KeyPGMViews
         private bool IsAfterSubtotalProhibit;
         private bool IsAfterItemProhibit;
         private bool IsSubTotalDiscount;
+        private bool pgmLoaded;
 
         #region Controls
 
@@ -97,11 +98,16 @@ namespace JalleTec.Views.KeyPGMViews
         #region Form Events
 
         /// <summary>
-        /// Runs on every layout pass of the group box and reloads everything from the grid row.
+        /// Loads everything from the grid row on the first layout pass after the box is shown.
         /// AddOnValue, RowIndex and KeyNum must be set before the box first lays out.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (pgmLoaded)
+            {
+                return;
+            }
+            pgmLoaded = true;
             SetTextLanguage();
             SetDefaultValues();
 
@@ -124,6 +130,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (!addPGMGroupBox.Visible)
             {
                 GetPGMValue();
+                pgmLoaded = false;
             }
         }
 

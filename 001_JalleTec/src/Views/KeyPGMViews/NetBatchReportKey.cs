@@ -24,6 +24,7 @@ namespace JalleTec.Views.KeyPGMViews
         /// </summary>
         private const int AddFuncPGM = 19;
         private bool IsZReport = false;
+        private bool pgmLoaded;
         private bool IsPeriodSelect = false;
         private bool IsReportCopy = false;
         private bool IsOpenDrawer = false;
@@ -58,11 +59,16 @@ namespace JalleTec.Views.KeyPGMViews
         }
 
         /// <summary>
-        /// Layout can run many times. Each pass reloads the controls from the row, so edits not yet
-        /// written back are replaced by the stored values.
+        /// Layout can run many times; only the first pass after the box is shown loads the
+        /// controls from the row, so edits not yet written back stay.
         /// </summary>
         private void addPGMGroupBox_Layout(object sender, LayoutEventArgs e)
         {
+            if (pgmLoaded)
+            {
+                return;
+            }
+            pgmLoaded = true;
             // Must run before SetPGMValue, because it fills PGMFiles and the combo items that
             // SetPGMValue looks up.
             SetTextLanguage();
@@ -77,6 +83,7 @@ namespace JalleTec.Views.KeyPGMViews
             if (!addPGMGroupBox.Visible)
             {
                 GetPGMValue();
+                pgmLoaded = false;
             }
         }
         
