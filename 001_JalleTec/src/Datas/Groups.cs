@@ -156,7 +156,7 @@ namespace JalleTec.Datas
             {
                 string s = FuncView[1, i].Value.ToString();
                 if (FuncView[1, i].Value.ToString().Trim().Length == 0 ||
-                    long.Parse(FuncView[1, i].Value.ToString()) == 0)
+                    !long.TryParse(FuncView[1, i].Value.ToString(), out long code) || code == 0)
                 {
                     MessageBox.Show("Random Code Missing", "Save Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;

@@ -536,7 +536,7 @@ namespace JalleTec.Datas
 
                     // An item type above 6 is refused. The cell is reset to "0", and the edit
                     // stays open because e.Cancel is set.
-                    if ((e.ColumnIndex == 5) && (Int32.Parse(newValue) > 6))
+                    if ((e.ColumnIndex == 5) && long.TryParse(newValue, out long itemType) && (itemType > 6))
                     {
                         FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                         e.Cancel = true;

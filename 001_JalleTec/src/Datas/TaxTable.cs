@@ -218,7 +218,7 @@ namespace JalleTec.Datas
                         // Columns 4 and 5 refuse values above 2. A refused value resets the cell
                         // to "0" and keeps the editor open. With dots removed, "1.5" reads as 15
                         // and is refused.
-                        if (int.Parse(str) > 2)
+                        if (long.TryParse(str, out long setting) && setting > 2)
                         {
                             FuncView[e.ColumnIndex, e.RowIndex].Value = "0";
                             e.Cancel = true;
