@@ -423,6 +423,7 @@ namespace JalleTec.Datas
                     FileForm.RestoreDirectory = true;
                     if (FileForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
+                        IsChanged = true;
                         // The cell stores only what FileHandler.GetFileName returns for the chosen
                         // path, not the path as picked.
                         FuncView[e.ColumnIndex, e.RowIndex].Value = Tools.FileHandler.GetFileName(FileForm.FileName);

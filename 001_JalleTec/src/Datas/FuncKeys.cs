@@ -508,6 +508,7 @@ namespace JalleTec.Datas
 
                     if (fileDialog.ShowDialog() == DialogResult.OK)
                     {
+                        IsChanged = true;
                         FuncView[e.ColumnIndex, e.RowIndex].Value = // BMP Path
                             FileHandler.GetFileName(fileDialog.FileName);
                         if (FuncView.CurrentRow != null)
