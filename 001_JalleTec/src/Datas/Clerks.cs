@@ -408,10 +408,10 @@ namespace JalleTec.Datas
                     // table order.
                     dt.Rows.Add(row);
                     // Fill to last [3] +1 Value to ensure that an empty record will be present
-                    int temp = int.Parse(FuncView[3, Rindex].Value.ToString()) + 1;
-                    // int.Parse accepts the right-aligned padding, so "     5" yields 6 for the
-                    // new row. A non-numeric previous value throws here.
-                    FuncView[3, Rindex + 1].Value = temp;
+                    // int.TryParse accepts the right-aligned padding, so "     5" yields 6 for the
+                    // new row. After a blank or non-numeric value the new row gets none.
+                    if (int.TryParse(FuncView[3, Rindex].Value.ToString(), out int temp))
+                        FuncView[3, Rindex + 1].Value = temp + 1;
                     // Column 1 is passed as the skip column, but it is still empty on the new row
                     // and is not filled here.
                     CreateEmptyRecord(FuncView, Rindex + 1, 1);

@@ -236,13 +236,16 @@ namespace JalleTec.Datas {
                         char[] delimiterChars = { ' ', '-' };
                         // The choice is split on spaces and hyphens. "12 - Extra Cheese" gives
                         // "12" for column 2 and "Extra Cheese" for column 4. Hyphens inside the
-                        // name become spaces, so "Semi-Dry" comes back as "Semi Dry".
+                        // name become spaces, so "Semi-Dry" comes back as "Semi Dry". As on
+                        // Enter, a single token changes nothing.
                         string[] WorkArray = JalleTec.Views.SelectionBox.Value.Split(delimiterChars, StringSplitOptions.RemoveEmptyEntries);
-                        FuncView.Rows[e.RowIndex].Cells[2].Value = WorkArray[0];
-                        for (int i = 2; i < WorkArray.Length; i++) {
-                            WorkArray[1] += " " + WorkArray[i];
+                        if (WorkArray.Length > 1) {
+                            FuncView.Rows[e.RowIndex].Cells[2].Value = WorkArray[0];
+                            for (int i = 2; i < WorkArray.Length; i++) {
+                                WorkArray[1] += " " + WorkArray[i];
+                            }
+                            FuncView.Rows[e.RowIndex].Cells[4].Value = WorkArray[1];
                         }
-                        FuncView.Rows[e.RowIndex].Cells[4].Value = WorkArray[1];
                         if (FuncView.CurrentRow != null) {
                             // Moves the current cell one row down, clamped to the last grid row.
                             FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index + 1, FuncView.Rows.Count - 1)].Cells[FuncView.CurrentCell.ColumnIndex];
@@ -258,6 +261,8 @@ namespace JalleTec.Datas {
                 case Keys.Return:
                     int x = FuncView.CurrentRow.Index;
                     int y = FuncView.CurrentCell.ColumnIndex;
+                    // As on double-click, the new-row placeholder opens no dialog.
+                    if (x > FuncView.RowCount - 2) return;
                     // Enter in column 1 of the last data row appends a table row that starts as a
                     // copy of the current row.
                     if ((FuncView.CurrentRow.Index == FuncView.RowCount - 2) && FuncView.CurrentCell.ColumnIndex == 1) {

@@ -453,9 +453,10 @@ namespace JalleTec.Datas
                     dt.Rows.Add(drow);
 
                     // The new code is the previous row's code plus one, so 1005 becomes 1006.
-                    // Int64.Parse accepts the padding spaces, but a blank code throws.
-                    long RandomNo = Int64.Parse(FuncView[1, NewRow].Value.ToString());
-                    FuncView[1, NewRow + 1].Value = RandomNo + 1;
+                    // Int64.TryParse accepts the padding spaces; after a blank code the new row
+                    // gets none.
+                    if (Int64.TryParse(FuncView[1, NewRow].Value.ToString(), out long RandomNo))
+                        FuncView[1, NewRow + 1].Value = RandomNo + 1;
 
                     // Column 1 is passed as excluded so the code set above is not replaced by the
                     // blank default.

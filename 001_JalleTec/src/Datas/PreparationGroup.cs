@@ -309,12 +309,16 @@ namespace JalleTec.Datas
                         // Spaces and hyphens both split, and empty pieces are dropped. "12 - Hot
                         // Kitchen" gives "12", "Hot" and "Kitchen": "12" goes to the code column,
                         // and the rest is rejoined as "Hot Kitchen" in the name column. Hyphens
-                        // inside a name come back as spaces.
+                        // inside a name come back as spaces. A pick that yields a single piece
+                        // changes nothing.
                         string[] Split = SelectionBox.Value.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
-                        FuncView[2, e.RowIndex].Value = Split[0];
-                        for (int i = 2; i < Split.Length; i++)
-                            Split[1] = Split[1] + " " + Split[i];
-                        FuncView[3, e.RowIndex].Value = Split[1];
+                        if (Split.Length > 1)
+                        {
+                            FuncView[2, e.RowIndex].Value = Split[0];
+                            for (int i = 2; i < Split.Length; i++)
+                                Split[1] = Split[1] + " " + Split[i];
+                            FuncView[3, e.RowIndex].Value = Split[1];
+                        }
 
                         // Moves down one row in the same column, capped at the last row.
                         if (FuncView.CurrentRow != null)
@@ -333,6 +337,9 @@ namespace JalleTec.Datas
             {
                 int rowI = FuncView.CurrentRow.Index;
                 int colI = FuncView.CurrentCell.ColumnIndex;
+
+                // As on double-click, the new-row placeholder opens no dialog.
+                if (rowI > FuncView.RowCount - 2) return;
 
                 // Enter on the main name of the last data row appends a new row holding a copy of
                 // this row's values.
@@ -371,7 +378,7 @@ namespace JalleTec.Datas
                         char[] delimiters = new char[] { ' ', '-' };
                         string[] Split = SelectionBox.Value.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
 
-                        // Unlike the double-click path, a pick that yields a single piece changes
+                        // As in the double-click path, a pick that yields a single piece changes
                         // nothing.
                         if (Split.Length > 1)
                         {

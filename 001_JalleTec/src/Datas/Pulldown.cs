@@ -320,7 +320,7 @@ namespace JalleTec.Datas
 
                                 FuncView[5, e.RowIndex].Value = values[0];
                                 for (int Index = 2; Index < values.Length; Index++) values[1] += " " + values[Index];
-                                FuncView[6, e.RowIndex].Value = values[1];
+                                FuncView[6, e.RowIndex].Value = values.Length > 1 ? values[1] : "";
                             }
                             else
                             {
@@ -338,7 +338,7 @@ namespace JalleTec.Datas
             }
             // The item picker opens only when column 4 holds 0. That cell must hold a number,
             // since int.Parse throws on anything else.
-            if (e.ColumnIndex == 5 && int.Parse(FuncView[e.ColumnIndex - 1, e.RowIndex].Value.ToString()) == 0)
+            if (e.ColumnIndex == 5 && int.TryParse(FuncView[e.ColumnIndex - 1, e.RowIndex].Value.ToString(), out int linkType) && linkType == 0)
             {
                 SelectionBox SubDialog2 = new SelectionBox(51, 1);
                 SubDialog2.Text = FuncView[1, e.RowIndex].Value.ToString();
@@ -359,7 +359,7 @@ namespace JalleTec.Datas
 
                         FuncView[5, e.RowIndex].Value = values[0];
                         for (int Index = 2; Index < values.Length; Index++) values[1] += " " + values[Index];
-                        FuncView[6, e.RowIndex].Value = values[1];
+                        FuncView[6, e.RowIndex].Value = values.Length > 1 ? values[1] : "";
 
                         if (FuncView.CurrentRow != null)
                             FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index + 1, FuncView.Rows.Count - 1)].Cells[FuncView.CurrentCell.ColumnIndex];
@@ -408,6 +408,9 @@ namespace JalleTec.Datas
             {
                 int CurrentRow = FuncView.CurrentRow.Index;
                 int CurrentCol = FuncView.CurrentCell.ColumnIndex;
+
+                // As on double-click, the new-row placeholder opens no dialog.
+                if (CurrentRow > FuncView.RowCount - 2) return;
                 // Enter in the name column of the last data row appends a copy of that row to the
                 // bound table.
                 if (FuncView.CurrentRow.Index == FuncView.RowCount - 2 && FuncView.CurrentCell.ColumnIndex == 1)
@@ -464,7 +467,7 @@ namespace JalleTec.Datas
 
                                     FuncView[5, CurrentRow].Value = values[0];
                                     for (int Index = 2; Index < values.Length; Index++) values[1] += " " + values[Index];
-                                    FuncView[6, CurrentRow].Value = values[1];
+                                    FuncView[6, CurrentRow].Value = values.Length > 1 ? values[1] : "";
                                 }
                                 else
                                 {
@@ -475,7 +478,7 @@ namespace JalleTec.Datas
                         }
                     }
                 }
-                if (CurrentCol == 5 && int.Parse(FuncView[CurrentCol - 1, CurrentRow].Value.ToString()) == 0)
+                if (CurrentCol == 5 && int.TryParse(FuncView[CurrentCol - 1, CurrentRow].Value.ToString(), out int linkType) && linkType == 0)
                 {
                     SelectionBox SubDialog2 = new SelectionBox(51, 1);
                     SubDialog2.Text = FuncView[1, CurrentRow].Value.ToString();
@@ -495,7 +498,7 @@ namespace JalleTec.Datas
 
                             FuncView[5, CurrentRow].Value = values[0];
                             for (int Index = 2; Index < values.Length; Index++) values[1] += " " + values[Index];
-                            FuncView[6, CurrentRow].Value = values[1];
+                            FuncView[6, CurrentRow].Value = values.Length > 1 ? values[1] : "";
                         }
                     }
                 }
@@ -503,7 +506,7 @@ namespace JalleTec.Datas
         }
         public void PGMGridView_CellValueChanged(DataGridView FuncView, object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 5 && int.Parse(FuncView[e.ColumnIndex - 1, e.RowIndex].Value.ToString()) == 0)
+            if (e.ColumnIndex == 5 && int.TryParse(FuncView[e.ColumnIndex - 1, e.RowIndex].Value.ToString(), out int linkType) && linkType == 0)
             {
                 // Stored codes are padded to 16 characters, so the lookup uses the trimmed text.
                 string ItemRecord = FileHandler.ReadFileByValue(4, 1, FuncView[e.ColumnIndex, e.RowIndex].Value.ToString().Trim());
@@ -543,7 +546,7 @@ namespace JalleTec.Datas
                             string[] values = SelectionBox.Value.Split(charSeparators, StringSplitOptions.RemoveEmptyEntries);
 
                             FuncView[5, e.RowIndex].Value = values[0];
-                            FuncView[6, e.RowIndex].Value = values[1];
+                            FuncView[6, e.RowIndex].Value = values.Length > 1 ? values[1] : "";
 
                             if (FuncView.CurrentRow != null)
                                 FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index - 1, FuncView.Rows.Count - 1)].Cells[FuncView.CurrentCell.ColumnIndex + 1];

@@ -275,7 +275,7 @@ namespace JalleTec.Datas
 
 							for (int k = 2; k < substring.Length; k++) substring[1] += " " + substring[k];
 
-							FuncView[4, e.RowIndex].Value = substring[1];
+							FuncView[4, e.RowIndex].Value = substring.Length > 1 ? substring[1] : "";
 						} else {
 							// For types other than 0, the item code is set to 16 blanks and the
 							// picked text becomes the item name.
@@ -291,10 +291,10 @@ namespace JalleTec.Datas
 			}
 
 			// if given an Item, scan for the right item
-			if (e.ColumnIndex == 3 && int.Parse(FuncView[e.ColumnIndex - 1, e.RowIndex].Value.ToString()) == 0)
+			if (e.ColumnIndex == 3 && int.TryParse(FuncView[e.ColumnIndex - 1, e.RowIndex].Value.ToString(), out int lineType) && lineType == 0)
 			{
-				// Reached only for type 0 rows. int.Parse above needs the type cell to hold a
-				// number.
+				// Reached only for type 0 rows. A type cell that holds no number, as on a new
+				// line, opens nothing.
 				var ItemSelector = new SelectionBox(51, 1);
 				ItemSelector.Text = FuncView[1, e.RowIndex].Value.ToString();
 
@@ -319,7 +319,7 @@ namespace JalleTec.Datas
 
 						for (int k = 2; k < substring.Length; k++) substring[1] += " " + substring[k];
 
-						FuncView[4, e.RowIndex].Value = substring[1];
+						FuncView[4, e.RowIndex].Value = substring.Length > 1 ? substring[1] : "";
 
 						if (FuncView.CurrentRow != null) FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index + 1, FuncView.Rows.Count - 1)].Cells[FuncView.CurrentCell.ColumnIndex];
                     }
@@ -333,6 +333,9 @@ namespace JalleTec.Datas
 
 			int CRow = FuncView.CurrentRow.Index;
 			int CCol = FuncView.CurrentCell.ColumnIndex;
+
+			// As on double-click, the new-row placeholder opens no dialog.
+			if (CRow > FuncView.RowCount - 2) return;
 
 
             // create next row if editing item in last
@@ -391,7 +394,7 @@ namespace JalleTec.Datas
 
                             for (int k = 2; k < substring.Length; k++) substring[1] += " " + substring[k];
 
-                            FuncView[4, CRow].Value = substring[1];
+                            FuncView[4, CRow].Value = substring.Length > 1 ? substring[1] : "";
                         }
                         else
                         {
@@ -405,10 +408,10 @@ namespace JalleTec.Datas
             }
 
             // if given an Item, scan for the right item
-            if (CCol == 3 && int.Parse(FuncView[CCol - 1, CRow].Value.ToString()) == 0)
+            if (CCol == 3 && int.TryParse(FuncView[CCol - 1, CRow].Value.ToString(), out int lineType) && lineType == 0)
             {
-                // Reached only for type 0 rows. int.Parse above needs the type cell to hold a
-                // number.
+                // Reached only for type 0 rows. A type cell that holds no number, as on a new
+                // line, opens nothing.
                 var ItemSelector = new SelectionBox(51, 1);
                 ItemSelector.Text = FuncView[1, CRow].Value.ToString();
 
@@ -432,7 +435,7 @@ namespace JalleTec.Datas
 
                     for (int k = 2; k < substring.Length; k++) substring[1] += " " + substring[k];
 
-                    FuncView[4, CRow].Value = substring[1];
+                    FuncView[4, CRow].Value = substring.Length > 1 ? substring[1] : "";
                 }
             }
         }

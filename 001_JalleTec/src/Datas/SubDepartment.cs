@@ -608,10 +608,10 @@ namespace JalleTec.Datas
                 DataRow row = dataTable.NewRow();
                 dataTable.Rows.Add(row);           // Add a new row for next selection
 
-                // The code cell has leading spaces, which long.Parse accepts, so "              42"
-                // gives 43 for the new row. A non-numeric code throws here.
-                long NextRecordNo = long.Parse(FuncView[1, PosRecord].Value.ToString());
-                FuncView[1, PosRecord + 1].Value = NextRecordNo + 1;      // increment PLU No. for the next record
+                // The code cell has leading spaces, which long.TryParse accepts, so "              42"
+                // gives 43 for the new row. After a blank or non-numeric code it gets none.
+                if (long.TryParse(FuncView[1, PosRecord].Value.ToString(), out long NextRecordNo))
+                    FuncView[1, PosRecord + 1].Value = NextRecordNo + 1;      // increment PLU No. for the next record
                 // Column 1 is passed so the new number is not overwritten by the blank default.
                 CreateEmptyRecord(FuncView, PosRecord + 1, 1);
             }
