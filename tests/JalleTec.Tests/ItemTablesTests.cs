@@ -31,6 +31,7 @@ namespace JalleTec.Tests
         [InlineData("nonePLUToolStripMenuItem_Click", 2, "set:nameTextBox=Scale label", 1, "Scale label")]
         [InlineData("multiEANToolStripMenuItem_Click", 1, "type:2000000000039", 1, "2000000000039")]
         [InlineData("additionalItemsToolStripMenuItem_Click", 11, "pick:Tea", 11, "Tea")]
+        [InlineData("additionalItemsToolStripMenuItem_Click", 7, "set:unitTextBox=0.5", 6, "0.5")]
         [InlineData("additionalItemtextToolStripMenuItem_Click", 1, "pick:Tea", 1, "2")]
         public void EditorShowsItsRecordsAndSavesAnEdit(string menu, int col, string answers, int field, string expected)
         {
@@ -90,6 +91,70 @@ namespace JalleTec.Tests
                 Type(grid, 1, 0, "4006381333931");
                 Editor.Call(win, "departmentsToolStripMenuItem_Click", win, EventArgs.Empty);
                 Assert.Equal(5, MainWin.PGMFileNo);
+            }
+        }
+
+        /// <summary>
+        /// An item whose name is blank is picked from the item list: the list entry holds its
+        /// code alone, and the line takes the code with a blank name, or stays as it was where
+        /// the table's Enter key keeps it so too.
+        /// </summary>
+        [Theory]
+        [InlineData("condimentSelectionToolStripMenuItem_Click", 9, 2, 2, "9")]
+        [InlineData("preparationSelectionToolStripMenuItem_Click", 11, 2, 2, "11")]
+        [InlineData("setMenuToolStripMenuItem_Click", 9, 3, 3, "10")]
+        [InlineData("pulldownGroupToolStripMenuItem_Click", 9, 5, 5, "10")]
+        public void AnItemWithoutANameIsPickedWithoutError(string menu, int item, int col, int field, string expected)
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs("pick:" + (item + 1) + " -"))
+            {
+                var grid = Open(win, "itemsToolStripMenuItem1_Click");
+                Type(grid, 2, item, "");
+                Saved(win, item);
+                grid = Open(win, menu, false);
+                Edit(win, grid, col, 0, "pick");
+                Assert.Equal(expected, Saved(win)[field].Trim());
+            }
+        }
+
+        /// <summary>
+        /// Enter on the grid's new line, whose cells hold nothing yet, opens no list and leaves
+        /// the new record without a code.
+        /// </summary>
+        [Theory]
+        [InlineData("setMenuToolStripMenuItem_Click", 3)]
+        [InlineData("pulldownGroupToolStripMenuItem_Click", 5)]
+        [InlineData("departmentsToolStripMenuItem_Click", 1)]
+        [InlineData("subdepartmentToolStripMenuItem_Click", 1)]
+        [InlineData("clerkToolStripMenuItem1_Click", 3)]
+        public void EnterOnTheNewLineTakesItsEmptyCells(string menu, int col)
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs(new Action<Form>[0]))
+            {
+                var grid = Open(win, menu);
+                grid.CurrentCell = grid[col, grid.RowCount - 1];
+                Editor.Call(win, "PGMGridView_KeyDown", grid, new KeyEventArgs(Keys.Return));
+                Assert.Empty(dialogs.Titles);
+            }
+        }
+
+        /// <summary>
+        /// A group code that holds no number, as a received file may bring, is reported by the
+        /// check on leaving the table.
+        /// </summary>
+        [Fact]
+        public void AGroupCodeWithoutANumberIsReportedMissing()
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs(new Action<Form>[0]))
+            {
+                var grid = Open(win, "groupsToolStripMenuItem_Click");
+                grid[1, 0].Value = "A1";
+                Editor.Call(win, "departmentsToolStripMenuItem_Click", win, EventArgs.Empty);
+                Assert.Contains("Save Error", dialogs.Titles);
+                Assert.Equal(6, MainWin.PGMFileNo);
             }
         }
 

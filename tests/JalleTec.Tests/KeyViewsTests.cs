@@ -152,6 +152,23 @@ namespace JalleTec.Tests
         }
 
         /// <summary>
+        /// A layout pass of the key view between the change and OK keeps the change.
+        /// </summary>
+        [Theory]
+        [InlineData(52, "SubTotalDiscount", 5, "00000000000000000100")]
+        [InlineData(411, "printReportCheckBox1", 19, "00000000000000000100")]
+        [InlineData(413, "CollectReport", 19, "00000000000000000001")]
+        public void KeyViewKeepsAChangeThroughALayoutPass(int code, string control, int column, string expected)
+        {
+            OpenKeyView(code, null, (dialog, view) =>
+            {
+                Change(view.Controls.Find(control, true).Single(), null);
+                view.PerformLayout();
+            });
+            Assert.Equal(expected, table.Grid[column, 0].Value.ToString());
+        }
+
+        /// <summary>
         /// OK without a change: the coupon key keeps its customer search option, and a batch
         /// report key whose report number is not in the report list opens with no report.
         /// </summary>

@@ -149,6 +149,53 @@ namespace JalleTec.Tests
             }
         }
 
+        /// <summary>
+        /// The points rounding of a customer group takes the box ticked last, when the other one
+        /// was ticked before.
+        /// </summary>
+        [Fact]
+        public void PointsRoundingTakesTheBoxTickedLast()
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs(new Action<Form>[] { f =>
+            {
+                Editor.Field<CheckBox>(f, "CommercialBox").Checked = true;
+                Editor.Field<CheckBox>(f, "CutBox").Checked = true;
+                Ok(f);
+            } }))
+            {
+                var grid = Open(win, "customerGroupToolStripMenuItem_Click");
+                Edit(win, grid, 3, 2, "pick");
+                Assert.Equal("00000000000000020000", Saved(win, 2)[3]);
+            }
+        }
+
+        /// <summary>
+        /// The key colour is stored by the button that shows it, and a stored promotion opens
+        /// with its discount kind and colour marked.
+        /// </summary>
+        [Fact]
+        public void MixMatchKeepsItsColourAndDiscountKind()
+        {
+            bool rate = false;
+            string mark = null;
+            Func<Form, Button> red = f => All(f).OfType<Button>().Single(b => b.BackColor.ToArgb() == System.Drawing.Color.Red.ToArgb());
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs(new Action<Form>[]
+            {
+                f => { red(f).PerformClick(); Ok(f); },
+                f => { rate = Editor.Field<CheckBox>(f, "rateCheckBox").Checked; mark = red(f).Text; Ok(f); },
+            }))
+            {
+                var grid = Open(win, "mixMatchToolStripMenuItem_Click");
+                Edit(win, grid, 4, 0, "pick");
+                Edit(win, grid, 4, 0, "pick");
+                Assert.Equal("10", Saved(win)[4].Substring(5, 2));
+                Assert.True(rate);
+                Assert.Equal("X", mark);
+            }
+        }
+
         [Fact]
         public void ClerksAreInsertedDeletedCopiedFoundAndFileSaveCarriesThemIntoTheKbf()
         {

@@ -78,6 +78,7 @@ namespace JalleTec.Tests
         [InlineData("reportsToolStripMenuItem_Click", "DefaultChangeEntry", "150.00")]
         [InlineData("fiscalToolStripMenuItem_Click", "LanTSEBox", "192.168.1.20")]
         [InlineData("scanningToolStripMenuItem_Click", "EANFlagCodeInput", "21")]
+        [InlineData("scanningToolStripMenuItem_Click", "EHNumberInput", "9999999999")]
         [InlineData("networkToolStripMenuItem_Click", "WLanLevelInput", "75")]
         [InlineData("reporterToolStripMenuItem_Click", "GastroDayTime", "23:45")]
         [InlineData("customerControlToolStripMenuItem_Click", "CodingSpinner", null)]
