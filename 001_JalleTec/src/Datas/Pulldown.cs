@@ -336,8 +336,8 @@ namespace JalleTec.Datas
                     }
                 }
             }
-            // The item picker opens only when column 4 holds 0. That cell must hold a number,
-            // since int.Parse throws on anything else.
+            // The item picker opens only when column 4 holds 0; a cell without a number, as on
+            // a new line, opens nothing.
             if (e.ColumnIndex == 5 && int.TryParse(FuncView[e.ColumnIndex - 1, e.RowIndex].Value.ToString(), out int linkType) && linkType == 0)
             {
                 SelectionBox SubDialog2 = new SelectionBox(51, 1);
