@@ -286,8 +286,8 @@ namespace JalleTec.Views.KeyPGMViews
             printReportCheckBox8.Text = LangHandler.GetFieldString((uint)TextAddIndex.ADDKEY_BATCH_REPORT_NP);
             printReportCheckBox9.Text = LangHandler.GetFieldString((uint)TextAddIndex.ADDKEY_BATCH_REPORT_NP);
 
-            // This is called on every layout pass, so the combos are cleared before they are
-            // refilled to avoid duplicate entries.
+            // This is called each time the box is shown again, so the combos are cleared before
+            // they are refilled to avoid duplicate entries.
             PGMFiles = LangHandler.ReadECRXZFile();
             ReportNoCombo.Items.Clear();
             ReportNoCombo2.Items.Clear();

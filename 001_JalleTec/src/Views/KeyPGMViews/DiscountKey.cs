@@ -304,7 +304,7 @@ namespace JalleTec.Views.KeyPGMViews
 
         /// <summary>
         /// Gives each button its fixed swatch color. ForeColor is the color of the "X" mark drawn
-        /// on it. This runs on every layout pass along with the rest of the load.
+        /// on it. This runs with the rest of the load each time the box is shown.
         /// </summary>
         private void SetDefaultValues()
         {
