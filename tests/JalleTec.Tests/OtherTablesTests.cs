@@ -274,5 +274,36 @@ namespace JalleTec.Tests
                 Assert.Equal(TempFile().Length, Records(grid));
             }
         }
+
+        /// <summary>
+        /// A table's blank record, written as its file, loads as one line: the file id in the
+        /// hidden column 0 and one field for each further column.
+        /// </summary>
+        [Theory]
+        [InlineData("Items", "itemsToolStripMenuItem1_Click")]
+        [InlineData("MoneyDec", "moneyDeclarationToolStripMenuItem_Click")]
+        [InlineData("Departments", "departmentsToolStripMenuItem_Click")]
+        [InlineData("Groups", "groupsToolStripMenuItem_Click")]
+        [InlineData("MultiEAN", "multiEANToolStripMenuItem_Click")]
+        [InlineData("ClerkReport", "clerkReportToolStripMenuItem_Click")]
+        [InlineData("TaxTable", "TaxToolStripMenuItem_Click")]
+        [InlineData("ShopReport", "shopReportToolStripMenuItem_Click")]
+        [InlineData("NonePLU", "nonePLUToolStripMenuItem_Click")]
+        [InlineData("Customer", "customerToolStripMenuItem_Click")]
+        public void BlankRecordLoadsIntoItsColumns(string table, string menu)
+        {
+            using (var win = Editor.Start())
+            {
+                Open(win, menu);
+                string file = MainWin.TempPathName + MainWin.FileName;
+                Open(win, "voidReasonToolStripMenuItem_Click", false);
+                var record = (string)typeof(MainWin).Assembly.GetType("JalleTec.Datas." + table).GetMethod("CreateNewEmptyRecord").Invoke(null, null);
+                File.WriteAllText(file, record + Environment.NewLine);
+                var grid = Open(win, menu, false);
+                Assert.Equal(1, Records(grid));
+                Assert.Equal("-u", grid[0, 0].Value);
+                Assert.Equal(grid.ColumnCount, record.Split(';').Length);
+            }
+        }
     }
 }

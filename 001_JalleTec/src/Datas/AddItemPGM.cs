@@ -524,7 +524,7 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// This builds a zero-valued record of 19 fixed-width fields, joined by ';' with no
+        /// This builds a zero-valued record of the file id and 19 fixed-width fields, joined by ';' with no
         /// trailing separator.
         /// </summary>
         public static string CreateNewEmptyRecord()
@@ -534,6 +534,7 @@ namespace JalleTec.Datas
 
             StringBuilder NewString = new StringBuilder();
 
+            NewString.Append("-u;");
             NewString.Append(string.Format("{0,16}", MyLib.MaxLength("  ", 16)) + ";");
             NewString.Append(string.Format("{0,-24}", MyLib.MaxLength("   ", 24)) + ";");
             NewString.Append(string.Format("{0,10}", EuroByteCD.toFormatedDpString(2, false)) + ";");

@@ -494,7 +494,7 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// Builds one line of seven blank fields with widths 3, 3, 3, 3, 3, 24 and 14. They are
+        /// Builds one line of the file id and seven blank fields with widths 3, 3, 3, 3, 3, 24 and 14. They are
         /// separated by ';' with no trailing separator.
         /// </summary>
         public static string CreateNewEmptyRecord()
@@ -505,6 +505,7 @@ namespace JalleTec.Datas
             DecContent.SetInt(0);
             var Row = new StringBuilder();
 
+            Row.Append("-u;");
             Row.Append(string.Format("{0,3}", MyLib.MaxLength("  ", 3))+ ";");
             Row.Append(string.Format("{0,3}", MyLib.MaxLength("  ", 3))+ ";");
             Row.Append(string.Format("{0,3}", MyLib.MaxLength("  ", 3)) + ";");

@@ -473,7 +473,7 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// Builds a line of 16 semicolon-separated fields for columns 1 to 16, with no trailing
+        /// Builds a line of the file id and 16 semicolon-separated fields for columns 1 to 16, with no trailing
         /// separator. The widths match CreateEmptyRecord.
         /// </summary>
         public static String CreateNewEmptyRecord()
@@ -482,6 +482,7 @@ namespace JalleTec.Datas
             tmp.SetInt(0);
             StringBuilder sb = new StringBuilder();
 
+            sb.Append("-u;");
             sb.Append(string.Format("{0,14}", MyLib.MaxLength("  ", 14)) + ";");
             sb.Append(string.Format("{0,12}", MyLib.MaxLength("  ", 12)) + ";");
             sb.Append(string.Format("{0,-24}", MyLib.MaxLength("   ", 24)) + ";");

@@ -595,6 +595,7 @@ namespace JalleTec.Datas
 
             StringBuilder sbData = new StringBuilder();
 
+            sbData.Append("-u;"); // File Id
             sbData.Append(String.Format("{0,14}", Tools.MyLib.MaxLength("  ", 14)) + ";"); // RandomCode
             sbData.Append(String.Format("{0,-24}", Tools.MyLib.MaxLength("   ", 24)) + ";"); // ItemText 
             sbData.Append(String.Format("{0,10}", ebcd.toFormatedDpString(2, false)) + ";"); // Price
@@ -637,8 +638,6 @@ namespace JalleTec.Datas
             sbData.Append(String.Format("{0,1}", ebcd.ToString(1)) + ";"); // KeyBoardPos
             sbData.Append(String.Format("{0,2}", ebcd.ToString(2)) + ";"); // KeyPos
             sbData.Append(String.Format("{0,-24}", Tools.MyLib.MaxLength("   ", 24)) + ";"); // KeyName
-            sbData.Append(String.Format("{0,1}", ebcd.ToString(1)) + ";");
-            sbData.Append(String.Format("{0,1}", ebcd.ToString(1)) + ";");
             sbData.Append(String.Format("{0,1}", ebcd.ToString(1)) + ";");
             sbData.Append(String.Format("{0,1}", ebcd.ToString(1)) + ";");
             sbData.Append(String.Format("{0,1}", ebcd.ToString(1)) + ";");

@@ -965,6 +965,7 @@ namespace JalleTec.Datas
             EmptyBcdFeld.SetInt(0);
             StringBuilder sb = new StringBuilder();
 
+            sb.Append("-u;");    //[0] File Id
             sb.Append(String.Format("{0,16}", MyLib.MaxLength("  ", 16)) + ";");    //[1] Random
             sb.Append(String.Format("{0,-24}", MyLib.MaxLength("   ", 24)) + ";");    //[7] Space2
             sb.Append(String.Format("{0,10}", EmptyBcdFeld.toFormatedDpString(2, false)) + ";");    //[3] hex5
@@ -998,6 +999,8 @@ namespace JalleTec.Datas
             sb.Append(String.Format("{0,-16}", MyLib.MaxLength("  ", 16)) + ";");    //[32] Hex8
             sb.Append(String.Format("{0,-16}", MyLib.MaxLength("  ", 16)) + ";");    //[33] Hex8
             sb.Append(String.Format("{0,-16}", MyLib.MaxLength("  ", 16)) + ";");    //[34] Hex8
+            sb.Append(String.Format("{0,-16}", MyLib.MaxLength("  ", 16)) + ";");    //[35] Hex8
+            sb.Append(String.Format("{0,-16}", MyLib.MaxLength("  ", 16)) + ";");    //[35] Hex8
             sb.Append(String.Format("{0,-16}", MyLib.MaxLength("  ", 16)) + ";");    //[35] Hex8
             sb.Append(String.Format("{0,1}", EmptyBcdFeld.ToString(1)) + ";");    //[36] hex1
             sb.Append(String.Format("{0,16}", MyLib.MaxLength("  ", 16)) + ";");    //[37] Space2

@@ -574,7 +574,7 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// Builds one line of blank values in repeating text (24), code (16) and amount (10)
+        /// Builds one line of the file id and blank values in repeating text (24), code (16) and amount (10)
         /// groups. The line ends in ';', so splitting it on ';' yields a final empty field.
         /// </summary>
         public static string CreateNewEmptyRecord()
@@ -584,6 +584,7 @@ namespace JalleTec.Datas
             EbcTemp.SetInt(0);
 
             StringBuilder sb = new StringBuilder();
+            sb.Append("-u;");
             sb.Append(String.Format("{0,-24}", MyLib.MaxLength("   ", 24)) + ";");
             sb.Append(String.Format("{0,16}", MyLib.MaxLength("  ", 16)) + ";");
             sb.Append(String.Format("{0,10}", EbcTemp.toFormatedDpString(2,false)) + ";");

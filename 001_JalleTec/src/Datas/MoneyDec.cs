@@ -404,15 +404,16 @@ namespace JalleTec.Datas
 
             var LineData = new StringBuilder();
 
-            // Every field ends with a semicolon, so Split on this line yields five fields, the
-            // last one empty.
+            // The file id comes first and no separator follows the last field, so Split on this
+            // line yields the table's five fields.
+            LineData.Append("-u;");
             LineData.Append($"{dummy1.ToString(2),2}" + ";");
 
             LineData.Append($"{MyLib.MaxLength("   ", 24),-24}" + ";");
 
             LineData.Append($"{dummy1.toString(20),20}" + ";");
 
-            LineData.Append($"{dummy1.toFormatedDpString(2, false),9}" + ";");
+            LineData.Append($"{dummy1.toFormatedDpString(2, false),9}");
 
             return LineData.ToString();
         }

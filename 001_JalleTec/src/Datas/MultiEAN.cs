@@ -384,12 +384,14 @@ namespace JalleTec.Datas
 
             var LineData = new StringBuilder();
 
+            LineData.Append("-u;");
+
             // ean
             LineData.Append($"{MyLib.MaxLength("  ",16),16}" + ";");
 
             LineData.Append($"{MyLib.MaxLength("  ",16),16}" + ";");
 
-            // No trailing semicolon, so Split on this line yields exactly three fields.
+            // No trailing semicolon, so Split on this line yields exactly four fields.
             LineData.Append($"{dummy1.toFormatedDpString(4, false),8}");
 
             return LineData.ToString();

@@ -351,9 +351,10 @@ namespace JalleTec.Datas
 
             var LineData = new StringBuilder();
 
+            LineData.Append("-u;");
             LineData.Append($"{MyLib.MaxLength("   ",24),-24}" + ";");
 
-            // No trailing semicolon, so Split on this line yields exactly two fields.
+            // No trailing semicolon, so Split on this line yields exactly three fields.
             LineData.Append($"{MyLib.MaxLength("   ", 20),-20}");
 
             return LineData.ToString();

@@ -548,7 +548,7 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// Builds one file line of seven fields joined by ';', with no trailing separator: five of
+        /// Builds one file line of the file id and seven fields joined by ';', with no trailing separator: five of
         /// width 3, one left-aligned of width 24 and one right-aligned of width 14.
         /// </summary>
         public static string CreateNewEmptyRecord()
@@ -557,6 +557,7 @@ namespace JalleTec.Datas
             cnv.SetInt(0);
 
             StringBuilder returnrow = new StringBuilder();
+            returnrow.Append("-u;");
             returnrow.Append(string.Format("{0,3}", MyLib.MaxLength("  ", 3)) + ";");
             returnrow.Append(string.Format("{0,3}", MyLib.MaxLength("  ", 3)) + ";");
             returnrow.Append(string.Format("{0,3}", MyLib.MaxLength("  ", 3)) + ";");

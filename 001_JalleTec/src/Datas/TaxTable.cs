@@ -335,8 +335,8 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// A blank record has five ';'-separated fields for columns 1 to 5. It has no field for
-        /// column 0 and no trailing separator.
+        /// A blank record has the file id for column 0 and five ';'-separated fields for columns 1
+        /// to 5, with no trailing separator.
         /// </summary>
         public static String CreateNewEmptyRecord()
         {
@@ -345,6 +345,7 @@ namespace JalleTec.Datas
 
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
+            sb.Append("-u;");
             sb.Append(String.Format("{0,-24}", MyLib.MaxLength("   ", 24)) + ";");
             sb.Append(String.Format("{0,-24}", MyLib.MaxLength("   ", 24)) + ";");
             sb.Append(String.Format("{0,9}", Edata.toFormatedDpString(4, false)) + ";");
