@@ -171,7 +171,7 @@ namespace ZalteRex
 
                 while (bytes < 4)
                 {
-                    bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                    bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
                 }
 
                 int Result = Library.ConvertByteArray2Int(r_data);
@@ -259,6 +259,18 @@ namespace ZalteRex
             System.Windows.Forms.Application.Exit();
         }
 
+        /// <summary>
+        /// Reads the next part of a block; a connection closed before the block is complete ends
+        /// the transfer with an IOException.
+        /// </summary>
+        static int ReadMore(NetworkStream stream, byte[] data, int offset, int count)
+        {
+            int bytes = stream.Read(data, offset, count);
+            if (bytes == 0)
+                throw new IOException("Connection closed before the block was complete");
+            return bytes;
+        }
+
         int TCPIP_BackupReader(NetworkStream stream, String path)
         {
             int Result = 0;
@@ -294,7 +306,7 @@ namespace ZalteRex
 
             while (bytes < 4)
             {
-                bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
             }
 
             int Result1 = Library.ConvertByteArray2Int(r_data);
@@ -329,7 +341,7 @@ namespace ZalteRex
 
             while (bytes < 4)
             {
-                bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
             }
 
             Result1 = Library.ConvertByteArray2Int(r_data);
@@ -368,7 +380,7 @@ namespace ZalteRex
 
             while (bytes < 4)
             {
-                bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
             }
 
             Result1 = Library.ConvertByteArray2Int(r_data);
@@ -406,7 +418,7 @@ namespace ZalteRex
 
             while (bytes < 4)
             {
-                bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
             }
 
             Result1 = Library.ConvertByteArray2Int(r_data);
@@ -466,7 +478,7 @@ namespace ZalteRex
 
             while (bytes < 4)
             {
-                bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
             }
 
 
@@ -503,7 +515,7 @@ namespace ZalteRex
 
             while (bytes < 4)
             {
-                bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
             }
 
             Result1 = Library.ConvertByteArray2Int(r_data);
@@ -538,7 +550,7 @@ namespace ZalteRex
 
             while (bytes < 4)
             {
-                bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
             }
 
             Result1 = Library.ConvertByteArray2Int(r_data);
@@ -571,7 +583,7 @@ namespace ZalteRex
 
             while (bytes < 4)
             {
-                bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
             }
 
             Result1 = Library.ConvertByteArray2Int(r_data);
@@ -652,7 +664,7 @@ namespace ZalteRex
                 var bytes = stream.Read(r_data, 0, 4);
                 while (bytes < 4)
                 {
-                    bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                    bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
                 }
 
                 Result = Library.ConvertByteArray2Int(r_data);
@@ -675,7 +687,7 @@ namespace ZalteRex
                 bytes = stream.Read(r_data1, 0, 4);
                 while (bytes < 4)
                 {
-                    bytes += stream.Read(r_data1, bytes, r_data1.Length - bytes);
+                    bytes += ReadMore(stream, r_data1, bytes, r_data1.Length - bytes);
                 }
 
                 int FileReadLen = Library.ConvertByteArray2Int(r_data1);
@@ -712,7 +724,7 @@ namespace ZalteRex
                     Console.WriteLine("{0}: {1,8} Bytes  ", bytes, Result);
                     while (bytes < Result)
                     {
-                        bytes += stream.Read(readData, bytes, readData.Length - bytes);
+                        bytes += ReadMore(stream, readData, bytes, readData.Length - bytes);
                         Task.Delay(100);
                         Console.WriteLine("{0}: {1,8} Bytes  ", bytes, Result);
                     }
@@ -738,7 +750,7 @@ namespace ZalteRex
                 var bytes = stream.Read(r_data, 0, 4);
                 while (bytes < 4)
                 {
-                    bytes += stream.Read(r_data, bytes, r_data.Length - bytes);
+                    bytes += ReadMore(stream, r_data, bytes, r_data.Length - bytes);
                 }
 
                 Result = Library.ConvertByteArray2Int(r_data);
@@ -765,7 +777,7 @@ namespace ZalteRex
                 bytes = stream.Read(readData, 0, readData.Length);
                 while (bytes < Result)
                 {
-                    bytes += stream.Read(readData, bytes, readData.Length - bytes);
+                    bytes += ReadMore(stream, readData, bytes, readData.Length - bytes);
                 }
 
                 Win.OutputText(String.Format("{0,8} Bytes  ", byteCount));

@@ -176,6 +176,26 @@ namespace ZalteRex.Tests
             finally { listener.Stop(); }
         }
 
+        [Fact]
+        public void TillClosingMidAnswerEndsWith81()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 61055); // a till that sends half an answer
+            listener.Start();
+            try
+            {
+                var till = listener.AcceptTcpClientAsync().ContinueWith(t =>
+                {
+                    using (var client = t.Result)
+                    {
+                        client.GetStream().Read(new byte[256], 0, 256);
+                        client.GetStream().Write(new byte[2], 0, 2);
+                    }
+                });
+                Assert.Equal(81, Run("-R:0900", IP, "-d:" + Pc("r.KBF")));
+            }
+            finally { listener.Stop(); }
+        }
+
         [Fact] // "-d:" joined from several arguments; the last command option wins
         public void JoinsPathAndLastCommandWins()
         {
