@@ -141,6 +141,46 @@ namespace JalleTec.Tests
         }
 
         /// <summary>
+        /// A code that no item has, entered twice on the first line, opens the item list; the
+        /// picked item's code and whole name fill the line.
+        /// </summary>
+        [Theory]
+        [InlineData("pulldownGroupToolStripMenuItem_Click", 5, 6)]
+        [InlineData("condimentSelectionToolStripMenuItem_Click", 2, 4)]
+        [InlineData("preparationSelectionToolStripMenuItem_Click", 2, 3)]
+        public void AnUnknownCodeTwiceOpensTheItemList(string menu, int col, int name)
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs("pick:Lunch Menu"))
+            {
+                var grid = Open(win, menu);
+                grid.CurrentCell = grid[col, 0];
+                grid[col, 0].Value = "777";
+                grid[col, 0].Value = "778";
+                Assert.Equal("13", grid[col, 0].Value.ToString().Trim());
+                Assert.Equal("Lunch Menu", grid[name, 0].Value.ToString().Trim());
+            }
+        }
+
+        /// <summary>
+        /// A pull-down line changed through the Enter key's lists is queued for sending.
+        /// </summary>
+        [Fact]
+        public void PulldownEnterPickIsQueuedForSending()
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs("pick:PLU", "pick:Juice"))
+            {
+                var grid = Open(win, "pulldownGroupToolStripMenuItem_Click");
+                typeof(MainWin).Assembly.GetType("JalleTec.Datas.Pulldown").GetField("IsChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, false);
+                grid.CurrentCell = grid[4, 0];
+                Editor.Call(win, "PGMGridView_KeyDown", grid, new KeyEventArgs(Keys.Return));
+                Assert.Equal("Juice", Saved(win)[6].Trim());
+                Assert.Contains(MainWin.TempPathName + MainWin.FileName, Editor.Field<List<string>>(win, "File2Send"));
+            }
+        }
+
+        /// <summary>
         /// A group code that holds no number, as a received file may bring, is reported by the
         /// check on leaving the table.
         /// </summary>

@@ -337,7 +337,7 @@ namespace JalleTec.Datas {
                             }
                             FuncView.Rows[e.RowIndex].Cells[4].Value = WorkArray[1];
                             if (FuncView.CurrentRow != null) {
-                                FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index - 1, FuncView.Rows.Count - 1)].Cells[FuncView.CurrentCell.ColumnIndex + 1];
+                                FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index + 1, FuncView.Rows.Count - 1)].Cells[FuncView.CurrentCell.ColumnIndex + 1];
                             }
                         }
                     }

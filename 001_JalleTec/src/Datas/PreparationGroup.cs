@@ -453,10 +453,10 @@ namespace JalleTec.Datas
                                 Split[1] = Split[1] + " " + Split[i];
                             FuncView[3, e.RowIndex].Value = Split[1];
 
-                            // Moves the current cell one row up and one column to the right.
+                            // Moves the current cell one row down and one column to the right.
                             if (FuncView.CurrentRow != null)
                                 FuncView.CurrentCell = FuncView.Rows[
-                                    Math.Min(FuncView.CurrentRow.Index - 1, FuncView.Rows.Count - 1)].Cells[
+                                    Math.Min(FuncView.CurrentRow.Index + 1, FuncView.Rows.Count - 1)].Cells[
                                     FuncView.CurrentCell.ColumnIndex + 1];
 
                         }

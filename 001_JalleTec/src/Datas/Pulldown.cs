@@ -421,6 +421,7 @@ namespace JalleTec.Datas
                     // Copies by grid column index. This matches the table column order because
                     // only DisplayIndex changes the on-screen order.
                     for (int l = 0; l < FuncView.Columns.Count; l++) dr[l] = FuncView[l, CurrentRow].Value;
+                    IsChanged = true;
                 }
 
                 // Same type and item pickers as on double-click, opened for the current cell.
@@ -436,6 +437,7 @@ namespace JalleTec.Datas
                     SelectionBox.ContentValues.AddRange(new Funccodes().GetPulldownKeys());
                     if (SubDialog.ShowDialog() == DialogResult.OK)
                     {
+                        IsChanged = true;
                         SelectionBox SubDialog2 = new SelectionBox(51, 1);
                         SubDialog2.Text = FuncView[1, CurrentRow].Value.ToString();
 
@@ -457,6 +459,7 @@ namespace JalleTec.Datas
 
                         if (SubDialog2.ShowDialog() == DialogResult.OK)
                         {
+                            IsChanged = true;
                             if (SelectionBox.Value.Length > 0)
                             {
                                 FuncView[CurrentCol, CurrentRow].Value = PulldownType;
@@ -491,6 +494,7 @@ namespace JalleTec.Datas
                     SelectionBox.Value = "";
                     if (SubDialog2.ShowDialog() == DialogResult.OK)
                     {
+                        IsChanged = true;
                         if (SelectionBox.Value.Length > 0)
                         {
                             char[] charSeparators = {' ', '-'};
@@ -546,10 +550,11 @@ namespace JalleTec.Datas
                             string[] values = SelectionBox.Value.Split(charSeparators, StringSplitOptions.RemoveEmptyEntries);
 
                             FuncView[5, e.RowIndex].Value = values[0];
+                            for (int Index = 2; Index < values.Length; Index++) values[1] += " " + values[Index];
                             FuncView[6, e.RowIndex].Value = values.Length > 1 ? values[1] : "";
 
                             if (FuncView.CurrentRow != null)
-                                FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index - 1, FuncView.Rows.Count - 1)].Cells[FuncView.CurrentCell.ColumnIndex + 1];
+                                FuncView.CurrentCell = FuncView.Rows[Math.Min(FuncView.CurrentRow.Index + 1, FuncView.Rows.Count - 1)].Cells[FuncView.CurrentCell.ColumnIndex + 1];
                         }
                     }
                 }
