@@ -21,6 +21,7 @@ namespace JalleTec.Tests
         [InlineData("keypadToolStripMenuItem_Click", 4, "click:RedButton", 4, "FFFF0000")]
         [InlineData("selectionKeyToolStripMenuItem_Click", 5, "pick:PLU|pick:Water", 6, "Water")]
         [InlineData("groupsToolStripMenuItem_Click", 2, "type:Snacks", 2, "Snacks")]
+        [InlineData("groupsToolStripMenuItem_Click", 1, "type:12", 1, "12")]
         [InlineData("departmentsToolStripMenuItem_Click", 5, "pick:Other", 5, "Other")]
         [InlineData("subdepartmentToolStripMenuItem_Click", 5, "pick:Desserts", 5, "Desserts")]
         [InlineData("itemsToolStripMenuItem1_Click", 5, "click:BottleReturnBox", 5, "4")]

@@ -174,6 +174,26 @@ namespace JalleTec.Tests
         /// The key colour is stored by the button that shows it, and a stored promotion opens
         /// with its discount kind and colour marked.
         /// </summary>
+        /// <summary>
+        /// A tax line loaded from a short line, without type and rounding, opens their dialog as
+        /// 0 and takes the choice.
+        /// </summary>
+        [Fact]
+        public void TaxTypeOpensOnALineWithoutTypeAndRounding()
+        {
+            using (var win = Editor.Start())
+            using (var dialogs = new Dialogs("check:AddOnBox"))
+            {
+                Open(win, "TaxToolStripMenuItem_Click");
+                string file = MainWin.TempPathName + MainWin.FileName;
+                Open(win, "voidReasonToolStripMenuItem_Click", false);
+                File.WriteAllText(file, string.Join(";", File.ReadAllLines(file)[0].Split(';').Take(4)) + Environment.NewLine);
+                var grid = Open(win, "TaxToolStripMenuItem_Click", false);
+                Edit(win, grid, 4, 0, "dialog");
+                Assert.Equal("2", Saved(win)[5].Trim());
+            }
+        }
+
         [Fact]
         public void MixMatchKeepsItsColourAndDiscountKind()
         {

@@ -137,7 +137,7 @@ namespace JalleTec.Datas
         {
             if (e.ColumnIndex == 1)
             {
-                byte[] b = System.Text.Encoding.ASCII.GetBytes(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString());
+                byte[] b = System.Text.Encoding.ASCII.GetBytes(e.FormattedValue.ToString().Trim());
                 for (int i = 0; i < b.Length; i++)
                 {
                     if (b[i] < 0x30 || b[i] > 0x39)

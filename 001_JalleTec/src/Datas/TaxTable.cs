@@ -245,10 +245,10 @@ namespace JalleTec.Datas
             {  // Type and Rounding
 
                 // Round (column 4) and CalType (column 5) are edited together, whichever of the
-                // two was clicked. Both cells must hold integer text.
+                // two was clicked. A cell without a number opens as 0.
                 TaxPGM fm = new TaxPGM();
-                fm.PGMRounding = int.Parse(FuncView[4, e.RowIndex].Value.ToString());
-                fm.PGMTaxType = int.Parse(FuncView[5, e.RowIndex].Value.ToString());
+                fm.PGMRounding = int.TryParse(FuncView[4, e.RowIndex].Value.ToString(), out int rounding) ? rounding : 0;
+                fm.PGMTaxType = int.TryParse(FuncView[5, e.RowIndex].Value.ToString(), out int taxType) ? taxType : 0;
 
                 if (fm.ShowDialog() == DialogResult.OK)
                 {
