@@ -128,6 +128,10 @@ namespace JalleTec.Tests
                 Assert.Equal("Anna                    ", Grid(win)[1, 0].Value);
                 Grid(win).CurrentCell = Grid(win)[2, 0];
                 Grid(win)[2, 0].Value = "Dr";
+                // Cancelled receive, backup and TSE receive leave the opened file the one saved.
+                Run(win, "receiveToolStripMenuItem_Click", f => f.Close());
+                Run(win, "backupToolStripMenuItem_Click", f => f.Close());
+                Run(win, "datenEmpfangenToolStripMenuItem_Click", f => f.Close());
                 Run(win, "saveToolStripMenuItem_Click");
                 Assert.Contains("-u;Anna                    ;Dr;", File.ReadAllText(file));
 

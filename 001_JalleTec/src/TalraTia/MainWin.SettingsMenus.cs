@@ -513,7 +513,7 @@ namespace TalraTia
             // The dialog opens with the last entered address. The field is updated before
             // validation, so rejected text is offered again next time.
             IPAddressDialog ipAddressDialog = new IPAddressDialog(IPAddress);
-            SavePathName = Directory.GetCurrentDirectory() + @"\temp\TSESignInfo";
+            string tseInfoPathName = Directory.GetCurrentDirectory() + @"\temp\TSESignInfo";
 
             if(ipAddressDialog.ShowDialog() == DialogResult.OK)
             {
@@ -529,7 +529,7 @@ namespace TalraTia
                 // The parsed address is passed in its normalised text form, not the raw input.
                 // Data is written under temp\TSESignInfo in the current directory, the folder of the
                 // tables.
-                ProcessStartInfo processStartInfo = new ProcessStartInfo(ZalteRexExe, "-R:0031 -IP:" + parsedAddress.ToString() + " -d:\"" + SavePathName + "\"");
+                ProcessStartInfo processStartInfo = new ProcessStartInfo(ZalteRexExe, "-R:0031 -IP:" + parsedAddress.ToString() + " -d:\"" + tseInfoPathName + "\"");
                 // UseShellExecute must be false to redirect the error stream.
                 processStartInfo.UseShellExecute = false;
                 processStartInfo.RedirectStandardError = true;

@@ -435,8 +435,9 @@ namespace TalraTia
         private void receiveToolStripMenuItem_Click(object sender, EventArgs e)
         {
             IPAddressDialog ipDlg = new IPAddressDialog(IPAddress);
-            // Every receive writes to this fixed file and replaces the previous one.
-            SavePathName = Directory.GetCurrentDirectory() + @"\Data\MyCustomer.KBF";
+            // Every receive writes to this fixed file and replaces the previous one. It becomes
+            // the source of the loaded data only once the receive succeeds.
+            string receivePathName = Directory.GetCurrentDirectory() + @"\Data\MyCustomer.KBF";
 
             if (ipDlg.ShowDialog() == DialogResult.OK)
             {
@@ -450,7 +451,7 @@ namespace TalraTia
                 }
 
                 Process extProc = new Process();
-                ProcessStartInfo procParam = new ProcessStartInfo(ZalteRexExe,"-R:0900 -IP:" + IPAddress + " -d:\"" + SavePathName + "\"");
+                ProcessStartInfo procParam = new ProcessStartInfo(ZalteRexExe,"-R:0900 -IP:" + IPAddress + " -d:\"" + receivePathName + "\"");
                 procParam.UseShellExecute = false;
                 procParam.RedirectStandardError = true;
 
@@ -466,6 +467,7 @@ namespace TalraTia
                 // changes and no message is shown.
                 if (extProc.ExitCode == 0)
                 {
+                    SavePathName = receivePathName;
                     FileHandler.DevideKBFFile(SavePathName, PGMConfig);
 
                     FileName = FileHandler.GetFileName(Directory.GetFiles(TempPathName).Min());
@@ -565,7 +567,6 @@ namespace TalraTia
         private void backupToolStripMenuItem_Click(object sender, EventArgs e)
         {
             IPAddressDialog ipDlg = new IPAddressDialog(IPAddress);
-            SavePathName = Directory.GetCurrentDirectory() + @"\Data\MyBackup.KBF";
 
             if (!Directory.Exists(Directory.GetCurrentDirectory() + @"\Customer\"))
             {
@@ -635,6 +636,7 @@ namespace TalraTia
                         // one.
                         File.Delete(sourceFileName);
 
+                        SavePathName = Directory.GetCurrentDirectory() + @"\Data\MyBackup.KBF";
                         IsFileRead = true;
 
                         FileHandler.DevideKBFFile(destFileName, PGMConfig);
