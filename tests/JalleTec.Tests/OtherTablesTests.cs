@@ -175,22 +175,24 @@ namespace JalleTec.Tests
         /// with its discount kind and colour marked.
         /// </summary>
         /// <summary>
-        /// A tax line loaded from a short line, without type and rounding, opens their dialog as
-        /// 0 and takes the choice.
+        /// A line loaded from a short line, without its type cells, opens the type dialog as 0
+        /// and takes the choice.
         /// </summary>
-        [Fact]
-        public void TaxTypeOpensOnALineWithoutTypeAndRounding()
+        [Theory]
+        [InlineData("TaxToolStripMenuItem_Click", 4, "check:AddOnBox", 5, "2")]
+        [InlineData("itemsToolStripMenuItem1_Click", 5, "click:BottleReturnBox", 5, "4")]
+        public void TypeOpensOnALineWithoutItsTypeCells(string menu, int col, string answer, int field, string expected)
         {
             using (var win = Editor.Start())
-            using (var dialogs = new Dialogs("check:AddOnBox"))
+            using (var dialogs = new Dialogs(answer))
             {
-                Open(win, "TaxToolStripMenuItem_Click");
+                Open(win, menu);
                 string file = MainWin.TempPathName + MainWin.FileName;
                 Open(win, "voidReasonToolStripMenuItem_Click", false);
                 File.WriteAllText(file, string.Join(";", File.ReadAllLines(file)[0].Split(';').Take(4)) + Environment.NewLine);
-                var grid = Open(win, "TaxToolStripMenuItem_Click", false);
-                Edit(win, grid, 4, 0, "dialog");
-                Assert.Equal("2", Saved(win)[5].Trim());
+                var grid = Open(win, menu, false);
+                Edit(win, grid, col, 0, "dialog");
+                Assert.Equal(expected, Saved(win)[field].Trim());
             }
         }
 

@@ -395,7 +395,7 @@ namespace JalleTec.Datas
 					break;
 				case 3:
 					//Child PGM
-                    int PGMTyp = int.Parse(FuncView[e.ColumnIndex - 1, e.RowIndex].Value.ToString());
+                    int PGMTyp = int.TryParse(FuncView[e.ColumnIndex - 1, e.RowIndex].Value.ToString(), out int childType) ? childType : 0;
                     // The dialog depends on the type in column 2. Types other than 0 to 5 open
                     // none, but the cursor still moves down.
                     switch (PGMTyp)

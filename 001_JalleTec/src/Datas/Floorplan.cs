@@ -434,10 +434,9 @@ namespace JalleTec.Datas
                     //--- Key PGM
                     Views.FloorPlanPGM myPGM = new Views.FloorPlanPGM();
                     myPGM.PGMValue = FuncView[e.ColumnIndex, e.RowIndex].Value.ToString();
-                    // KeyType and KeyCode must hold integers, otherwise int.Parse throws before
-                    // the dialog opens.
-                    myPGM.KeyType = int.Parse(FuncView[3, e.RowIndex].Value.ToString());
-                    myPGM.KeyCode = int.Parse(FuncView[4, e.RowIndex].Value.ToString());
+                    // A KeyType or KeyCode cell without a number opens the dialog with 0.
+                    myPGM.KeyType = int.TryParse(FuncView[3, e.RowIndex].Value.ToString(), out int keyType) ? keyType : 0;
+                    myPGM.KeyCode = int.TryParse(FuncView[4, e.RowIndex].Value.ToString(), out int keyCode) ? keyCode : 0;
                     if (myPGM.ShowDialog() == DialogResult.OK)
                     {
                         IsChanged = true;

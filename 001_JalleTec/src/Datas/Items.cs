@@ -557,8 +557,9 @@ namespace JalleTec.Datas
 
             if (e.ColumnIndex == 5)
             {
-                // The dialog starts from the cell's current value, which must parse as an int.
-                ItemType MyForm = new ItemType(Int32.Parse(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString()));
+                // The dialog starts from the cell's current value; a cell without a number starts
+                // it at 0.
+                ItemType MyForm = new ItemType(Int32.TryParse(FuncView[e.ColumnIndex, e.RowIndex].Value.ToString(), out int itemType) ? itemType : 0);
                 if (MyForm.ShowDialog() == DialogResult.OK)
                 {
                     IsChanged = true;

@@ -363,7 +363,7 @@ namespace JalleTec.Datas
                 case 5:
                     {
                         // Get function key from list
-                        int not_25 = Int32.Parse(FuncView[2, e.RowIndex].Value.ToString());
+                        int not_25 = Int32.TryParse(FuncView[2, e.RowIndex].Value.ToString(), out int keyFunction) ? keyFunction : 0;
                         switch (not_25)
                         {
                             // Rows whose column 2 holds 11 or 23 open no dialog here.
