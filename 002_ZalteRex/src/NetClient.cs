@@ -178,7 +178,7 @@ namespace ZalteRex
                 if (Result == 1)
                 {
                     var r_data1 = new byte[4];
-                    stream.Read(r_data1, 0, 1);
+                    ReadMore(stream, r_data1, 0, 1);
                     Res = r_data1[0];
                 }
 
@@ -313,7 +313,7 @@ namespace ZalteRex
             if (Result1 == 1)
             {
                 var r_data1 = new byte[4];
-                stream.Read(r_data1, 0, 1);
+                ReadMore(stream, r_data1, 0, 1);
                 return (r_data1[0]);
             }
 
@@ -348,7 +348,7 @@ namespace ZalteRex
             if (Result1 == 1)
             {
                 var r_data1 = new byte[4];
-                stream.Read(r_data1, 0, 1);
+                ReadMore(stream, r_data1, 0, 1);
                 return (r_data1[0]);
             }
 
@@ -387,7 +387,7 @@ namespace ZalteRex
             if (Result1 == 1)
             {
                 var r_data1 = new byte[4];
-                stream.Read(r_data1, 0, 1);
+                ReadMore(stream, r_data1, 0, 1);
                 return (r_data1[0]);
             }
 
@@ -425,7 +425,7 @@ namespace ZalteRex
             if (Result1 == 1)
             {
                 var r_data1 = new byte[4];
-                stream.Read(r_data1, 0, 1);
+                ReadMore(stream, r_data1, 0, 1);
                 return (r_data1[0]);
             }
 
@@ -486,7 +486,7 @@ namespace ZalteRex
             if (Result1 == 1)
             {
                 var r_data1 = new byte[4];
-                stream.Read(r_data1, 0, 1);
+                ReadMore(stream, r_data1, 0, 1);
                 Result = r_data1[0];
             }
 
@@ -522,7 +522,7 @@ namespace ZalteRex
             if (Result1 == 1)
             {
                 var r_data1 = new byte[4];
-                stream.Read(r_data1, 0, 1);
+                ReadMore(stream, r_data1, 0, 1);
                 Result = r_data1[0];
             }
 
@@ -557,7 +557,7 @@ namespace ZalteRex
             if (Result1 == 1)
             {
                 var r_data1 = new byte[4];
-                stream.Read(r_data1, 0, 1);
+                ReadMore(stream, r_data1, 0, 1);
                 Result = r_data1[0];
             }
 
@@ -590,7 +590,7 @@ namespace ZalteRex
             if (Result1 == 1)
             {
                 var r_data1 = new byte[4];
-                stream.Read(r_data1, 0, 1);
+                ReadMore(stream, r_data1, 0, 1);
                 return (r_data1[0]);
             }
 
@@ -678,7 +678,7 @@ namespace ZalteRex
                 if (Result == 1)
                 {
                     byte[] buffData = new byte[2];
-                    stream.Read(buffData, 0, Result);
+                    ReadMore(stream, buffData, 0, Result);
                     ResultFile = buffData[0];
                     break;
                 }
@@ -763,7 +763,7 @@ namespace ZalteRex
                 if (Result == 1)
                 {
                     byte[] buffData = new byte[2];
-                    stream.Read(buffData, 0, Result);
+                    ReadMore(stream, buffData, 0, Result);
                     ResultFile = buffData[0];
                     break;
                 }

@@ -176,8 +176,10 @@ namespace ZalteRex.Tests
             finally { listener.Stop(); }
         }
 
-        [Fact]
-        public void TillClosingMidAnswerEndsWith81()
+        [Theory]
+        [InlineData(new byte[] { 0, 0 })]       // half a length
+        [InlineData(new byte[] { 0, 0, 0, 1 })] // a result to follow
+        public void TillClosingMidAnswerEndsWith81(byte[] answer)
         {
             var listener = new TcpListener(IPAddress.Loopback, 61055); // a till that sends half an answer
             listener.Start();
@@ -188,7 +190,7 @@ namespace ZalteRex.Tests
                     using (var client = t.Result)
                     {
                         client.GetStream().Read(new byte[256], 0, 256);
-                        client.GetStream().Write(new byte[2], 0, 2);
+                        client.GetStream().Write(answer, 0, answer.Length);
                     }
                 });
                 Assert.Equal(81, Run("-R:0900", IP, "-d:" + Pc("r.KBF")));
