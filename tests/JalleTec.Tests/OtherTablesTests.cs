@@ -186,11 +186,7 @@ namespace JalleTec.Tests
             using (var win = Editor.Start())
             using (var dialogs = new Dialogs(answer))
             {
-                Open(win, menu);
-                string file = MainWin.TempPathName + MainWin.FileName;
-                Open(win, "voidReasonToolStripMenuItem_Click", false);
-                File.WriteAllText(file, string.Join(";", File.ReadAllLines(file)[0].Split(';').Take(4)) + Environment.NewLine);
-                var grid = Open(win, menu, false);
+                var grid = OpenWith(win, menu, lines => string.Join(";", lines[0].Split(';').Take(4)));
                 Edit(win, grid, col, 0, "dialog");
                 Assert.Equal(expected, Saved(win)[field].Trim());
             }
@@ -316,12 +312,8 @@ namespace JalleTec.Tests
         {
             using (var win = Editor.Start())
             {
-                Open(win, menu);
-                string file = MainWin.TempPathName + MainWin.FileName;
-                Open(win, "voidReasonToolStripMenuItem_Click", false);
                 var record = (string)typeof(MainWin).Assembly.GetType("JalleTec.Datas." + table).GetMethod("CreateNewEmptyRecord").Invoke(null, null);
-                File.WriteAllText(file, record + Environment.NewLine);
-                var grid = Open(win, menu, false);
+                var grid = OpenWith(win, menu, lines => record);
                 Assert.Equal(1, Records(grid));
                 Assert.Equal("-u", grid[0, 0].Value);
                 Assert.Equal(grid.ColumnCount, record.Split(';').Length);

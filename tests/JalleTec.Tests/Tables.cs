@@ -88,6 +88,19 @@ namespace JalleTec.Tests
             return Editor.Field<DataGridView>(win, "PGMGridView");
         }
 
+        /// <summary>
+        /// Opens the table anew with its file replaced: text gets the file's lines and gives the
+        /// new content. Leaving the table first saves it, so the file is written last.
+        /// </summary>
+        public static DataGridView OpenWith(MainWin win, string menu, Func<string[], string> text)
+        {
+            Open(win, menu);
+            string file = MainWin.TempPathName + MainWin.FileName;
+            Open(win, "voidReasonToolStripMenuItem_Click", false);
+            File.WriteAllText(file, text(File.ReadAllLines(file)) + Environment.NewLine);
+            return Open(win, menu, false);
+        }
+
         public static int Records(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
 
         public static string[] TempFile() => File.ReadAllLines(MainWin.TempPathName + MainWin.FileName);
