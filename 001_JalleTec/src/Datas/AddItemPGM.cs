@@ -524,8 +524,8 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// This builds a zero-valued record of the file id and 19 fixed-width fields, joined by ';' with no
-        /// trailing separator.
+        /// This builds a zero-valued record of the file id and 19 fixed-width fields, joined by
+        /// ';' with no trailing separator.
         /// </summary>
         public static string CreateNewEmptyRecord()
         {

@@ -494,8 +494,8 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// Builds one line of the file id and seven blank fields with widths 3, 3, 3, 3, 3, 24 and 14. They are
-        /// separated by ';' with no trailing separator.
+        /// Builds one line of the file id and seven blank fields with widths 3, 3, 3, 3, 3, 24 and
+        /// 14. They are separated by ';' with no trailing separator.
         /// </summary>
         public static string CreateNewEmptyRecord()
         {

@@ -473,8 +473,8 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// Builds a line of the file id and 16 semicolon-separated fields for columns 1 to 16, with no trailing
-        /// separator. The widths match CreateEmptyRecord.
+        /// Builds a line of the file id and 16 semicolon-separated fields for columns 1 to 16,
+        /// with no trailing separator. The widths match CreateEmptyRecord.
         /// </summary>
         public static String CreateNewEmptyRecord()
         {

@@ -235,7 +235,8 @@ namespace JalleTec.Datas
             SourceTxt.SetInt(0);
 
             StringBuilder s = new StringBuilder();
-            // This builds one file line: the file id, a blank code field and a blank text field joined by ';'.
+            // This builds one file line: the file id, a blank code field and a blank text field
+            // joined by ';'.
             s.Append("-u;");
             s.Append(string.Format("{0,14}", MyLib.MaxLength("  ", 14)) + ";");
             s.Append(string.Format("{0,-24}", MyLib.MaxLength("   ", 24)));

@@ -574,8 +574,9 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// Builds one line of the file id and blank values in repeating text (24), code (16) and amount (10)
-        /// groups. The line ends in ';', so splitting it on ';' yields a final empty field.
+        /// Builds one line of the file id and blank values in repeating text (24), code (16) and
+        /// amount (10) groups. The line ends in ';', so splitting it on ';' yields a final empty
+        /// field.
         /// </summary>
         public static string CreateNewEmptyRecord()
         {

@@ -548,8 +548,9 @@ namespace JalleTec.Datas
         }
 
         /// <summary>
-        /// Builds one file line of the file id and seven fields joined by ';', with no trailing separator: five of
-        /// width 3, one left-aligned of width 24 and one right-aligned of width 14.
+        /// Builds one file line of the file id and seven fields joined by ';', with no trailing
+        /// separator: five of width 3, one left-aligned of width 24 and one right-aligned of
+        /// width 14.
         /// </summary>
         public static string CreateNewEmptyRecord()
         {

@@ -318,8 +318,8 @@ namespace JalleTec.Views.KeyPGMViews
             printReportCheckBox9.Text = LangHandler.GetFieldString(915);
 
             // PGMFiles is reread on every call. The combos are cleared first so that loading
-            // again after the box is shown anew does not duplicate items. Item order follows the dictionary's
-            // enumeration, and index 0 is its first entry.
+            // again after the box is shown anew does not duplicate items. Item order follows the
+            // dictionary's enumeration, and index 0 is its first entry.
             PGMFiles = LangHandler.ReadECRXZFile();
             ReportNoCombo.Items.Clear();
             ReportNoCombo2.Items.Clear();
